@@ -7,7 +7,7 @@ using System.Drawing.Drawing2D;
 
 namespace suggestion1
 {
-	public class Zentrum : Form
+	public partial class Zentrum : Form
 	{
 		public void grafik18()
 		{

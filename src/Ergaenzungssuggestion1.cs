@@ -1,0 +1,18 @@
+namespace suggestion1
+{
+    public class Ergaenzungssuggestion1 : Suggestionseingabe
+    {
+        public Ergaenzungssuggestion1() : base("Ergänzungssuggestionen", "Ergänzungstempo (ms)")
+        {
+        }
+
+        protected override void Übernehmen()
+        {
+            Zentrum.Globals.ergänzungstext1 = textBox1.Text;
+            Zentrum.Globals.ergänzungstext2 = textBox2.Text;
+            Zentrum.Globals.ergänzungstext3 = textBox3.Text;
+            Zentrum.Globals.ergänzungstext4 = textBox4.Text;
+            Zentrum.Globals.ergänzungstempo = (int)numericUpDown1.Value;
+        }
+    }
+}
