@@ -24,13 +24,13 @@ namespace suggestion1
 
 		public int z8 = 0;
 
-		public int zaehler1 = 1;
+		public int zaehler1 = 0;
 
-		public int zaehler2 = 1;
+		public int zaehler2 = 0;
 
-		public int zaehler3 = 1;
+		public int zaehler3 = 0;
 
-		public int zaehler4 = 1;
+		public int zaehler4 = 0;
 
 		public int ergaenzung = 0;
 
