@@ -309,6 +309,7 @@ namespace suggestion1
         {
             System.Threading.ThreadStart startegrafiksammlung1 = new System.Threading.ThreadStart(startegrafiksammlung1Thread);
             System.Threading.Thread zthread1 = new System.Threading.Thread(startegrafiksammlung1);
+            zthread1.IsBackground = true;
             zthread1.Start();
         }
 

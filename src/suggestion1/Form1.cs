@@ -393,7 +393,8 @@ namespace suggestion1 {
         grafik48();
         grafik52();
         grafik56();
-        
+        grafik60();
+        grafik64();
       }
     }
 
@@ -410,6 +411,7 @@ namespace suggestion1 {
       System.Threading.ThreadStart ThreadDelegat = new
       System.Threading.ThreadStart(startegrafiksammlung3Thread);
       System.Threading.Thread NeuerThread = new System.Threading.Thread(ThreadDelegat);
+      NeuerThread.IsBackground = true;
       NeuerThread.Start();
     }
 
@@ -439,7 +441,7 @@ namespace suggestion1 {
         grafik49();
         grafik53();
         grafik57();
-
+        grafik61();
       }
     }
 
@@ -470,7 +472,7 @@ namespace suggestion1 {
         grafik50();
         grafik54();
         grafik58();
-
+        grafik62();
       }
     }
 
@@ -498,7 +500,8 @@ namespace suggestion1 {
         grafik47();
         grafik51();
         grafik55();
-
+        grafik59();
+        grafik63();
 
       }
     }
@@ -509,6 +512,7 @@ namespace suggestion1 {
         new System.Threading.ThreadStart(startegrafiksammlung2Thread);
       System.Threading.Thread NeuerThread =
         new System.Threading.Thread(ThreadDelegat);
+      NeuerThread.IsBackground = true;
       NeuerThread.Start();
     }
     private void programm4ToolStripMenuItem_Click(object sender, System.EventArgs e) {
@@ -516,6 +520,7 @@ namespace suggestion1 {
         new System.Threading.ThreadStart(startegrafiksammlung4Thread);
       System.Threading.Thread NeuerThread =
         new System.Threading.Thread(ThreadDelegat);
+      NeuerThread.IsBackground = true;
       NeuerThread.Start();
     }
 
