@@ -1,0 +1,50 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace suggestion1.Tests
+{
+    // Regeln, auf denen die Suggestionsarten ruhen
+    public class RegelnTests : IDisposable
+    {
+        readonly Zentrum zentrum = Oberflaeche.Zeigen();
+
+        public void Dispose()
+        {
+            zentrum.Dispose();
+        }
+
+        TextBox Box(int nummer)
+        {
+            return Oberflaeche.Feld<TextBox>(zentrum, "textBox" + nummer);
+        }
+
+        [Fact]
+        public void Oeffnen_setzt_die_Auswahl_zurueck()
+        {
+            Oberflaeche.Eingeben<Blitzsuggestion1>(zentrum, "blitzsuggestionenToolStripMenuItem", new[] { "a", "b", "c", "d" }, 0);
+            Oberflaeche.Klicken(zentrum, "öffnenToolStripMenuItem");
+            Oberflaeche.Klicken(zentrum, "infoToolStripMenuItem");
+            Oberflaeche.Pumpen(() => false, 1000);
+            Assert.All(Enumerable.Range(1, 4), i => Assert.False(Oberflaeche.Feld<Label>(zentrum, "label" + i).Visible));
+        }
+
+        [Fact]
+        public void Leerer_Ergaenzungstext_wirft_nicht_und_die_anderen_werden_getippt()
+        {
+            Oberflaeche.Eingeben<Ergaenzungssuggestion1>(zentrum, "ergänzungssuggestionrnToolStripMenuItem", new[] { "", "zwei", "drei", "vier" }, 0);
+            Oberflaeche.Klicken(zentrum, "infoToolStripMenuItem");
+            Assert.True(Oberflaeche.Pumpen(() => Box(2).Text == "zwei" && Box(3).Text == "drei" && Box(4).Text == "vier", 12000));
+        }
+
+        [Fact]
+        public void Leerer_Wellentext_bleibt_aussen_vor()
+        {
+            Oberflaeche.Eingeben<Wellensuggestion1>(zentrum, "wellensuggestionenToolStripMenuItem", new[] { "eins", "zwei", "", "vier" }, 0);
+            Oberflaeche.Klicken(zentrum, "infoToolStripMenuItem");
+            Assert.True(Oberflaeche.Pumpen(() => Box(1).Text == " eins" && Box(2).Text == " zwei" && Box(4).Text == " vier", 10000));
+            Assert.False(Box(3).Visible);
+        }
+    }
+}
