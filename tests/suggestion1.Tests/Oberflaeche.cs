@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
@@ -55,6 +56,24 @@ namespace suggestion1.Tests
             Feld<Button>(eingabe, "button1").PerformClick();
             Application.DoEvents();
             Assert.Empty(zentrum.Controls.OfType<T>());
+        }
+
+        // pumpt und sammelt je Steuerelement die Folge seiner sichtbaren Texte (Wiederholungen zusammengefasst)
+        public static List<string>[] Beobachten(Func<int, Control> steuerelement, Func<List<string>[], bool> bis, int millisekunden)
+        {
+            var folgen = Enumerable.Range(0, 4).Select(i => new List<string>()).ToArray();
+            bool erreicht = Oberflaeche.Pumpen(() =>
+            {
+                for (int i = 0; i < 4; i++)
+                {
+                    var element = steuerelement(i + 1);
+                    if (element.Visible && element.Text != "" && (folgen[i].Count == 0 || folgen[i].Last() != element.Text))
+                        folgen[i].Add(element.Text);
+                }
+                return bis(folgen);
+            }, millisekunden);
+            Assert.True(erreicht, string.Join(" | ", folgen.Select(f => string.Join("/", f))));
+            return folgen;
         }
 
         // pumpt, bis die Bedingung gilt oder die Zeit um ist; Ausnahmen aus Timern lassen den Test scheitern

@@ -35,7 +35,7 @@ namespace suggestion1.Tests
         {
             Oberflaeche.Eingeben<Ergaenzungssuggestion1>(zentrum, "ergänzungssuggestionrnToolStripMenuItem", new[] { "", "zwei", "drei", "vier" }, 0);
             Oberflaeche.Klicken(zentrum, "infoToolStripMenuItem");
-            Assert.True(Oberflaeche.Pumpen(() => Box(2).Text == "zwei" && Box(3).Text == "drei" && Box(4).Text == "vier", 12000));
+            Oberflaeche.Beobachten(Box, f => f[1].Contains("zwei") && f[2].Contains("drei") && f[3].Contains("vier"), 12000);
         }
 
         [Fact]
@@ -43,7 +43,8 @@ namespace suggestion1.Tests
         {
             Oberflaeche.Eingeben<Wellensuggestion1>(zentrum, "wellensuggestionenToolStripMenuItem", new[] { "eins", "zwei", "", "vier" }, 0);
             Oberflaeche.Klicken(zentrum, "infoToolStripMenuItem");
-            Assert.True(Oberflaeche.Pumpen(() => Box(1).Text == " eins" && Box(2).Text == " zwei" && Box(4).Text == " vier", 10000));
+            var folgen = Oberflaeche.Beobachten(Box, f => f[0].Contains(" eins") && f[1].Contains(" zwei") && f[3].Contains(" vier"), 10000);
+            Assert.Empty(folgen[2]);
             Assert.False(Box(3).Visible);
         }
     }

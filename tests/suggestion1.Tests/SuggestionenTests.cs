@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -33,30 +32,12 @@ namespace suggestion1.Tests
             Oberflaeche.Klicken(zentrum, "infoToolStripMenuItem");
         }
 
-        // pumpt und sammelt je Steuerelement die Folge seiner sichtbaren Texte (Wiederholungen zusammengefasst)
-        List<string>[] Beobachten(Func<int, Control> steuerelement, Func<List<string>[], bool> bis, int millisekunden)
-        {
-            var folgen = Enumerable.Range(0, 4).Select(i => new List<string>()).ToArray();
-            bool erreicht = Oberflaeche.Pumpen(() =>
-            {
-                for (int i = 0; i < 4; i++)
-                {
-                    var element = steuerelement(i + 1);
-                    if (element.Visible && element.Text != "" && (folgen[i].Count == 0 || folgen[i].Last() != element.Text))
-                        folgen[i].Add(element.Text);
-                }
-                return bis(folgen);
-            }, millisekunden);
-            Assert.True(erreicht, string.Join(" | ", folgen.Select(f => string.Join("/", f))));
-            return folgen;
-        }
-
         [Fact]
         public void Blitz_zeigt_jeden_Text_in_seinem_Label()
         {
             Oberflaeche.Eingeben<Blitzsuggestion1>(zentrum, "blitzsuggestionenToolStripMenuItem", Texte, 5);
             Starten();
-            Beobachten(Label, folgen => Enumerable.Range(0, 4).All(i => folgen[i].Contains(Texte[i])), 10000);
+            Oberflaeche.Beobachten(Label, folgen => Enumerable.Range(0, 4).All(i => folgen[i].Contains(Texte[i])), 10000);
         }
 
         [Fact]
@@ -66,7 +47,7 @@ namespace suggestion1.Tests
             Oberflaeche.Eingeben<Salvensuggestion1>(zentrum, "salvensuggestionenToolStripMenuItem", Texte, 0);
             Assert.Equal(2, Zentrum.Globals.schusszahl);
             Starten();
-            var folgen = Beobachten(Label, f => f.All(folge => folge.Count >= 4), 12000);
+            var folgen = Oberflaeche.Beobachten(Label, f => f.All(folge => folge.Count >= 4), 12000);
             for (int i = 0; i < 4; i++)
                 Assert.Equal(new[] { Texte[i], "", Texte[i], "" }, folgen[i].Take(4).Select(t => t.Trim()));
         }
@@ -76,7 +57,7 @@ namespace suggestion1.Tests
         {
             Oberflaeche.Eingeben<Stakkatosuggestion1>(zentrum, "stakatosuggestionenToolStripMenuItem", Texte, 0);
             Starten();
-            var folgen = Beobachten(Label, f => Enumerable.Range(0, 4).All(i => string.Concat(f[i]).Contains(Texte[i])), 10000);
+            var folgen = Oberflaeche.Beobachten(Label, f => Enumerable.Range(0, 4).All(i => string.Concat(f[i]).Contains(Texte[i])), 10000);
             Assert.All(folgen, folge => Assert.All(folge, text => Assert.Equal(1, text.Length)));
         }
 
@@ -86,7 +67,7 @@ namespace suggestion1.Tests
             Oberflaeche.Eingeben<Ergaenzungssuggestion1>(zentrum, "ergänzungssuggestionrnToolStripMenuItem", Texte, 0);
             Starten();
             var erwartet = new[] { "ich_bin___", "zwei", "drei", "vier" };
-            Beobachten(Box, f => Enumerable.Range(0, 4).All(i => f[i].Contains(erwartet[i]) && !Box(i + 1).Visible), 12000);
+            Oberflaeche.Beobachten(Box, f => Enumerable.Range(0, 4).All(i => f[i].Contains(erwartet[i]) && !Box(i + 1).Visible), 12000);
         }
 
         [Fact]
@@ -94,7 +75,7 @@ namespace suggestion1.Tests
         {
             Oberflaeche.Eingeben<Wellensuggestion1>(zentrum, "wellensuggestionenToolStripMenuItem", Texte, 0);
             Starten();
-            var folgen = Beobachten(Box, f => Enumerable.Range(0, 4).All(i => f[i].Contains(" " + Texte[i])), 10000);
+            var folgen = Oberflaeche.Beobachten(Box, f => Enumerable.Range(0, 4).All(i => f[i].Contains(" " + Texte[i])), 10000);
             Assert.Equal(new[] { " ", " i", " ic", " ich" }, folgen[0].Take(4));
         }
     }
