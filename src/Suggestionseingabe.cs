@@ -73,7 +73,6 @@ namespace suggestion1
             button1.Text = "Übernehmen";
             button1.Click += new EventHandler(button1_Click);
 
-            BackColor = SystemColors.Control;
             ClientSize = new Size(365, 232);
             StartPosition = FormStartPosition.Manual;
             Location = new Point(20, 40);

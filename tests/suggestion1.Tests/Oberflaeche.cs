@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -62,7 +61,7 @@ namespace suggestion1.Tests
         public static List<string>[] Beobachten(Func<int, Control> steuerelement, Func<List<string>[], bool> bis, int millisekunden)
         {
             var folgen = Enumerable.Range(0, 4).Select(i => new List<string>()).ToArray();
-            bool erreicht = Oberflaeche.Pumpen(() =>
+            bool erreicht = Pumpen(() =>
             {
                 for (int i = 0; i < 4; i++)
                 {
