@@ -13,6 +13,9 @@ namespace suggestion1
             Zentrum.Globals.ergänzungstext3 = textBox3.Text;
             Zentrum.Globals.ergänzungstext4 = textBox4.Text;
             Zentrum.Globals.ergänzungstempo = (int)numericUpDown1.Value;
+            // die neuen Texte beginnen von vorn, auch wenn sie kürzer sind
+            Zentrum zentrum = (Zentrum)Parent;
+            zentrum.zaehler1 = zentrum.zaehler2 = zentrum.zaehler3 = zentrum.zaehler4 = 0;
         }
     }
 }

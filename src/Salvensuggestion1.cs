@@ -33,6 +33,8 @@ namespace suggestion1
             Zentrum.Globals.Salventext4 = textBox4.Text;
             Zentrum.Globals.salvendauer = (int)numericUpDown1.Value;
             Zentrum.Globals.schusszahl = int.Parse((string)comboBox1.SelectedItem);
+            // die nächste Salve beginnt von vorn, auch bei kleinerer Schusszahl
+            Zentrum.Globals.salvenzahl1 = Zentrum.Globals.salvenzahl2 = Zentrum.Globals.salvenzahl3 = Zentrum.Globals.salvenzahl4 = 0;
         }
     }
 }

@@ -13,6 +13,9 @@ namespace suggestion1
             Zentrum.Globals.stakkatotext3 = textBox3.Text;
             Zentrum.Globals.stakkatotext4 = textBox4.Text;
             Zentrum.Globals.stakkatotempo = (int)numericUpDown1.Value;
+            // die neuen Texte beginnen von vorn, auch wenn sie kürzer sind
+            Zentrum zentrum = (Zentrum)Parent;
+            zentrum.z1 = zentrum.z2 = zentrum.z3 = zentrum.z4 = 0;
         }
     }
 }

@@ -143,7 +143,7 @@ namespace suggestion1
                 wert1 = 1;
 
                 Zentrum.Globals.Buchstabe = ergänzungstesttext.Substring(0)[0];
-                textBox1.Text = " ";
+                textBox1.Text = "";
                 textBox1.Visible = false;
             }
 
@@ -191,7 +191,7 @@ namespace suggestion1
                 wert2 = 1;
 
                 Zentrum.Globals.Buchstabe = ergänzungstesttext.Substring(0)[0];
-                textBox2.Text = " ";
+                textBox2.Text = "";
                 textBox2.Visible = false;
             }
 
@@ -285,7 +285,7 @@ namespace suggestion1
 
                 Zentrum.Globals.Buchstabe = ergänzungstesttext.Substring(0)[0];
 
-                textBox4.Text = " ";
+                textBox4.Text = "";
                 textBox4.Visible = false;
             }
 

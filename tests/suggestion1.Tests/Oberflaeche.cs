@@ -44,14 +44,15 @@ namespace suggestion1.Tests
             Application.DoEvents();
         }
 
-        // Datei > Öffnen > Art, die vier Texte und die Zahl eingeben, Übernehmen
-        public static void Eingeben<T>(Zentrum zentrum, string menuepunkt, string[] texte, int zahl) where T : Form
+        // Datei > Öffnen > Art, die vier Texte und die Zahl (und was dazu kommt) eingeben, Übernehmen
+        public static void Eingeben<T>(Zentrum zentrum, string menuepunkt, string[] texte, int zahl, Action<T> dazu = null) where T : Form
         {
             Klicken(zentrum, menuepunkt);
             var eingabe = zentrum.Controls.OfType<T>().Single();
             for (int i = 0; i < 4; i++)
                 Feld<TextBox>(eingabe, "textBox" + (i + 1)).Text = texte[i];
             Feld<NumericUpDown>(eingabe, "numericUpDown1").Value = zahl;
+            dazu?.Invoke(eingabe);
             Feld<Button>(eingabe, "button1").PerformClick();
             Application.DoEvents();
             Assert.Empty(zentrum.Controls.OfType<T>());

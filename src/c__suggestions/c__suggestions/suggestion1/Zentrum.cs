@@ -952,6 +952,7 @@ namespace suggestion1
 		public void stakkato2()
 		{
 			this.label2.Visible = true;
+			this.stakkatotimer2.Interval = Globals.stakkatotempo + 30;
 			Globals.stakkatotesttext = " " + Globals.stakkatotext2;
 			this.wert = Globals.stakkatotesttext.Length;
 			Globals.Buchstabe = Globals.stakkatotesttext.Substring(this.z2)[0];
@@ -977,6 +978,7 @@ namespace suggestion1
 		public void stakkato3()
 		{
 			this.label3.Visible = true;
+			this.stakkatotimer3.Interval = Globals.stakkatotempo + 30;
 			Globals.stakkatotesttext = " " + Globals.stakkatotext3;
 			this.wert = Globals.stakkatotesttext.Length;
 			Globals.Buchstabe = Globals.stakkatotesttext.Substring(this.z3)[0];
@@ -1002,6 +1004,7 @@ namespace suggestion1
 		public void stakkato4()
 		{
 			this.label4.Visible = true;
+			this.stakkatotimer4.Interval = Globals.stakkatotempo + 30;
 			Globals.stakkatotesttext = " " + Globals.stakkatotext4;
 			this.wert = Globals.stakkatotesttext.Length;
 			Globals.Buchstabe = Globals.stakkatotesttext.Substring(this.z4)[0];
