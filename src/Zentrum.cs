@@ -1,552 +1,1116 @@
 using System;
+using System.ComponentModel;
+using System.Windows.Forms;
 
 namespace suggestion1
 {
-    public partial class Zentrum
-    {
-        public void grafik5a()
-        {
-            try
-            {
-                int frmbreite, frmhoehe;
-                frmbreite = this.Size.Width;
-                frmhoehe = this.Size.Height;
-                var grafik1 = this.CreateGraphics();
+	public partial class Zentrum : Form
+	{
+		public string ergänzungstesttext = "";
 
-                int i, winkel, k, farbnr;
-                double posx, posy;
-                System.Random z = new System.Random();
-                System.Drawing.Color zufarb;
-                System.Drawing.Pen linie, linie0, linie1, linie2, linie3, linie4, linie5, linie6, linie7;
-                System.Drawing.Pen linie8, linie9, linie10, linie11;
-                farbnr = 0;
-                for (int jahr = 0; jahr <= 3; jahr++)
-                {
-                    System.Windows.Forms.Application.DoEvents();
-                    zufarb = System.Drawing.Color.FromArgb(z.Next(1, 256), z.Next(1, 256), z.Next(1, 256));
-                    grafik1.FillRectangle(new System.Drawing.SolidBrush(zufarb), 1, 1, frmbreite, frmhoehe);
-                    linie0 = new System.Drawing.Pen(System.Drawing.Color.Red, 1);
-                    linie1 = new System.Drawing.Pen(System.Drawing.Color.Blue, 1);
-                    linie2 = new System.Drawing.Pen(System.Drawing.Color.Brown, 1);
-                    linie3 = new System.Drawing.Pen(System.Drawing.Color.Cyan, 1);
-                    linie4 = new System.Drawing.Pen(System.Drawing.Color.Maroon, 1);
-                    linie5 = new System.Drawing.Pen(System.Drawing.Color.MediumTurquoise, 1);
-                    linie6 = new System.Drawing.Pen(System.Drawing.Color.AliceBlue, 1);
-                    linie7 = new System.Drawing.Pen(System.Drawing.Color.BlanchedAlmond, 1);
-                    linie8 = new System.Drawing.Pen(System.Drawing.Color.Yellow, 1);
-                    linie9 = new System.Drawing.Pen(System.Drawing.Color.Chocolate, 1);
-                    linie10 = new System.Drawing.Pen(System.Drawing.Color.DarkOrange, 1);
-                    linie11 = new System.Drawing.Pen(System.Drawing.Color.DarkRed, 1);
-                    for (k = 20; k <= frmbreite; k += 60)
-                    {
-                        System.Windows.Forms.Application.DoEvents();
+		public int z1 = 0;
 
-                        for (i = 20; i <= frmhoehe; i += 60)
-                        {
-                            System.Windows.Forms.Application.DoEvents();
-                            farbnr = farbnr + 1;
-                            if (farbnr == 13)
-                                farbnr = 1;
-                            linie = new System.Drawing.Pen(System.Drawing.Color.Red, 1);
-                            if (farbnr == 1)
-                                linie = linie0;
-                            if (farbnr == 2)
-                                linie = linie1;
-                            if (farbnr == 3)
-                                linie = linie2;
-                            if (farbnr == 4)
-                                linie = linie3;
-                            if (farbnr == 5)
-                                linie = linie4;
-                            if (farbnr == 6)
-                                linie = linie5;
-                            if (farbnr == 7)
-                                linie = linie6;
-                            if (farbnr == 8)
-                                linie = linie7;
-                            if (farbnr == 9)
-                                linie = linie8;
-                            if (farbnr == 10)
-                                linie = linie9;
-                            if (farbnr == 11)
-                                linie = linie10;
-                            if (farbnr == 12)
-                                linie = linie11;
+		public int z2 = 0;
 
-                            for (winkel = 1; winkel <= 180; winkel++)
-                            {
-                                System.Windows.Forms.Application.DoEvents();
-                                posx = 0;
-                                posy = 0;
+		public int z3 = 0;
 
-                                posx = k + 30 * Math.Cos(winkel);
-                                posy = i + 30 * Math.Sin(winkel);
+		public int z4 = 0;
 
-                                grafik1.DrawLine(linie, k, i, (int)posx, (int)posy);
-                            }
-                        }
-                    }
-                }
+		public int z5 = 0;
 
-                System.Threading.Thread.Sleep(100);
-                grafik1.Clear(this.BackColor);
-            }
-            catch
-            {
-            }
-        }
-        // stufenlose Bildübergänge
-        public void grafik6()
-        {
-            try
-            {
-                int frmbreite, frmhoehe;
-                frmbreite = this.Size.Width;
-                frmhoehe = this.Size.Height;
-                var grafik1 = this.CreateGraphics();
+		public int z6 = 0;
 
-                int winkel, k;
-                double posx, posy;
-                System.Random z = new System.Random();
-                System.Drawing.Color zufarb;
-                System.Drawing.Pen linie, linie0, linie1, linie2, linie3, linie4, linie5, linie6, linie7;
-                System.Drawing.Pen linie8, linie9, linie10, linie11;
-                k = 0;
-                for (int jahr = 0; jahr <= 2; jahr++)
-                {
-                    System.Windows.Forms.Application.DoEvents();
+		public int z7 = 0;
 
-                    zufarb = System.Drawing.Color.FromArgb(z.Next(1, 256), z.Next(1, 256), z.Next(1, 256));
-                    grafik1.FillRectangle(new System.Drawing.SolidBrush(zufarb), 1, 1, frmbreite, frmhoehe);
+		public int z8 = 0;
 
-                    for (winkel = 1; winkel <= 60; winkel++)
-                    {
-                        System.Windows.Forms.Application.DoEvents();
-                        posx = 0;
-                        posy = 0;
-                        posx = (this.Size.Width - frmbreite / 15) / 2 + 180 * Math.Cos(winkel);
-                        posy = (this.Size.Height - frmhoehe / 10) / 2 + 180 * Math.Sin(winkel);
-                        zufarb = System.Drawing.Color.FromArgb(z.Next(1, 256), z.Next(1, 256), z.Next(1, 256));
-                        grafik1.FillEllipse(new System.Drawing.SolidBrush(zufarb), (int)posx, (int)posy, 50, 50);
-                        System.Threading.Thread.Sleep(20);
-                    }
-                    linie0 = new System.Drawing.Pen(System.Drawing.Color.Red, 1);
-                    linie1 = new System.Drawing.Pen(System.Drawing.Color.Blue, 1);
-                    linie2 = new System.Drawing.Pen(System.Drawing.Color.Brown, 1);
-                    linie3 = new System.Drawing.Pen(System.Drawing.Color.Cyan, 1);
-                    linie4 = new System.Drawing.Pen(System.Drawing.Color.Maroon, 1);
-                    linie5 = new System.Drawing.Pen(System.Drawing.Color.MediumTurquoise, 1);
-                    linie6 = new System.Drawing.Pen(System.Drawing.Color.AliceBlue, 1);
-                    linie7 = new System.Drawing.Pen(System.Drawing.Color.BlanchedAlmond, 1);
-                    linie8 = new System.Drawing.Pen(System.Drawing.Color.Yellow, 1);
-                    linie9 = new System.Drawing.Pen(System.Drawing.Color.Chocolate, 1);
-                    linie10 = new System.Drawing.Pen(System.Drawing.Color.DarkOrange, 1);
-                    linie11 = new System.Drawing.Pen(System.Drawing.Color.DarkRed, 1);
-                    for (winkel = 1; winkel <= 180; winkel++)
-                    {
-                        System.Windows.Forms.Application.DoEvents();
-                        k = k + 1;
-                        if (k == 13)
-                            k = 1;
-                        linie = new System.Drawing.Pen(System.Drawing.Color.Red, 1);
-                        if (k == 1)
-                            linie = linie0;
-                        if (k == 2)
-                            linie = linie1;
-                        if (k == 3)
-                            linie = linie2;
-                        if (k == 4)
-                            linie = linie3;
-                        if (k == 5)
-                            linie = linie4;
-                        if (k == 6)
-                            linie = linie5;
-                        if (k == 7)
-                            linie = linie6;
-                        if (k == 8)
-                            linie = linie7;
-                        if (k == 9)
-                            linie = linie8;
-                        if (k == 10)
-                            linie = linie9;
-                        if (k == 11)
-                            linie = linie10;
-                        if (k == 12)
-                            linie = linie11;
-                        posx = 0;
-                        posy = 0;
-                        posx = (this.Size.Width - frmbreite / 41) / 2 + 180 * Math.Cos(winkel);
-                        posy = (this.Size.Height - frmhoehe / 62) / 2 + 180 * Math.Sin(winkel);
-                        grafik1.DrawLine(linie, (frmbreite - frmbreite / 41) / 2, (frmhoehe - frmhoehe / 62) / 2, (int)posx, (int)posy);
+		public int zaehler1 = 0;
 
-                        System.Threading.Thread.Sleep(2);
-                    }
+		public int zaehler2 = 0;
 
-                }
+		public int zaehler3 = 0;
 
-                System.Threading.Thread.Sleep(100);
-                grafik1.Clear(this.BackColor);
-            }
-            catch
-            {
-            }
-        }
-        public void grafik6a()
-        {
-            try
-            {
-                int frmbreite, frmhoehe;
-                frmbreite = this.Size.Width;
-                frmhoehe = this.Size.Height;
-                var grafik1 = this.CreateGraphics();
+		public int zaehler4 = 0;
 
-                int i, winkel, k;
-                double posx, posy;
-                System.Random z = new System.Random();
-                System.Drawing.Color zufarb;
-                System.Drawing.Pen linie, linie0, linie1, linie2, linie3, linie4, linie5, linie6, linie7;
-                                
-                k = 0;
-                for (i = 5; i <= 40; i += 5)
-                {
-                    System.Windows.Forms.Application.DoEvents();
+		public int ergaenzung = 0;
 
-                    linie0 = new System.Drawing.Pen(System.Drawing.Color.Red, 1);
-                    k = k + 1;
-                    if (k == 8)
-                        k = 1;
-                    linie1 = new System.Drawing.Pen(System.Drawing.Color.Red, 3);
-                    linie2 = new System.Drawing.Pen(System.Drawing.Color.Blue, 3);
-                    linie3 = new System.Drawing.Pen(System.Drawing.Color.Brown, 1);
-                    linie4 = new System.Drawing.Pen(System.Drawing.Color.Cyan, 1);
-                    linie5 = new System.Drawing.Pen(System.Drawing.Color.Maroon, 1);
-                    linie6 = new System.Drawing.Pen(System.Drawing.Color.MediumTurquoise, 1);
-                    linie7 = new System.Drawing.Pen(System.Drawing.Color.Yellow, 1);
-                    if (k == 1)
-                        linie0 = linie1;
-                    if (k == 2)
-                        linie0 = linie2;
-                    if (k == 3)
-                        linie0 = linie3;
-                    if (k == 4)
-                        linie0 = linie4;
-                    if (k == 5)
-                        linie0 = linie5;
-                    if (k == 6)
-                        linie0 = linie6;
-                    if (k == 7)
-                        linie0 = linie7;
+		public int blitz = 0;
 
-                    int posxa = 1 + i;
-                    int posya = 1 + i + 20;
-                    int posxe = frmbreite - i * 2 - 20;
-                    int posye = frmhoehe - i * 2 - 60;
-                    zufarb = System.Drawing.Color.FromArgb(z.Next(1, 256), z.Next(1, 256), z.Next(1, 256));
-                    grafik1.FillRectangle(new System.Drawing.SolidBrush(zufarb), posxa, posya, posxe, posye);
-                    grafik1.DrawRectangle(linie0, posxa, posya, posxe, posye);
-                    System.Threading.Thread.Sleep(50);
-                }
-                System.Threading.Thread.Sleep(50);
-                for (i = 80; i <= 470; i += 5)
-                {
-                    System.Windows.Forms.Application.DoEvents();
-                    linie = new System.Drawing.Pen(System.Drawing.Color.Red, 1);
-                    k = k + 1;
-                    if (k == 7)
-                        k = 1;
-                    linie0 = new System.Drawing.Pen(System.Drawing.Color.Red, 1);
-                    linie1 = new System.Drawing.Pen(System.Drawing.Color.Blue, 1);
-                    linie2 = new System.Drawing.Pen(System.Drawing.Color.Brown, 3);
-                    linie3 = new System.Drawing.Pen(System.Drawing.Color.Cyan, 1);
-                    linie4 = new System.Drawing.Pen(System.Drawing.Color.Maroon, 1);
-                    linie5 = new System.Drawing.Pen(System.Drawing.Color.MediumTurquoise, 3);
+		public int salvesugg = 0;
 
-                    double posxa = 1 + i + frmbreite / 4.36;
-                    double posya = 1 + i + frmhoehe / 20;
-                    double posxe = frmbreite - i * 2 - frmbreite / 2.09;
-                    double posye = frmhoehe - i * 2 - frmhoehe / 7;
-                    zufarb = System.Drawing.Color.FromArgb(z.Next(1, 256), z.Next(1, 256), z.Next(1, 256));
-                    grafik1.FillRectangle(new System.Drawing.SolidBrush(zufarb), (int)posxa, (int)posya, (int)posxe, (int)posye);
-                    System.Threading.Thread.Sleep(20);
-                }
-                for (winkel = 1; winkel <= 180; winkel++)
-                {
-                    System.Windows.Forms.Application.DoEvents();
-                    posx = 0;
-                    posy = 0;
-  
-                    linie0 = new System.Drawing.Pen(System.Drawing.Color.Red, 1);
-                    k = k + 1;
-                    if (k == 7)
-                        k = 1;
-                    linie1 = new System.Drawing.Pen(System.Drawing.Color.Red, 1);
-                    linie2 = new System.Drawing.Pen(System.Drawing.Color.Blue, 1);
-                    linie3 = new System.Drawing.Pen(System.Drawing.Color.Brown, 3);
-                    linie4 = new System.Drawing.Pen(System.Drawing.Color.Cyan, 1);
-                    linie5 = new System.Drawing.Pen(System.Drawing.Color.Maroon, 1);
-                    linie6 = new System.Drawing.Pen(System.Drawing.Color.Green);
-                    if (k == 1)
-                        linie0 = linie1;
-                    if (k == 2)
-                        linie0 = linie2;
-                    if (k == 3)
-                        linie0 = linie3;
-                    if (k == 4)
-                        linie0 = linie4;
-                    if (k == 5)
-                        linie0 = linie5;
-                    if (k == 6)
-                        linie0 = linie6;
-                    posx = (this.Size.Width - frmbreite / 12) / 2 + 180 * Math.Cos(winkel);
-                    posy = (this.Size.Height - frmhoehe / 8) / 2 + 180 * Math.Sin(winkel);
-                    grafik1.DrawEllipse(linie0, (int)posx, (int)posy, 60, 60);
-                    System.Threading.Thread.Sleep(20);
-                }
-                System.Threading.Thread.Sleep(100);
-                grafik1.Clear(this.BackColor);
-            }
-            catch
-            {
-            }
-        }
+		public int stakkatosugg = 0;
 
-        public void grafik6b()
-        {
-            try
-            {
-                int frmbreite, frmhoehe, Fkopf;
-                frmbreite = this.Size.Width;
-                frmhoehe = this.Size.Height;
-                Fkopf = 0;
-                var grafik1 = this.CreateGraphics();
+		public int wellensugg = 0;
 
-                int i, winkel;
-                double posx, posy;
-                System.Random z = new System.Random();
-                System.Drawing.Color zufarb;
-                System.Drawing.Pen linie, linie0, linie1, linie2, linie3, linie4, linie5, linie6, linie7;
-                
-                for (int jahr = 0; jahr <= 2; jahr++)
-                {
-                    System.Windows.Forms.Application.DoEvents();
-                    for (i = 5; i <= 40; i += 5)
-                    {
-                        System.Windows.Forms.Application.DoEvents();
-                        linie0 = new System.Drawing.Pen(System.Drawing.Color.Red, 1);
-                        Fkopf = Fkopf + 1;
-                        if (Fkopf == 8)
-                            Fkopf = 1;
-                        linie1 = new System.Drawing.Pen(System.Drawing.Color.Red, 3);
-                        linie2 = new System.Drawing.Pen(System.Drawing.Color.Blue, 3);
-                        linie3 = new System.Drawing.Pen(System.Drawing.Color.Brown, 1);
-                        linie4 = new System.Drawing.Pen(System.Drawing.Color.Cyan, 1);
-                        linie5 = new System.Drawing.Pen(System.Drawing.Color.Maroon, 1);
-                        linie6 = new System.Drawing.Pen(System.Drawing.Color.MediumTurquoise, 1);
-                        linie7 = new System.Drawing.Pen(System.Drawing.Color.Yellow, 1);
-                        if (Fkopf == 1)
-                            linie0 = linie1;
-                        if (Fkopf == 2)
-                            linie0 = linie2;
-                        if (Fkopf == 3)
-                            linie0 = linie3;
-                        if (Fkopf == 4)
-                            linie0 = linie4;
-                        if (Fkopf == 5)
-                            linie0 = linie5;
-                        if (Fkopf == 6)
-                            linie0 = linie6;
-                        if (Fkopf == 7)
-                            linie0 = linie7;
+		public int wert = 1;
 
-                        int posxa = 1 + i;
-                        int posya = 1 + i + 20;
-                        int posxe = frmbreite - i * 2 - 20;
-                        int posye = frmhoehe - i * 2 - 60;
-                        zufarb = System.Drawing.Color.FromArgb(z.Next(1, 256), z.Next(1, 256), z.Next(1, 256));
-                        grafik1.FillRectangle(new System.Drawing.SolidBrush(zufarb), posxa, posya, posxe, posye);
-                        grafik1.DrawRectangle(linie0, posxa, posya, posxe, posye);
-                        System.Threading.Thread.Sleep(50);
-                    }
-                    System.Threading.Thread.Sleep(100);
-                    for (winkel = 1; winkel <= 180; winkel++)
-                    {
-                        System.Windows.Forms.Application.DoEvents();
-                        posx = 0;
-                        posy = 0;
-                        linie = new System.Drawing.Pen(System.Drawing.Color.Red, 1);
-                        linie1 = new System.Drawing.Pen(System.Drawing.Color.Green, 1);
-                        posx = (this.Size.Width - frmbreite / 5) / 2 + 180 * Math.Cos(winkel);
-                        posy = (this.Size.Height - frmhoehe / 15) / 2 + 180 * Math.Sin(winkel);
-                        zufarb = System.Drawing.Color.FromArgb(z.Next(1, 256), z.Next(1, 256), z.Next(1, 256));
-                        grafik1.FillRectangle(new System.Drawing.SolidBrush(zufarb), (int)posx, (int)posy, 180, 30);
-                        System.Threading.Thread.Sleep(20);
-                    }
-                    for (winkel = 1; winkel <= 180; winkel++)
-                    {
-                        System.Windows.Forms.Application.DoEvents();
+		public int wert1 = 1;
 
-                        linie0 = new System.Drawing.Pen(System.Drawing.Color.Yellow, 1);
-                        Fkopf = Fkopf + 1;
-                        if (Fkopf == 8)
-                            Fkopf = 1;
-                        linie1 = new System.Drawing.Pen(System.Drawing.Color.Red, 3);
-                        linie2 = new System.Drawing.Pen(System.Drawing.Color.Blue, 3);
-                        linie3 = new System.Drawing.Pen(System.Drawing.Color.Brown, 1);
-                        linie4 = new System.Drawing.Pen(System.Drawing.Color.Cyan, 1);
-                        linie5 = new System.Drawing.Pen(System.Drawing.Color.Maroon, 1);
-                        linie6 = new System.Drawing.Pen(System.Drawing.Color.MediumTurquoise, 1);
-                        linie7 = new System.Drawing.Pen(System.Drawing.Color.Yellow, 1);
-                        if (Fkopf == 1)
-                            linie0 = linie1;
-                        if (Fkopf == 2)
-                            linie0 = linie2;
-                        if (Fkopf == 3)
-                            linie0 = linie3;
-                        if (Fkopf == 4)
-                            linie0 = linie4;
-                        if (Fkopf == 5)
-                            linie0 = linie5;
-                        if (Fkopf == 6)
-                            linie0 = linie6;
-                        if (Fkopf == 7)
-                            linie0 = linie7;
-                        posx = 0;
-                        posy = 0;
-                        posx = (this.Size.Width - frmbreite / 41) / 2 + 60 * Math.Cos(winkel);
-                        posy = (this.Size.Height - frmhoehe / 62) / 2 + 90 * Math.Sin(winkel);
-                        grafik1.DrawLine(linie0, (frmbreite - frmbreite / 41) / 2, (frmhoehe - frmhoehe / 62) / 2, (int)posx, (int)posy);
+		public int wert2 = 1;
 
-                        System.Threading.Thread.Sleep(2);
-                    }
-                }
-                System.Threading.Thread.Sleep(100);
-                grafik1.Clear(this.BackColor);
-            }
-            catch
-            {
-            }
-        }
-        public void grafik6b1()
-        {
-            try
-            {
-                int frmbreite, frmhoehe;
-                frmbreite = this.Size.Width;
-                frmhoehe = this.Size.Height;
-                System.Random z = new System.Random();
-                System.Drawing.Color zufarb;
-                System.Drawing.Pen linie;
-                var grafik1 = this.CreateGraphics();
-                double posx, posy;
-                zufarb = System.Drawing.Color.FromArgb(z.Next(1, 256), z.Next(1, 256), z.Next(1, 256));
-                for (int jahr = 0; jahr <= 3; jahr++)
-                {
-                    System.Windows.Forms.Application.DoEvents();
-                    grafik1.FillRectangle(new System.Drawing.SolidBrush(zufarb), 1, 1, frmbreite, frmhoehe);
+		public int wert3 = 1;
 
-                    for (int winkel = 1; winkel <= 180; winkel++)
-                    {
-                        System.Windows.Forms.Application.DoEvents();
-                        posx = 0;
-                        posy = 0;
-                        var linie0 = new System.Drawing.Pen(System.Drawing.Color.Green, 1);
-                        linie = new System.Drawing.Pen(System.Drawing.Color.Red, 1);
-                        posx = (this.Size.Width - frmbreite / 41) / 2 + 180 * Math.Cos(winkel);
-                        posy = (this.Size.Height - frmhoehe / 62) / 2 + 180 * Math.Sin(winkel);
-                        zufarb = System.Drawing.Color.FromArgb(z.Next(1, 256), z.Next(1, 256), z.Next(1, 256));
-                        grafik1.DrawRectangle(linie, (int)posx, (int)posy, 30, 30);
-                        System.Threading.Thread.Sleep(10);
-                    }
-                    for (int winkel = 1; winkel <= 180; winkel++)
-                    {
-                        System.Windows.Forms.Application.DoEvents();
-                        posx = 0;
-                        posy = 0;
-                        var linie0 = new System.Drawing.Pen(System.Drawing.Color.Green, 1);
-                        linie = new System.Drawing.Pen(System.Drawing.Color.Yellow, 1);
-                        posx = (this.Size.Width - frmbreite / 41) / 2 + 120 * Math.Cos(winkel);
-                        posy = (this.Size.Height - frmhoehe / 62) / 2 + 120 * Math.Sin(winkel);
-                        zufarb = System.Drawing.Color.FromArgb(z.Next(1, 256), z.Next(1, 256), z.Next(1, 256));
-                        grafik1.DrawRectangle(linie, (int)posx, (int)posy, 30, 30);
-                        System.Threading.Thread.Sleep(10);
-                    }
-                    for (int winkel = 1; winkel <= 180; winkel++)
-                    {
-                        System.Windows.Forms.Application.DoEvents();
-                        posx = 0;
-                        posy = 0;
-                        var linie0 = new System.Drawing.Pen(System.Drawing.Color.Green, 1);
-                        linie = new System.Drawing.Pen(System.Drawing.Color.Blue, 1);
-                        posx = (this.Size.Width - frmbreite / 41) / 2 + 60 * Math.Cos(winkel);
-                        posy = (this.Size.Height - frmhoehe / 62) / 2 + 60 * Math.Sin(winkel);
-                        zufarb = System.Drawing.Color.FromArgb(z.Next(1, 256), z.Next(1, 256), z.Next(1, 256));
-                        grafik1.DrawRectangle(linie, (int)posx, (int)posy, 30, 30);
-                        System.Threading.Thread.Sleep(10);
-                    }
-                    for (int winkel = 1; winkel <= 180; winkel++)
-                    {
-                        System.Windows.Forms.Application.DoEvents();
-                        posx = 0;
-                        posy = 0;
-                        var linie0 = new System.Drawing.Pen(System.Drawing.Color.Green, 1);
-                        linie = new System.Drawing.Pen(System.Drawing.Color.Maroon, 1);
-                        posx = (this.Size.Width - frmbreite / 41) / 2 + 30 * Math.Cos(winkel);
-                        posy = (this.Size.Height - frmhoehe / 62) / 2 + 30 * Math.Sin(winkel);
-                        zufarb = System.Drawing.Color.FromArgb(z.Next(1, 256), z.Next(1, 256), z.Next(1, 256));
-                        grafik1.DrawRectangle(linie, (int)posx, (int)posy, 30, 30);
-                        System.Threading.Thread.Sleep(10);
-                    }
-                    for (int winkel = 1; winkel <= 180; winkel++)
-                    {
-                        System.Windows.Forms.Application.DoEvents();
-                        posx = 0;
-                        posy = 0;
-                        linie = new System.Drawing.Pen(System.Drawing.Color.Red, 1);
-                        posx = (this.Size.Width / 4 - frmbreite / 41) / 2 + 90 * Math.Cos(winkel);
-                        posy = (this.Size.Height / 4 - frmhoehe / 62) / 2 + 30 * Math.Sin(winkel);
-                        grafik1.DrawRectangle(linie, (int)posx, (int)posy, 30, 30);
-                        System.Threading.Thread.Sleep(10);
-                    }
-                    for (int winkel = 1; winkel <= 180; winkel++)
-                    {
-                        System.Windows.Forms.Application.DoEvents();
-                        posx = 0;
-                        posy = 0;
-                        linie = new System.Drawing.Pen(System.Drawing.Color.Red, 1);
-                        posx = frmbreite - frmbreite / 6.4 + 90 * Math.Cos(winkel);
-                        posy = (frmhoehe - frmhoehe / 1.9) / 4 + 30 * Math.Sin(winkel);
-                        grafik1.DrawRectangle(linie, (int)posx, (int)posy, 30, 30);
-                        System.Threading.Thread.Sleep(10);
-                    }
-                    for (int winkel = 1; winkel <= 180; winkel++)
-                    {
-                        System.Windows.Forms.Application.DoEvents();
-                        posx = 0;
-                        posy = 0;
-                        linie = new System.Drawing.Pen(System.Drawing.Color.Red, 1);
-                        posx = (frmbreite / 4 - frmbreite / 41) / 2 + 90 * Math.Cos(winkel);
-                        posy = frmhoehe / 4 * 3 + frmhoehe / 20.5 + 30 * Math.Sin(winkel);
-                        grafik1.DrawRectangle(linie, (int)posx, (int)posy, 30, 30);
-                        System.Threading.Thread.Sleep(10);
-                    }
-                    for (int winkel = 1; winkel <= 180; winkel++)
-                    {
-                        System.Windows.Forms.Application.DoEvents();
-                        posx = 0;
-                        posy = 0;
-                        linie = new System.Drawing.Pen(System.Drawing.Color.Red, 1);
-                        posx = frmbreite - frmbreite / 6.4 + 90 * Math.Cos(winkel);
-                        posy = (frmhoehe + frmhoehe / 12.34) / 4 * 3 + 30 * Math.Sin(winkel);
-                        grafik1.DrawRectangle(linie, (int)posx, (int)posy, 30, 30);
-                        System.Threading.Thread.Sleep(10);
-                    }
-                }
-                System.Threading.Thread.Sleep(100);
-                grafik1.Clear(this.BackColor);
-            }
-            catch
-            {
-            }
-        }
-    }
+		public int wert4 = 1;
+
+		public int basissalvencounter = 0;
+
+		private IContainer components;
+
+		private MenuStrip menuStrip1;
+
+		private ToolStripMenuItem dateiToolStripMenuItem;
+
+		private ToolStripMenuItem öffnenToolStripMenuItem;
+
+		private ToolStripMenuItem blitzsuggestionenToolStripMenuItem;
+
+		private ToolStripMenuItem salvensuggestionenToolStripMenuItem;
+
+		private ToolStripMenuItem stakatosuggestionenToolStripMenuItem;
+
+		private ToolStripMenuItem ergänzungssuggestionrnToolStripMenuItem;
+
+		private ToolStripMenuItem wellensuggestionenToolStripMenuItem;
+
+		private ToolStripMenuItem beendenToolStripMenuItem;
+
+		private ToolStripMenuItem auswahlToolStripMenuItem;
+
+		private ToolStripMenuItem infoToolStripMenuItem;
+
+		private ToolStripMenuItem programm1ToolStripMenuItem;
+
+		private ToolStripMenuItem programm2ToolStripMenuItem;
+
+		private ToolStripMenuItem programm3ToolStripMenuItem;
+
+		private ToolStripMenuItem programm4ToolStripMenuItem;
+
+		private ToolStripMenuItem programminfoToolStripMenuItem;
+
+		private Label label1;
+
+		private Label label2;
+
+		private Label label3;
+
+		private Label label4;
+
+		private Timer blitztimer1;
+
+		private Timer salventimer1;
+
+		private Timer basissalventimer1;
+
+		private Timer salventimer2;
+
+		private Timer salventimer3;
+
+		private Timer salventimer4;
+
+		private Timer basisstakkatotimer1;
+
+		private Timer stakkatotimer2;
+
+		private Timer stakkatotimer3;
+
+		private Timer stakkatotimer4;
+
+		private Timer basiswellentimer1;
+
+		private Timer wellentimer1;
+
+		private Timer stakkatotimer1;
+
+		private TextBox textBox1;
+
+		private Timer wellentimer2;
+
+		private TextBox textBox2;
+
+		private Timer wellentimer3;
+
+		private TextBox textBox3;
+
+		private Timer wellentimer4;
+
+		private TextBox textBox4;
+
+		private Timer basisergaenzungstimer1;
+
+		private Timer ergaenzungstimer1;
+
+		private Timer ergaenzungstimer2;
+
+		private Timer ergaenzungstimer3;
+
+		private Timer ergaenzungstimer4;
+
+		public Zentrum()
+		{
+			this.InitializeComponent();
+		}
+
+		private void beendenToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			base.Close();
+		}
+
+		private void infoToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if (this.blitz == 1)
+			{
+				this.blitztimer1.Start();
+			}
+			if (this.salvesugg == 1)
+			{
+				this.basissalventimer1.Start();
+			}
+			if (this.stakkatosugg == 1)
+			{
+				this.basisstakkatotimer1.Start();
+			}
+			if (this.ergaenzung == 1)
+			{
+				this.basisergaenzungstimer1.Start();
+			}
+			if (this.wellensugg == 1)
+			{
+				this.basiswellentimer1.Start();
+			}
+		}
+
+		private void Zentrum_Load(object sender, EventArgs e)
+		{
+		}
+
+		private void blitzsuggestionenToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			Blitzsuggestion1 blitzsuggestion;
+			(blitzsuggestion = new Blitzsuggestion1()).TopLevel = false;
+			this.Controls.Add(blitzsuggestion);
+			blitzsuggestion.Show();
+			this.blitz = 1;
+		}
+
+		private void suggestionenEingebenToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void blitzzeitEinstellenToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void salvensuggestionenToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			Salvensuggestion1 salvensuggestion;
+			(salvensuggestion = new Salvensuggestion1()).TopLevel = false;
+			this.Controls.Add(salvensuggestion);
+			salvensuggestion.Show();
+			this.salvesugg = 1;
+		}
+
+		private void label1_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void button1_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void delay(int zeit)
+		{
+			int tickCount = Environment.TickCount;
+			while (Environment.TickCount - tickCount < zeit)
+				Application.DoEvents();
+		}
+
+		private void timer1_Tick(object sender, EventArgs e)
+		{
+			this.blitztimer1.Interval = Globals.blitzdauer + 1;
+			this.label1.Visible = true;
+			this.label2.Visible = true;
+			this.label3.Visible = true;
+			this.label4.Visible = true;
+			int num = new Random().Next(1, 17);
+			if (num == 1)
+			{
+				this.label1.Text = Globals.Blitztext1;
+			}
+			if (num == 2)
+			{
+				this.label1.Text = "";
+			}
+			if (num == 3)
+			{
+				this.label1.Text = "";
+			}
+			if (num == 4)
+			{
+				this.label1.Text = "";
+			}
+			if (num == 5)
+			{
+				this.label2.Text = Globals.Blitztext2;
+			}
+			if (num == 6)
+			{
+				this.label2.Text = "";
+			}
+			if (num == 7)
+			{
+				this.label2.Text = "";
+			}
+			if (num == 8)
+			{
+				this.label2.Text = "";
+			}
+			if (num == 9)
+			{
+				this.label3.Text = Globals.Blitztext3;
+			}
+			if (num == 10)
+			{
+				this.label3.Text = "";
+			}
+			if (num == 11)
+			{
+				this.label3.Text = "";
+			}
+			if (num == 12)
+			{
+				this.label3.Text = "";
+			}
+			if (num == 13)
+			{
+				this.label4.Text = Globals.Blitztext4;
+			}
+			if (num == 14)
+			{
+				this.label4.Text = "";
+			}
+			if (num == 15)
+			{
+				this.label4.Text = "";
+			}
+			if (num == 16)
+			{
+				this.label4.Text = "";
+			}
+		}
+
+		private void programminfoToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			MessageBox.Show("Dieses Programm wurde inhaltlich entwickelt von: Prof. Dr. Max Mustermann, programmiert ebenfalls vom Autor.");
+		}
+
+		private void button1_Click_1(object sender, EventArgs e)
+		{
+		}
+
+		private void basisalventimer1_Tick(object sender, EventArgs e)
+		{
+			this.salvenauswaehler();
+		}
+
+		public void salvenauswaehler()
+		{
+			if (this.salvesugg == 1 && this.basissalvencounter == 1)
+			{
+				this.salventimer1.Start();
+			}
+			if (this.salvesugg == 1 && this.basissalvencounter == 2)
+			{
+				this.salventimer2.Start();
+			}
+			if (this.salvesugg == 1 && this.basissalvencounter == 3)
+			{
+				this.salventimer3.Start();
+			}
+			if (this.salvesugg == 1 && this.basissalvencounter == 4)
+			{
+				this.salventimer4.Start();
+			}
+			this.basissalvencounter++;
+			if (this.basissalvencounter == 5)
+			{
+				this.basissalvencounter = 1;
+			}
+		}
+
+		private void stakatosuggestionenToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			Stakkatosuggestion1 stakkatosuggestion;
+			(stakkatosuggestion = new Stakkatosuggestion1()).TopLevel = false;
+			this.Controls.Add(stakkatosuggestion);
+			stakkatosuggestion.Show();
+			this.stakkatosugg = 1;
+		}
+
+		private void öffnenToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			this.blitz = 0;
+			this.salvesugg = 0;
+			this.stakkatosugg = 0;
+			this.ergaenzung = 0;
+			this.wellensugg = 0;
+		}
+
+		private void wellensuggestionenToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			Wellensuggestion1 wellensuggestion;
+			(wellensuggestion = new Wellensuggestion1()).TopLevel = false;
+			this.Controls.Add(wellensuggestion);
+			wellensuggestion.Show();
+			this.wellensugg = 1;
+		}
+
+		private void ergänzungssuggestionrnToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			Ergaenzungssuggestion1 ergaenzungssuggestion;
+			(ergaenzungssuggestion = new Ergaenzungssuggestion1()).TopLevel = false;
+			this.Controls.Add(ergaenzungssuggestion);
+			ergaenzungssuggestion.Show();
+			this.ergaenzung = 1;
+		}
+
+		private void salventimer1_Tick(object sender, EventArgs e)
+		{
+			this.salven1();
+		}
+
+		public void salven1()
+		{
+			this.label1.Visible = true;
+			this.salventimer1.Interval = Globals.salvendauer + 30;
+			if (Globals.schusszahl == 2)
+			{
+				Globals.salvenzahl1++;
+				if (Globals.salvenzahl1 == Globals.schusszahl * 2 + 1)
+				{
+					Globals.salvenzahl1 = 1;
+				}
+				if (Globals.salvenzahl1 == 1)
+				{
+					this.label1.Text = Globals.Salventext1;
+				}
+				if (Globals.salvenzahl1 == 2)
+				{
+					this.label1.Text = "                  ";
+				}
+				if (Globals.salvenzahl1 == 3)
+				{
+					this.label1.Text = Globals.Salventext1;
+				}
+				if (Globals.salvenzahl1 == 4)
+				{
+					this.label1.Text = "                ";
+					this.salventimer1.Stop();
+				}
+			}
+			if (Globals.schusszahl == 4)
+			{
+				Globals.salvenzahl1++;
+				if (Globals.salvenzahl1 == Globals.schusszahl * 2 + 1)
+				{
+					Globals.salvenzahl1 = 1;
+				}
+				if (Globals.salvenzahl1 == 1)
+				{
+					this.label1.Text = Globals.Salventext1;
+				}
+				if (Globals.salvenzahl1 == 2)
+				{
+					this.label1.Text = "                 ";
+				}
+				if (Globals.salvenzahl1 == 3)
+				{
+					this.label1.Text = Globals.Salventext1;
+				}
+				if (Globals.salvenzahl1 == 4)
+				{
+					this.label1.Text = "                 ";
+				}
+				if (Globals.salvenzahl1 == 5)
+				{
+					this.label1.Text = Globals.Salventext1;
+				}
+				if (Globals.salvenzahl1 == 6)
+				{
+					this.label1.Text = "                 ";
+				}
+				if (Globals.salvenzahl1 == 7)
+				{
+					this.label1.Text = Globals.Salventext1;
+				}
+				if (Globals.salvenzahl1 == 8)
+				{
+					this.label1.Text = "               ";
+					this.salventimer1.Stop();
+				}
+			}
+			if (Globals.schusszahl == 6)
+			{
+				Globals.salvenzahl1++;
+				if (Globals.salvenzahl1 == Globals.schusszahl * 2 + 1)
+				{
+					Globals.salvenzahl1 = 1;
+				}
+				if (Globals.salvenzahl1 == 1)
+				{
+					this.label1.Text = Globals.Salventext1;
+				}
+				if (Globals.salvenzahl1 == 2)
+				{
+					this.label1.Text = "                 ";
+				}
+				if (Globals.salvenzahl1 == 3)
+				{
+					this.label1.Text = Globals.Salventext1;
+				}
+				if (Globals.salvenzahl1 == 4)
+				{
+					this.label1.Text = "                 ";
+				}
+				if (Globals.salvenzahl1 == 5)
+				{
+					this.label1.Text = Globals.Salventext1;
+				}
+				if (Globals.salvenzahl1 == 6)
+				{
+					this.label1.Text = "                 ";
+				}
+				if (Globals.salvenzahl1 == 7)
+				{
+					this.label1.Text = Globals.Salventext1;
+				}
+				if (Globals.salvenzahl1 == 8)
+				{
+					this.label1.Text = "                 ";
+				}
+				if (Globals.salvenzahl1 == 9)
+				{
+					this.label1.Text = Globals.Salventext1;
+				}
+				if (Globals.salvenzahl1 == 10)
+				{
+					this.label1.Text = "                ";
+				}
+				if (Globals.salvenzahl1 == 11)
+				{
+					this.label1.Text = Globals.Salventext1;
+				}
+				if (Globals.salvenzahl1 == 12)
+				{
+					this.label1.Text = "               ";
+					this.salventimer1.Stop();
+				}
+			}
+		}
+
+		private void salventimer2_Tick(object sender, EventArgs e)
+		{
+			this.salven2();
+		}
+
+		public void salven2()
+		{
+			this.label2.Visible = true;
+			this.salventimer2.Interval = Globals.salvendauer + 30;
+			if (Globals.schusszahl == 2)
+			{
+				Globals.salvenzahl2++;
+				if (Globals.salvenzahl2 == Globals.schusszahl * 2 + 1)
+				{
+					Globals.salvenzahl2 = 1;
+				}
+				if (Globals.salvenzahl2 == 1)
+				{
+					this.label2.Text = Globals.Salventext2;
+				}
+				if (Globals.salvenzahl2 == 2)
+				{
+					this.label2.Text = "                 ";
+				}
+				if (Globals.salvenzahl2 == 3)
+				{
+					this.label2.Text = Globals.Salventext2;
+				}
+				if (Globals.salvenzahl2 == 4)
+				{
+					this.label2.Text = "               ";
+					this.salventimer2.Stop();
+				}
+			}
+			if (Globals.schusszahl == 4)
+			{
+				Globals.salvenzahl2++;
+				if (Globals.salvenzahl2 == Globals.schusszahl * 2 + 1)
+				{
+					Globals.salvenzahl2 = 1;
+				}
+				if (Globals.salvenzahl2 == 1)
+				{
+					this.label2.Text = Globals.Salventext2;
+				}
+				if (Globals.salvenzahl2 == 2)
+				{
+					this.label2.Text = "                 ";
+				}
+				if (Globals.salvenzahl2 == 3)
+				{
+					this.label2.Text = Globals.Salventext2;
+				}
+				if (Globals.salvenzahl2 == 4)
+				{
+					this.label2.Text = "                 ";
+				}
+				if (Globals.salvenzahl2 == 5)
+				{
+					this.label2.Text = Globals.Salventext2;
+				}
+				if (Globals.salvenzahl2 == 6)
+				{
+					this.label2.Text = "                 ";
+				}
+				if (Globals.salvenzahl2 == 7)
+				{
+					this.label2.Text = Globals.Salventext2;
+				}
+				if (Globals.salvenzahl2 == 8)
+				{
+					this.label2.Text = "               ";
+					this.salventimer2.Stop();
+				}
+			}
+			if (Globals.schusszahl == 6)
+			{
+				Globals.salvenzahl2++;
+				if (Globals.salvenzahl2 == Globals.schusszahl * 2 + 1)
+				{
+					Globals.salvenzahl2 = 1;
+				}
+				if (Globals.salvenzahl2 == 1)
+				{
+					this.label2.Text = Globals.Salventext2;
+				}
+				if (Globals.salvenzahl2 == 2)
+				{
+					this.label2.Text = "                 ";
+				}
+				if (Globals.salvenzahl2 == 3)
+				{
+					this.label2.Text = Globals.Salventext2;
+				}
+				if (Globals.salvenzahl2 == 4)
+				{
+					this.label2.Text = "                 ";
+				}
+				if (Globals.salvenzahl2 == 5)
+				{
+					this.label2.Text = Globals.Salventext2;
+				}
+				if (Globals.salvenzahl2 == 6)
+				{
+					this.label2.Text = "                 ";
+				}
+				if (Globals.salvenzahl2 == 7)
+				{
+					this.label2.Text = Globals.Salventext2;
+				}
+				if (Globals.salvenzahl2 == 8)
+				{
+					this.label2.Text = "                 ";
+				}
+				if (Globals.salvenzahl2 == 9)
+				{
+					this.label2.Text = Globals.Salventext2;
+				}
+				if (Globals.salvenzahl2 == 10)
+				{
+					this.label2.Text = "                ";
+				}
+				if (Globals.salvenzahl2 == 11)
+				{
+					this.label2.Text = Globals.Salventext2;
+				}
+				if (Globals.salvenzahl2 == 12)
+				{
+					this.label2.Text = "               ";
+					this.salventimer2.Stop();
+				}
+			}
+		}
+
+		private void salventimer3_Tick(object sender, EventArgs e)
+		{
+			this.salven3();
+		}
+
+		public void salven3()
+		{
+			this.label3.Visible = true;
+			this.salventimer3.Interval = Globals.salvendauer + 30;
+			if (Globals.schusszahl == 2)
+			{
+				Globals.salvenzahl3++;
+				if (Globals.salvenzahl3 == Globals.schusszahl * 2 + 1)
+				{
+					Globals.salvenzahl3 = 1;
+				}
+				if (Globals.salvenzahl3 == 1)
+				{
+					this.label3.Text = Globals.Salventext3;
+				}
+				if (Globals.salvenzahl3 == 2)
+				{
+					this.label3.Text = "                 ";
+				}
+				if (Globals.salvenzahl3 == 3)
+				{
+					this.label3.Text = Globals.Salventext3;
+				}
+				if (Globals.salvenzahl3 == 4)
+				{
+					this.label3.Text = "               ";
+					this.salventimer3.Stop();
+				}
+			}
+			if (Globals.schusszahl == 4)
+			{
+				Globals.salvenzahl3++;
+				if (Globals.salvenzahl3 == Globals.schusszahl * 2 + 1)
+				{
+					Globals.salvenzahl3 = 1;
+				}
+				if (Globals.salvenzahl3 == 1)
+				{
+					this.label3.Text = Globals.Salventext3;
+				}
+				if (Globals.salvenzahl3 == 2)
+				{
+					this.label3.Text = "                 ";
+				}
+				if (Globals.salvenzahl3 == 3)
+				{
+					this.label3.Text = Globals.Salventext3;
+				}
+				if (Globals.salvenzahl3 == 4)
+				{
+					this.label3.Text = "                 ";
+				}
+				if (Globals.salvenzahl3 == 5)
+				{
+					this.label3.Text = Globals.Salventext3;
+				}
+				if (Globals.salvenzahl3 == 6)
+				{
+					this.label3.Text = "                 ";
+				}
+				if (Globals.salvenzahl3 == 7)
+				{
+					this.label3.Text = Globals.Salventext3;
+				}
+				if (Globals.salvenzahl3 == 8)
+				{
+					this.label3.Text = "               ";
+					this.salventimer3.Stop();
+				}
+			}
+			if (Globals.schusszahl == 6)
+			{
+				Globals.salvenzahl3++;
+				if (Globals.salvenzahl3 == Globals.schusszahl * 2 + 1)
+				{
+					Globals.salvenzahl3 = 1;
+				}
+				if (Globals.salvenzahl3 == 1)
+				{
+					this.label3.Text = Globals.Salventext3;
+				}
+				if (Globals.salvenzahl3 == 2)
+				{
+					this.label3.Text = "                 ";
+				}
+				if (Globals.salvenzahl3 == 3)
+				{
+					this.label3.Text = Globals.Salventext3;
+				}
+				if (Globals.salvenzahl3 == 4)
+				{
+					this.label3.Text = "                 ";
+				}
+				if (Globals.salvenzahl3 == 5)
+				{
+					this.label3.Text = Globals.Salventext3;
+				}
+				if (Globals.salvenzahl3 == 6)
+				{
+					this.label3.Text = "                 ";
+				}
+				if (Globals.salvenzahl3 == 7)
+				{
+					this.label3.Text = Globals.Salventext3;
+				}
+				if (Globals.salvenzahl3 == 8)
+				{
+					this.label3.Text = "                 ";
+				}
+				if (Globals.salvenzahl3 == 9)
+				{
+					this.label3.Text = Globals.Salventext3;
+				}
+				if (Globals.salvenzahl3 == 10)
+				{
+					this.label3.Text = "                ";
+				}
+				if (Globals.salvenzahl3 == 11)
+				{
+					this.label3.Text = Globals.Salventext3;
+				}
+				if (Globals.salvenzahl3 == 12)
+				{
+					this.label3.Text = "               ";
+					this.salventimer3.Stop();
+				}
+			}
+		}
+
+		private void salventimer4_Tick(object sender, EventArgs e)
+		{
+			this.salven4();
+		}
+
+		public void salven4()
+		{
+			this.label4.Visible = true;
+			this.salventimer4.Interval = Globals.salvendauer + 30;
+			if (Globals.schusszahl == 2)
+			{
+				Globals.salvenzahl4++;
+				if (Globals.salvenzahl4 == Globals.schusszahl * 2 + 1)
+				{
+					Globals.salvenzahl4 = 1;
+				}
+				if (Globals.salvenzahl4 == 1)
+				{
+					this.label4.Text = Globals.Salventext4;
+				}
+				if (Globals.salvenzahl4 == 2)
+				{
+					this.label4.Text = "                 ";
+				}
+				if (Globals.salvenzahl4 == 3)
+				{
+					this.label4.Text = Globals.Salventext4;
+				}
+				if (Globals.salvenzahl4 == 4)
+				{
+					this.label4.Text = "               ";
+					this.salventimer4.Stop();
+				}
+			}
+			if (Globals.schusszahl == 4)
+			{
+				Globals.salvenzahl4++;
+				if (Globals.salvenzahl4 == Globals.schusszahl * 2 + 1)
+				{
+					Globals.salvenzahl4 = 1;
+				}
+				if (Globals.salvenzahl4 == 1)
+				{
+					this.label4.Text = Globals.Salventext4;
+				}
+				if (Globals.salvenzahl4 == 2)
+				{
+					this.label4.Text = "                 ";
+				}
+				if (Globals.salvenzahl4 == 3)
+				{
+					this.label4.Text = Globals.Salventext4;
+				}
+				if (Globals.salvenzahl4 == 4)
+				{
+					this.label4.Text = "                 ";
+				}
+				if (Globals.salvenzahl4 == 5)
+				{
+					this.label4.Text = Globals.Salventext4;
+				}
+				if (Globals.salvenzahl4 == 6)
+				{
+					this.label4.Text = "                 ";
+				}
+				if (Globals.salvenzahl4 == 7)
+				{
+					this.label4.Text = Globals.Salventext4;
+				}
+				if (Globals.salvenzahl4 == 8)
+				{
+					this.label4.Text = "               ";
+					this.salventimer4.Stop();
+				}
+			}
+			if (Globals.schusszahl == 6)
+			{
+				Globals.salvenzahl4++;
+				if (Globals.salvenzahl4 == Globals.schusszahl * 2 + 1)
+				{
+					Globals.salvenzahl4 = 1;
+				}
+				if (Globals.salvenzahl4 == 1)
+				{
+					this.label4.Text = Globals.Salventext4;
+				}
+				if (Globals.salvenzahl4 == 2)
+				{
+					this.label4.Text = "                 ";
+				}
+				if (Globals.salvenzahl4 == 3)
+				{
+					this.label4.Text = Globals.Salventext4;
+				}
+				if (Globals.salvenzahl4 == 4)
+				{
+					this.label4.Text = "                 ";
+				}
+				if (Globals.salvenzahl4 == 5)
+				{
+					this.label4.Text = Globals.Salventext4;
+				}
+				if (Globals.salvenzahl4 == 6)
+				{
+					this.label4.Text = "                 ";
+				}
+				if (Globals.salvenzahl4 == 7)
+				{
+					this.label4.Text = Globals.Salventext4;
+				}
+				if (Globals.salvenzahl4 == 8)
+				{
+					this.label4.Text = "                 ";
+				}
+				if (Globals.salvenzahl4 == 9)
+				{
+					this.label4.Text = Globals.Salventext4;
+				}
+				if (Globals.salvenzahl4 == 10)
+				{
+					this.label4.Text = "                ";
+				}
+				if (Globals.salvenzahl4 == 11)
+				{
+					this.label4.Text = Globals.Salventext4;
+				}
+				if (Globals.salvenzahl4 == 12)
+				{
+					this.label4.Text = "               ";
+					this.salventimer4.Stop();
+				}
+			}
+		}
+
+		private void basisstakkatotimer1_Tick(object sender, EventArgs e)
+		{
+			this.stakkatotimer1.Start();
+			this.stakkatotimer2.Start();
+			this.stakkatotimer3.Start();
+			this.stakkatotimer4.Start();
+		}
+
+		private void stakkatotimer1_Tick(object sender, EventArgs e)
+		{
+			this.stakkato1();
+		}
+
+		public void stakkato1()
+		{
+			this.label1.Visible = true;
+			this.stakkatotimer1.Interval = Globals.stakkatotempo + 30;
+			Globals.stakkatotesttext = " " + Globals.stakkatotext1;
+			this.wert = Globals.stakkatotesttext.Length;
+			Globals.Buchstabe = Globals.stakkatotesttext.Substring(this.z1)[0];
+			this.label1.Text = Convert.ToString(Globals.Buchstabe);
+			if (this.z1 < this.wert)
+			{
+				this.z1++;
+			}
+			if (this.z1 == this.wert)
+			{
+				this.z1 = 0;
+				this.wert = 0;
+				Globals.Buchstabe = Globals.stakkatotesttext.Substring(0)[0];
+			}
+			Globals.Buchstabe = Globals.stakkatotesttext.Substring(this.z1)[0];
+		}
+
+		private void stakkatotimer2_Tick(object sender, EventArgs e)
+		{
+			this.stakkato2();
+		}
+
+		public void stakkato2()
+		{
+			this.label2.Visible = true;
+			this.stakkatotimer2.Interval = Globals.stakkatotempo + 30;
+			Globals.stakkatotesttext = " " + Globals.stakkatotext2;
+			this.wert = Globals.stakkatotesttext.Length;
+			Globals.Buchstabe = Globals.stakkatotesttext.Substring(this.z2)[0];
+			this.label2.Text = Convert.ToString(Globals.Buchstabe);
+			if (this.z2 < this.wert)
+			{
+				this.z2++;
+			}
+			if (this.z2 == this.wert)
+			{
+				this.z2 = 0;
+				this.wert = 0;
+				Globals.Buchstabe = Globals.stakkatotesttext.Substring(0)[0];
+			}
+			Globals.Buchstabe = Globals.stakkatotesttext.Substring(this.z2)[0];
+		}
+
+		private void stakkatotimer3_Tick(object sender, EventArgs e)
+		{
+			this.stakkato3();
+		}
+
+		public void stakkato3()
+		{
+			this.label3.Visible = true;
+			this.stakkatotimer3.Interval = Globals.stakkatotempo + 30;
+			Globals.stakkatotesttext = " " + Globals.stakkatotext3;
+			this.wert = Globals.stakkatotesttext.Length;
+			Globals.Buchstabe = Globals.stakkatotesttext.Substring(this.z3)[0];
+			this.label3.Text = Convert.ToString(Globals.Buchstabe);
+			if (this.z3 < this.wert)
+			{
+				this.z3++;
+			}
+			if (this.z3 == this.wert)
+			{
+				this.z3 = 0;
+				this.wert = 0;
+				Globals.Buchstabe = Globals.stakkatotesttext.Substring(0)[0];
+			}
+			Globals.Buchstabe = Globals.stakkatotesttext.Substring(this.z3)[0];
+		}
+
+		private void stakkatotimer4_Tick(object sender, EventArgs e)
+		{
+			this.stakkato4();
+		}
+
+		public void stakkato4()
+		{
+			this.label4.Visible = true;
+			this.stakkatotimer4.Interval = Globals.stakkatotempo + 30;
+			Globals.stakkatotesttext = " " + Globals.stakkatotext4;
+			this.wert = Globals.stakkatotesttext.Length;
+			Globals.Buchstabe = Globals.stakkatotesttext.Substring(this.z4)[0];
+			this.label4.Text = Convert.ToString(Globals.Buchstabe);
+			if (this.z4 < this.wert)
+			{
+				this.z4++;
+			}
+			if (this.z4 == this.wert)
+			{
+				this.z4 = 0;
+				this.wert = 0;
+				Globals.Buchstabe = Globals.stakkatotesttext.Substring(0)[0];
+			}
+			Globals.Buchstabe = Globals.stakkatotesttext.Substring(this.z4)[0];
+		}
+
+		private void basiswellentimer1_Tick(object sender, EventArgs e)
+		{
+			if (Globals.wellentext1 != "")
+			{
+				this.wellentimer1.Start();
+			}
+			if (Globals.wellentext2 != "")
+			{
+				this.wellentimer2.Start();
+			}
+			if (Globals.wellentext3 != "")
+			{
+				this.wellentimer3.Start();
+			}
+			if (Globals.wellentext4 != "")
+			{
+				this.wellentimer4.Start();
+			}
+		}
+
+		private void wellentimer1_Tick(object sender, EventArgs e)
+		{
+			this.wellen1();
+		}
+
+		public void wellen1()
+		{
+			this.textBox1.Visible = true;
+			this.wellentimer1.Interval = Globals.wellentempo / 10 + 30;
+			Globals.wellentesttext = " " + Globals.wellentext1;
+			this.wert = Globals.wellentesttext.Length;
+			if (this.z5 == 0)
+			{
+				this.textBox1.Text = "";
+			}
+			Globals.Buchstabe = Globals.wellentesttext.Substring(this.z5)[0];
+			this.textBox1.Visible = true;
+			this.textBox1.Text += Convert.ToString(Globals.Buchstabe);
+			if (this.z5 < this.wert)
+			{
+				this.z5++;
+			}
+			if (this.z5 == this.wert)
+			{
+				this.wellentimer1.Stop();
+				this.z5 = 0;
+				this.wert = 0;
+				Globals.Buchstabe = Globals.wellentesttext.Substring(0)[0];
+			}
+			Globals.Buchstabe = Globals.wellentesttext.Substring(this.z5)[0];
+			this.wellentimer1.Stop();
+		}
+
+		private void wellentimer2_Tick(object sender, EventArgs e)
+		{
+			this.wellen2();
+		}
+
+		public void wellen2()
+		{
+			this.textBox2.Visible = true;
+			this.wellentimer2.Interval = Globals.wellentempo / 10 + 30;
+			Globals.wellentesttext = " " + Globals.wellentext2;
+			this.wert = Globals.wellentesttext.Length;
+			if (this.z6 == 0)
+			{
+				this.textBox2.Text = "";
+			}
+			Globals.Buchstabe = Globals.wellentesttext.Substring(this.z6)[0];
+			this.textBox2.Visible = true;
+			this.textBox2.Text += Convert.ToString(Globals.Buchstabe);
+			if (this.z6 < this.wert)
+			{
+				this.z6++;
+			}
+			if (this.z6 == this.wert)
+			{
+				this.wellentimer2.Stop();
+				this.z6 = 0;
+				this.wert = 0;
+				Globals.Buchstabe = Globals.wellentesttext.Substring(0)[0];
+			}
+			Globals.Buchstabe = Globals.wellentesttext.Substring(this.z6)[0];
+			this.wellentimer2.Stop();
+		}
+
+		private void wellentimer3_Tick(object sender, EventArgs e)
+		{
+			this.wellen3();
+		}
+	}
 }
