@@ -5,12 +5,8 @@ using System.Windows.Forms;
 
 namespace suggestion1
 {
-    /// <summary>
-    /// Description of Zentrum.
-    /// </summary>
     public partial class Zentrum : Form
     {
-        //grafik_15
         public void grafik30()
         {
             try
@@ -126,7 +122,6 @@ namespace suggestion1
 
 
         }
-        //grafik_16
         public void grafik31()
         {
             try
@@ -294,7 +289,6 @@ namespace suggestion1
 
 
         }
-        //grafik_17
         public void grafik32()
         {
             try

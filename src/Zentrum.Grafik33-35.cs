@@ -8,7 +8,6 @@ namespace suggestion1
 {
     public partial class Zentrum : Form
     {
-        //Zähler33
         public void grafik33()
         {
 
@@ -204,7 +203,6 @@ namespace suggestion1
         }
 
 
-        //Zähler34
         public void grafik34()
         {
 
@@ -520,7 +518,6 @@ namespace suggestion1
         }
 
 
-        //Zähler35
         public void grafik35()
         {
 
