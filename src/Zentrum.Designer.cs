@@ -56,7 +56,7 @@ namespace suggestion1
             programm2ToolStripMenuItem = new ToolStripMenuItem();
             programm3ToolStripMenuItem = new ToolStripMenuItem();
             programm4ToolStripMenuItem = new ToolStripMenuItem();
-            infoToolStripMenuItem = new ToolStripMenuItem();
+            startenToolStripMenuItem = new ToolStripMenuItem();
             programminfoToolStripMenuItem = new ToolStripMenuItem();
             label1 = new Label();
             label2 = new Label();
@@ -94,7 +94,7 @@ namespace suggestion1
             menuStrip1.Items.AddRange(new ToolStripItem[] {
                 dateiToolStripMenuItem,
                 auswahlToolStripMenuItem,
-                infoToolStripMenuItem,
+                startenToolStripMenuItem,
                 programminfoToolStripMenuItem });
             menuStrip1.Location = new Point(0, 0);
             menuStrip1.Name = "menuStrip1";
@@ -192,11 +192,11 @@ namespace suggestion1
             programm4ToolStripMenuItem.Text = "Programm &4";
             programm4ToolStripMenuItem.Click += new EventHandler(programm4ToolStripMenuItem_Click);
 
-            // infoToolStripMenuItem
-            infoToolStripMenuItem.Name = "infoToolStripMenuItem";
-            infoToolStripMenuItem.Size = new Size(56, 20);
-            infoToolStripMenuItem.Text = "Sta&rten";
-            infoToolStripMenuItem.Click += new EventHandler(infoToolStripMenuItem_Click);
+            // startenToolStripMenuItem
+            startenToolStripMenuItem.Name = "startenToolStripMenuItem";
+            startenToolStripMenuItem.Size = new Size(56, 20);
+            startenToolStripMenuItem.Text = "Sta&rten";
+            startenToolStripMenuItem.Click += new EventHandler(startenToolStripMenuItem_Click);
 
             // programminfoToolStripMenuItem
             programminfoToolStripMenuItem.Name = "programminfoToolStripMenuItem";
@@ -247,10 +247,10 @@ namespace suggestion1
 
             // Timer
             blitztimer1.Interval = 1000;
-            blitztimer1.Tick += new EventHandler(timer1_Tick);
+            blitztimer1.Tick += new EventHandler(blitztimer1_Tick);
             salventimer1.Tick += new EventHandler(salventimer1_Tick);
             basissalventimer1.Interval = 1000;
-            basissalventimer1.Tick += new EventHandler(basisalventimer1_Tick);
+            basissalventimer1.Tick += new EventHandler(basissalventimer1_Tick);
             salventimer2.Interval = 1;
             salventimer2.Tick += new EventHandler(salventimer2_Tick);
             salventimer3.Interval = 1;

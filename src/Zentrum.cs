@@ -76,7 +76,7 @@ namespace suggestion1
 
 		private ToolStripMenuItem auswahlToolStripMenuItem;
 
-		private ToolStripMenuItem infoToolStripMenuItem;
+		private ToolStripMenuItem startenToolStripMenuItem;
 
 		private ToolStripMenuItem programm1ToolStripMenuItem;
 
@@ -156,7 +156,7 @@ namespace suggestion1
 			base.Close();
 		}
 
-		private void infoToolStripMenuItem_Click(object sender, EventArgs e)
+		private void startenToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			if (this.blitz == 1)
 			{
@@ -225,7 +225,7 @@ namespace suggestion1
 				Application.DoEvents();
 		}
 
-		private void timer1_Tick(object sender, EventArgs e)
+		private void blitztimer1_Tick(object sender, EventArgs e)
 		{
 			this.blitztimer1.Interval = Globals.blitzdauer + 1;
 			this.label1.Visible = true;
@@ -308,7 +308,7 @@ namespace suggestion1
 		{
 		}
 
-		private void basisalventimer1_Tick(object sender, EventArgs e)
+		private void basissalventimer1_Tick(object sender, EventArgs e)
 		{
 			this.salvenauswaehler();
 		}

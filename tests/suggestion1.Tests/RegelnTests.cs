@@ -25,7 +25,7 @@ namespace suggestion1.Tests
         {
             Oberflaeche.Eingeben<Blitzsuggestion1>(zentrum, "blitzsuggestionenToolStripMenuItem", new[] { "a", "b", "c", "d" }, 0);
             Oberflaeche.Klicken(zentrum, "öffnenToolStripMenuItem");
-            Oberflaeche.Klicken(zentrum, "infoToolStripMenuItem");
+            Oberflaeche.Klicken(zentrum, "startenToolStripMenuItem");
             Oberflaeche.Pumpen(() => false, 1000);
             Assert.All(Enumerable.Range(1, 4), i => Assert.False(Oberflaeche.Feld<Label>(zentrum, "label" + i).Visible));
         }
@@ -34,7 +34,7 @@ namespace suggestion1.Tests
         public void Leerer_Ergaenzungstext_wirft_nicht_und_die_anderen_werden_getippt()
         {
             Oberflaeche.Eingeben<Ergaenzungssuggestion1>(zentrum, "ergänzungssuggestionrnToolStripMenuItem", new[] { "", "zwei", "drei", "vier" }, 0);
-            Oberflaeche.Klicken(zentrum, "infoToolStripMenuItem");
+            Oberflaeche.Klicken(zentrum, "startenToolStripMenuItem");
             Oberflaeche.Beobachten(Box, f => f[1].Contains("zwei") && f[2].Contains("drei") && f[3].Contains("vier"), 12000);
         }
 
@@ -42,7 +42,7 @@ namespace suggestion1.Tests
         public void Leerer_Wellentext_bleibt_aussen_vor()
         {
             Oberflaeche.Eingeben<Wellensuggestion1>(zentrum, "wellensuggestionenToolStripMenuItem", new[] { "eins", "zwei", "", "vier" }, 0);
-            Oberflaeche.Klicken(zentrum, "infoToolStripMenuItem");
+            Oberflaeche.Klicken(zentrum, "startenToolStripMenuItem");
             var folgen = Oberflaeche.Beobachten(Box, f => f[0].Contains(" eins") && f[1].Contains(" zwei") && f[3].Contains(" vier"), 10000);
             Assert.Empty(folgen[2]);
             Assert.False(Box(3).Visible);

@@ -30,7 +30,7 @@ namespace suggestion1.Tests
 
         void Starten()
         {
-            Oberflaeche.Klicken(zentrum, "infoToolStripMenuItem");
+            Oberflaeche.Klicken(zentrum, "startenToolStripMenuItem");
         }
 
         // kürzere Texte, übernommen während die Art läuft: sie beginnen von vorn, statt über ihr Ende hinaus zu lesen
