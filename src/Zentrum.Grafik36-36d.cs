@@ -10,12 +10,12 @@ namespace suggestion1
 		{
 			try
 			{
-                                int n;
+                                int width;
                                 int height;
-                                Graphics square;
-                                Random kreise;
+                                Graphics zeichnung;
+                                Random zufall;
                                 double x;
-                                double larry;
+                                double y;
                                 int i;
                                 Color color;
                                 int xsat;
@@ -28,55 +28,47 @@ namespace suggestion1
                                 int l;
 
 
-                                n = Size.Width;
+                                width = Size.Width;
                                 height = Size.Height;
-                                square = CreateGraphics();
-                                kreise = new Random();
+                                zeichnung = CreateGraphics();
+                                zufall = new Random();
                                 x = 0.0;
-                                larry = 0.0;
-                                for (i = 0; i <= 2; i = checked(i + 1))
+                                y = 0.0;
+                                for (i = 0; i <= 2; i++)
                                 {
                                         Application.DoEvents();
-                                        color = Color.FromArgb(kreise.Next(1, 256), kreise.Next(1, 256), kreise.Next(1, 256));
-                                        square.FillRectangle(new SolidBrush(color), 1, 1, n, height);
+                                        color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+                                        zeichnung.FillRectangle(new SolidBrush(color), 1, 1, width, height);
                                         xsat = 0;
                                         ysat = 0;
                                         pen = new Pen(Color.Red);
                                         pen2 = new Pen(Color.Blue);
                                         pen3 = new Pen(Color.Yellow);
-                                        new Pen(Color.Maroon);
-                                        new Pen(Color.Black);
-                                        new Pen(Color.CornflowerBlue);
-                                        for (k = 1; k <= 180; k = checked(k + 1))
+                                        for (k = 1; k <= 180; k++)
                                         {
                                                 Application.DoEvents();
-                                                xsat = checked((int)Math.Round((double)(n / 2)));
-                                                ysat = checked((int)Math.Round((double)(height / 2)));
-                                                x = (double)xsat + 30.0 * Math.Cos((double)k);
-                                                larry = (double)ysat + 30.0 * Math.Sin((double)k);
-                                                square.DrawLine(pen, (int)((double)(xsat - 10) + 2000.0 * Math.Cos((double)k)), (int)((double)(ysat - 5) + 400.0 * Math.Sin((double)k)), (int)((double)(xsat - 10) + 300.0 * Math.Cos((double)k)), (int)((double)(ysat - 5) + 240.0 * Math.Sin((double)k)));
+                                                xsat = width / 2;
+                                                ysat = height / 2;
+                                                zeichnung.DrawLine(pen, (int)(xsat - 10 + 2000.0 * Math.Cos(k)), (int)(ysat - 5 + 400.0 * Math.Sin(k)), (int)(xsat - 10 + 300.0 * Math.Cos(k)), (int)(ysat - 5 + 240.0 * Math.Sin(k)));
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
-                                        for (g = 1; g <= 180; g = checked(g + 1))
+                                        for (g = 1; g <= 180; g++)
                                         {
                                                 Application.DoEvents();
-                                                xsat = checked((int)Math.Round((double)(n / 2)));
-                                                ysat = checked((int)Math.Round((double)(height / 2)));
-                                                x = (double)xsat + 30.0 * Math.Cos((double)g);
-                                                larry = (double)ysat + 30.0 * Math.Sin((double)g);
-                                                square.DrawLine(pen3, (int)((double)(xsat - 10) + 20.0 * Math.Cos((double)g)), (int)((double)(ysat - 5) + 20.0 * Math.Sin((double)g)), (int)((double)(xsat - 10) + 300.0 * Math.Cos((double)g)), (int)((double)(ysat - 5) + 240.0 * Math.Sin((double)g)));
+                                                xsat = width / 2;
+                                                ysat = height / 2;
+                                                zeichnung.DrawLine(pen3, (int)(xsat - 10 + 20.0 * Math.Cos(g)), (int)(ysat - 5 + 20.0 * Math.Sin(g)), (int)(xsat - 10 + 300.0 * Math.Cos(g)), (int)(ysat - 5 + 240.0 * Math.Sin(g)));
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
-                                        for (l = 0; l <= 90; l = checked(l + 1))
+                                        for (l = 0; l <= 90; l++)
                                         {
                                                 Application.DoEvents();
-                                                new Pen(Color.Red);
-                                                x = (double)unchecked(checked(Size.Width - 40) / 2) + 90.0 * Math.Cos((double)l);
-                                                larry = (double)unchecked(checked(Size.Height - 40) / 2) + 90.0 * Math.Sin((double)l);
-                                                color = Color.FromArgb(kreise.Next(1, 256), kreise.Next(1, 256), kreise.Next(1, 256));
-                                                square.FillEllipse(new SolidBrush(color), (int)x, (int)larry, 30, 30);
+                                                x = (Size.Width - 40) / 2 + 90.0 * Math.Cos(l);
+                                                y = (Size.Height - 40) / 2 + 90.0 * Math.Sin(l);
+                                                color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+                                                zeichnung.FillEllipse(new SolidBrush(color), (int)x, (int)y, 30, 30);
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
@@ -84,7 +76,7 @@ namespace suggestion1
                                 }
 
                                 System.Threading.Thread.Sleep(100);
-                                square.Clear(BackColor);
+                                zeichnung.Clear(BackColor);
                         }
 			catch 
                         {
@@ -95,12 +87,12 @@ namespace suggestion1
                 {
                         try
                         {
-                                int n;
+                                int width;
                                 int height;
-                                Graphics square;
-                                Random kreise;
+                                Graphics zeichnung;
+                                Random zufall;
                                 double x;
-                                double larry;
+                                double y;
                                 int xsat;
                                 int ysat;
                                 int i;
@@ -114,67 +106,57 @@ namespace suggestion1
                                 int o;
 
 
-                                n = Size.Width;
+                                width = Size.Width;
                                 height = Size.Height;
-                                square = CreateGraphics();
-                                kreise = new Random();
+                                zeichnung = CreateGraphics();
+                                zufall = new Random();
                                 x = 0.0;
-                                larry = 0.0;
+                                y = 0.0;
                                 xsat = 0;
                                 ysat = 0;
-                                for (i = 0; i <= 2; i = checked(i + 1))
+                                for (i = 0; i <= 2; i++)
                                 {
                                         Application.DoEvents();
-                                        color = Color.FromArgb(kreise.Next(1, 256), kreise.Next(1, 256), kreise.Next(1, 256));
-                                        square.FillRectangle(new SolidBrush(color), 1, 1, n, height);
+                                        color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+                                        zeichnung.FillRectangle(new SolidBrush(color), 1, 1, width, height);
                                         pen = new Pen(Color.Red);
                                         pen2 = new Pen(Color.Blue);
                                         pen3 = new Pen(Color.Yellow);
-                                        new Pen(Color.Maroon);
-                                        new Pen(Color.Black);
-                                        new Pen(Color.CornflowerBlue);
 
-                                        for (k = 1; k <= 720; k = checked(k + 1))
+                                        for (k = 1; k <= 720; k++)
                                         {
                                                 Application.DoEvents();
-                                                xsat = checked((int)Math.Round((double)(n / 2)));
-                                                ysat = checked((int)Math.Round((double)(height / 2)));
-                                                x = (double)xsat + 30.0 * Math.Cos((double)k);
-                                                larry = (double)ysat + 30.0 * Math.Sin((double)k);
-                                                square.DrawLine(pen, (int)((double)(xsat - 10) + 2000.0 * Math.Cos((double)k)), (int)((double)(ysat - 5) + 400.0 * Math.Sin((double)k)), (int)((double)(xsat - 10) + 300.0 * Math.Cos((double)k)), (int)((double)(ysat - 5) + 240.0 * Math.Sin((double)k)));
+                                                xsat = width / 2;
+                                                ysat = height / 2;
+                                                zeichnung.DrawLine(pen, (int)(xsat - 10 + 2000.0 * Math.Cos(k)), (int)(ysat - 5 + 400.0 * Math.Sin(k)), (int)(xsat - 10 + 300.0 * Math.Cos(k)), (int)(ysat - 5 + 240.0 * Math.Sin(k)));
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
-                                        for (o = 1; o <= 180; o = checked(o + 1))
+                                        for (o = 1; o <= 180; o++)
                                         {
                                                 Application.DoEvents();
-                                                xsat = checked((int)Math.Round((double)(n / 2)));
-                                                ysat = checked((int)Math.Round((double)(height / 2)));
-                                                x = (double)xsat + 30.0 * Math.Cos((double)o);
-                                                larry = (double)ysat + 30.0 * Math.Sin((double)o);
-                                                square.DrawLine(pen3, (int)((double)(xsat - 10) + 20.0 * Math.Cos((double)o)), (int)((double)(ysat - 5) + 20.0 * Math.Sin((double)o)), (int)((double)(xsat - 10) + 300.0 * Math.Cos((double)o)), (int)((double)(ysat - 5) + 240.0 * Math.Sin((double)o)));
+                                                xsat = width / 2;
+                                                ysat = height / 2;
+                                                zeichnung.DrawLine(pen3, (int)(xsat - 10 + 20.0 * Math.Cos(o)), (int)(ysat - 5 + 20.0 * Math.Sin(o)), (int)(xsat - 10 + 300.0 * Math.Cos(o)), (int)(ysat - 5 + 240.0 * Math.Sin(o)));
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
-                                        for (h = 1; h <= 710; h = checked(h + 1))
+                                        for (h = 1; h <= 710; h++)
                                         {
                                                 Application.DoEvents();
-                                                xsat = checked((int)Math.Round((double)(n / 2)));
-                                                ysat = checked((int)Math.Round((double)(height / 2)));
-                                                x = (double)xsat + 30.0 * Math.Cos((double)h);
-                                                larry = (double)ysat + 30.0 * Math.Sin((double)h);
-                                                square.DrawLine(pen2, (int)((double)(xsat - 10) + 20.0 * Math.Cos((double)h)), (int)((double)(ysat - 5) + 20.0 * Math.Sin((double)h)), (int)((double)(xsat - 10) + 180.0 * Math.Cos((double)h)), (int)((double)(ysat - 5) + 120.0 * Math.Sin((double)h)));
+                                                xsat = width / 2;
+                                                ysat = height / 2;
+                                                zeichnung.DrawLine(pen2, (int)(xsat - 10 + 20.0 * Math.Cos(h)), (int)(ysat - 5 + 20.0 * Math.Sin(h)), (int)(xsat - 10 + 180.0 * Math.Cos(h)), (int)(ysat - 5 + 120.0 * Math.Sin(h)));
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
-                                        for (l = 0; l <= 90; l = checked(l + 1))
+                                        for (l = 0; l <= 90; l++)
                                         {
                                                 Application.DoEvents();
-                                                new Pen(Color.Red);
-                                                x = (double)unchecked(checked(Size.Width - 40) / 2) + 90.0 * Math.Cos((double)l);
-                                                larry = (double)unchecked(checked(Size.Height - 40) / 2) + 90.0 * Math.Sin((double)l);
-                                                color = Color.FromArgb(kreise.Next(1, 256), kreise.Next(1, 256), kreise.Next(1, 256));
-                                                square.FillEllipse(new SolidBrush(color), (int)x, (int)larry, 30, 30);
+                                                x = (Size.Width - 40) / 2 + 90.0 * Math.Cos(l);
+                                                y = (Size.Height - 40) / 2 + 90.0 * Math.Sin(l);
+                                                color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+                                                zeichnung.FillEllipse(new SolidBrush(color), (int)x, (int)y, 30, 30);
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
@@ -182,7 +164,7 @@ namespace suggestion1
                                 }
 
                                 System.Threading.Thread.Sleep(100);
-                                square.Clear(BackColor);
+                                zeichnung.Clear(BackColor);
                         }
                         catch
                         {
@@ -193,12 +175,12 @@ namespace suggestion1
                 {
                         try
                         {
-                                int n;
+                                int width;
                                 int height;
-                                Graphics square;
-                                Random kreise;
+                                Graphics zeichnung;
+                                Random zufall;
                                 double x;
-                                double larry;
+                                double y;
                                 int xsat;
                                 int ysat;
                                 int i;
@@ -212,67 +194,57 @@ namespace suggestion1
                                 int o;
 
 
-                                n = Size.Width;
+                                width = Size.Width;
                                 height = Size.Height;
-                                square = CreateGraphics();
-                                kreise = new Random();
+                                zeichnung = CreateGraphics();
+                                zufall = new Random();
                                 x = 0.0;
-                                larry = 0.0;
+                                y = 0.0;
                                 xsat = 0;
                                 ysat = 0;
-                                for (i = 0; i <= 2; i = checked(i + 1))
+                                for (i = 0; i <= 2; i++)
                                 {
                                         Application.DoEvents();
-                                        color = Color.FromArgb(kreise.Next(1, 256), kreise.Next(1, 256), kreise.Next(1, 256));
-                                        square.FillRectangle(new SolidBrush(color), 1, 1, n, height);
+                                        color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+                                        zeichnung.FillRectangle(new SolidBrush(color), 1, 1, width, height);
                                         pen = new Pen(Color.Red, 2f);
                                         pen2 = new Pen(Color.Blue);
                                         pen3 = new Pen(Color.Yellow, 2f);
-                                        new Pen(Color.Maroon);
-                                        new Pen(Color.Black);
-                                        new Pen(Color.CornflowerBlue);
 
-                                        for (k = 1; k <= 720; k = checked(k + 1))
+                                        for (k = 1; k <= 720; k++)
                                         {
                                                 Application.DoEvents();
-                                                xsat = checked((int)Math.Round((double)(n / 2)));
-                                                ysat = checked((int)Math.Round((double)(height / 2)));
-                                                x = (double)xsat + 30.0 * Math.Cos((double)k);
-                                                larry = (double)ysat + 30.0 * Math.Sin((double)k);
-                                                square.DrawLine(pen3, (int)((double)(xsat - 10) + 2000.0 * Math.Cos((double)k)), (int)((double)(ysat - 5) + 400.0 * Math.Sin((double)k)), (int)((double)(xsat - 10) + 300.0 * Math.Cos((double)k)), (int)((double)(ysat - 5) + 240.0 * Math.Sin((double)k)));
+                                                xsat = width / 2;
+                                                ysat = height / 2;
+                                                zeichnung.DrawLine(pen3, (int)(xsat - 10 + 2000.0 * Math.Cos(k)), (int)(ysat - 5 + 400.0 * Math.Sin(k)), (int)(xsat - 10 + 300.0 * Math.Cos(k)), (int)(ysat - 5 + 240.0 * Math.Sin(k)));
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
-                                        for (o = 1; o <= 180; o = checked(o + 1))
+                                        for (o = 1; o <= 180; o++)
                                         {
                                                 Application.DoEvents();
-                                                xsat = checked((int)Math.Round((double)(n / 2)));
-                                                ysat = checked((int)Math.Round((double)(height / 2)));
-                                                x = (double)xsat + 30.0 * Math.Cos((double)o);
-                                                larry = (double)ysat + 30.0 * Math.Sin((double)o);
-                                                square.DrawLine(pen, (int)((double)(xsat - 10) + 20.0 * Math.Cos((double)o)), (int)((double)(ysat - 5) + 20.0 * Math.Sin((double)o)), (int)((double)(xsat - 10) + 300.0 * Math.Cos((double)o)), (int)((double)(ysat - 5) + 240.0 * Math.Sin((double)o)));
+                                                xsat = width / 2;
+                                                ysat = height / 2;
+                                                zeichnung.DrawLine(pen, (int)(xsat - 10 + 20.0 * Math.Cos(o)), (int)(ysat - 5 + 20.0 * Math.Sin(o)), (int)(xsat - 10 + 300.0 * Math.Cos(o)), (int)(ysat - 5 + 240.0 * Math.Sin(o)));
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
-                                        for (h = 1; h <= 710; h = checked(h + 1))
+                                        for (h = 1; h <= 710; h++)
                                         {
                                                 Application.DoEvents();
-                                                xsat = checked((int)Math.Round((double)(n / 2)));
-                                                ysat = checked((int)Math.Round((double)(height / 2)));
-                                                x = (double)xsat + 30.0 * Math.Cos((double)h);
-                                                larry = (double)ysat + 30.0 * Math.Sin((double)h);
-                                                square.DrawLine(pen2, (int)((double)(xsat - 10) + 20.0 * Math.Cos((double)h)), (int)((double)(ysat - 5) + 20.0 * Math.Sin((double)h)), (int)((double)(xsat - 10) + 180.0 * Math.Cos((double)h)), (int)((double)(ysat - 5) + 120.0 * Math.Sin((double)h)));
+                                                xsat = width / 2;
+                                                ysat = height / 2;
+                                                zeichnung.DrawLine(pen2, (int)(xsat - 10 + 20.0 * Math.Cos(h)), (int)(ysat - 5 + 20.0 * Math.Sin(h)), (int)(xsat - 10 + 180.0 * Math.Cos(h)), (int)(ysat - 5 + 120.0 * Math.Sin(h)));
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
-                                        for (l = 0; l <= 90; l = checked(l + 1))
+                                        for (l = 0; l <= 90; l++)
                                         {
                                                 Application.DoEvents();
-                                                new Pen(Color.Red);
-                                                x = (double)unchecked(checked(Size.Width - 40) / 2) + 90.0 * Math.Cos((double)l);
-                                                larry = (double)unchecked(checked(Size.Height - 40) / 2) + 90.0 * Math.Sin((double)l);
-                                                color = Color.FromArgb(kreise.Next(1, 256), kreise.Next(1, 256), kreise.Next(1, 256));
-                                                square.FillEllipse(new SolidBrush(color), (int)x, (int)larry, 30, 30);
+                                                x = (Size.Width - 40) / 2 + 90.0 * Math.Cos(l);
+                                                y = (Size.Height - 40) / 2 + 90.0 * Math.Sin(l);
+                                                color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+                                                zeichnung.FillEllipse(new SolidBrush(color), (int)x, (int)y, 30, 30);
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
@@ -280,7 +252,7 @@ namespace suggestion1
                                 }
 
                                 System.Threading.Thread.Sleep(100);
-                                square.Clear(BackColor);
+                                zeichnung.Clear(BackColor);
                         }
                         catch
                         {
@@ -291,12 +263,12 @@ namespace suggestion1
                 {
                         try
                         {
-                                int n;
+                                int width;
                                 int height;
-                                Graphics square;
-                                Random kreise;
+                                Graphics zeichnung;
+                                Random zufall;
                                 double x;
-                                double larry;
+                                double y;
                                 int xsat;
                                 int ysat;
                                 int i;
@@ -313,81 +285,70 @@ namespace suggestion1
                                 int m;
 
 
-                                n = Size.Width;
+                                width = Size.Width;
                                 height = Size.Height;
-                                square = CreateGraphics();
-                                kreise = new Random();
+                                zeichnung = CreateGraphics();
+                                zufall = new Random();
                                 x = 0.0;
-                                larry = 0.0;
+                                y = 0.0;
                                 xsat = 0;
                                 ysat = 0;
-                                for (i = 0; i <= 2; i = checked(i + 1))
+                                for (i = 0; i <= 2; i++)
                                 {
                                         Application.DoEvents();
-                                        color = Color.FromArgb(kreise.Next(1, 256), kreise.Next(1, 256), kreise.Next(1, 256));
-                                        square.FillRectangle(new SolidBrush(color), 1, 1, n, height);
-                                        new Pen(Color.Red, 2f);
+                                        color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+                                        zeichnung.FillRectangle(new SolidBrush(color), 1, 1, width, height);
                                         pen2 = new Pen(Color.Blue, 2f);
-                                        new Pen(Color.Yellow, 2f);
-                                        new Pen(Color.Maroon);
-                                        new Pen(Color.Black);
-                                        new Pen(Color.CornflowerBlue);
-                                        for (k = 1; k <= 720; k = checked(k + 1))
+                                        for (k = 1; k <= 720; k++)
                                         {
                                                 Application.DoEvents();
-                                                xsat = checked((int)Math.Round((double)(n / 2)));
-                                                ysat = checked((int)Math.Round((double)(height / 2)));
-                                                x = (double)xsat + 30.0 * Math.Cos((double)k);
-                                                larry = (double)ysat + 30.0 * Math.Sin((double)k);
-                                                square.DrawLine(pen2, (int)((double)(xsat - 10) + 2000.0 * Math.Cos((double)k)), (int)((double)(ysat - 5) + 400.0 * Math.Sin((double)k)), (int)((double)(xsat - 10) + 300.0 * Math.Cos((double)k)), (int)((double)(ysat - 5) + 80.0 * Math.Sin((double)k)));
+                                                xsat = width / 2;
+                                                ysat = height / 2;
+                                                zeichnung.DrawLine(pen2, (int)(xsat - 10 + 2000.0 * Math.Cos(k)), (int)(ysat - 5 + 400.0 * Math.Sin(k)), (int)(xsat - 10 + 300.0 * Math.Cos(k)), (int)(ysat - 5 + 80.0 * Math.Sin(k)));
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
-                                        for (o = 1; o <= 310; o = checked(o + 1))
+                                        for (o = 1; o <= 310; o++)
                                         {
                                                 Application.DoEvents();
-                                                new Pen(Color.Green);
                                                 pen3 = new Pen(Color.Red);
-                                                x = ((double)Size.Width - (double)n / 12.81) / 2.0 + 180.0 * Math.Cos((double)o);
-                                                larry = ((double)Size.Height - (double)height / 8.22) / 2.0 + 180.0 * Math.Sin((double)o);
-                                                color = Color.FromArgb(kreise.Next(1, 256), kreise.Next(1, 256), kreise.Next(1, 256));
-                                                square.DrawEllipse(pen3, (int)x, (int)larry, 60, 60);
+                                                x = (Size.Width - width / 12.81) / 2.0 + 180.0 * Math.Cos(o);
+                                                y = (Size.Height - height / 8.22) / 2.0 + 180.0 * Math.Sin(o);
+                                                color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+                                                zeichnung.DrawEllipse(pen3, (int)x, (int)y, 60, 60);
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
-                                        for (h = 1; h <= 180; h = checked(h + 1))
+                                        for (h = 1; h <= 180; h++)
                                         {
                                                 Application.DoEvents();
-                                                new Pen(Color.Green);
                                                 pen4 = new Pen(Color.Yellow);
-                                                x = ((double)Size.Width - (double)height / 8.0) / 2.0 + 120.0 * Math.Cos((double)h);
-                                                larry = ((double)Size.Height - (double)height / 8.22) / 2.0 + 120.0 * Math.Sin((double)h);
-                                                color = Color.FromArgb(kreise.Next(1, 256), kreise.Next(1, 256), kreise.Next(1, 256));
-                                                square.DrawEllipse(pen4, (int)x, (int)larry, 60, 60);
+                                                x = (Size.Width - height / 8.0) / 2.0 + 120.0 * Math.Cos(h);
+                                                y = (Size.Height - height / 8.22) / 2.0 + 120.0 * Math.Sin(h);
+                                                color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+                                                zeichnung.DrawEllipse(pen4, (int)x, (int)y, 60, 60);
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
-                                        for (l = 1; l <= 180; l = checked(l + 1))
+                                        for (l = 1; l <= 180; l++)
                                         {
                                                 Application.DoEvents();
-                                                new Pen(Color.Green);
                                                 pen5 = new Pen(Color.Blue);
-                                                x = ((double)Size.Width - (double)n / 17.76) / 2.0 + 60.0 * Math.Cos((double)l);
-                                                larry = ((double)Size.Height - (double)height / 11.21) / 2.0 + 60.0 * Math.Sin((double)l);
-                                                color = Color.FromArgb(kreise.Next(1, 256), kreise.Next(1, 256), kreise.Next(1, 256));
-                                                square.DrawEllipse(pen5, (int)x, (int)larry, 40, 40);
+                                                x = (Size.Width - width / 17.76) / 2.0 + 60.0 * Math.Cos(l);
+                                                y = (Size.Height - height / 11.21) / 2.0 + 60.0 * Math.Sin(l);
+                                                color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+                                                zeichnung.DrawEllipse(pen5, (int)x, (int)y, 40, 40);
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
-                                        for (m = 1; m <= 180; m = checked(m + 1))
+                                        for (m = 1; m <= 180; m++)
                                         {
                                                 Application.DoEvents();
-                                                new Pen(Color.Green);
                                                 pen6 = new Pen(Color.Maroon);
-                                                x = ((double)Size.Width - (double)n / 17.76) / 2.0 + 30.0 * Math.Cos((double)m);
-                                                larry = ((double)Size.Height - (double)height / 11.21) / 2.0 + 30.0 * Math.Sin((double)m);
-                                                color = Color.FromArgb(kreise.Next(1, 256), kreise.Next(1, 256), kreise.Next(1, 256));
-                                                square.DrawEllipse(pen6, (int)x, (int)larry, 40, 40);
+                                                x = (Size.Width - width / 17.76) / 2.0 + 30.0 * Math.Cos(m);
+                                                y = (Size.Height - height / 11.21) / 2.0 + 30.0 * Math.Sin(m);
+                                                color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+                                                zeichnung.DrawEllipse(pen6, (int)x, (int)y, 40, 40);
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
@@ -395,7 +356,7 @@ namespace suggestion1
                                 }
 
                                 System.Threading.Thread.Sleep(100);
-                                square.Clear(BackColor);
+                                zeichnung.Clear(BackColor);
                         }
                         catch
                         {
@@ -406,12 +367,12 @@ namespace suggestion1
                 {
                         try
                         {
-                                int n;
+                                int width;
                                 int height;
-                                Graphics square;
-                                Random kreise;
+                                Graphics zeichnung;
+                                Random zufall;
                                 double x;
-                                double larry;
+                                double y;
                                 int xsat;
                                 int ysat;
                                 int i;
@@ -434,154 +395,137 @@ namespace suggestion1
                                 int z;
 
 
-                                n = Size.Width;
+                                width = Size.Width;
                                 height = Size.Height;
-                                square = CreateGraphics();
-                                kreise = new Random();
+                                zeichnung = CreateGraphics();
+                                zufall = new Random();
                                 x = 0.0;
-                                larry = 0.0;
+                                y = 0.0;
                                 xsat = 0;
                                 ysat = 0;
-                                for (i = 0; i <= 2; i = checked(i + 1))
+                                for (i = 0; i <= 2; i++)
                                 {
                                         Application.DoEvents();
-                                        color = Color.FromArgb(kreise.Next(1, 256), kreise.Next(1, 256), kreise.Next(1, 256));
-                                        square.FillRectangle(new SolidBrush(color), 1, 1, n, height);
+                                        color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+                                        zeichnung.FillRectangle(new SolidBrush(color), 1, 1, width, height);
                                         pen = new Pen(Color.Red, 2f);
                                         pen2 = new Pen(Color.Blue, 2f);
-                                        new Pen(Color.Yellow, 2f);
-                                        new Pen(Color.Maroon);
-                                        new Pen(Color.Black);
-                                        new Pen(Color.CornflowerBlue);
-                                        for (k = 1; k <= 410; k = checked(k + 1))
+                                        for (k = 1; k <= 410; k++)
                                         {
                                                 Application.DoEvents();
-                                                xsat = checked((int)Math.Round((double)(n / 2)));
-                                                ysat = checked((int)Math.Round((double)(height / 2)));
-                                                x = (double)xsat + 30.0 * Math.Cos((double)k);
-                                                larry = (double)ysat + 30.0 * Math.Sin((double)k);
-                                                square.DrawLine(pen, (int)((double)(xsat - 10) + 20.0 * Math.Cos((double)k)), (int)((double)(ysat - 5) + 20.0 * Math.Sin((double)k)), (int)((double)(xsat - 10) + 90.0 * Math.Cos((double)k)), (int)((double)(ysat - 5) + 60.0 * Math.Sin((double)k)));
+                                                xsat = width / 2;
+                                                ysat = height / 2;
+                                                zeichnung.DrawLine(pen, (int)(xsat - 10 + 20.0 * Math.Cos(k)), (int)(ysat - 5 + 20.0 * Math.Sin(k)), (int)(xsat - 10 + 90.0 * Math.Cos(k)), (int)(ysat - 5 + 60.0 * Math.Sin(k)));
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
-                                        for (g = 1; g <= 720; g = checked(g + 1))
+                                        for (g = 1; g <= 720; g++)
                                         {
                                                 Application.DoEvents();
-                                                xsat = checked((int)Math.Round((double)(n / 2)));
-                                                ysat = checked((int)Math.Round((double)(height / 2)));
-                                                x = (double)xsat + 30.0 * Math.Cos((double)g);
-                                                larry = (double)ysat + 30.0 * Math.Sin((double)g);
-                                                square.DrawLine(pen2, (int)((double)(xsat - 10) + 2000.0 * Math.Cos((double)g)), (int)((double)(ysat - 5) + 400.0 * Math.Sin((double)g)), (int)((double)(xsat - 10) + 120.0 * Math.Cos((double)g)), (int)((double)(ysat - 5) + 240.0 * Math.Sin((double)g)));
+                                                xsat = width / 2;
+                                                ysat = height / 2;
+                                                zeichnung.DrawLine(pen2, (int)(xsat - 10 + 2000.0 * Math.Cos(g)), (int)(ysat - 5 + 400.0 * Math.Sin(g)), (int)(xsat - 10 + 120.0 * Math.Cos(g)), (int)(ysat - 5 + 240.0 * Math.Sin(g)));
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
-                                        for (l = 1; l <= 310; l = checked(l + 1))
+                                        for (l = 1; l <= 310; l++)
                                         {
                                                 Application.DoEvents();
-                                                new Pen(Color.Green);
                                                 pen3 = new Pen(Color.Red);
-                                                x = ((double)Size.Width - (double)n / 12.81) / 2.0 + 180.0 * Math.Cos((double)l);
-                                                larry = ((double)Size.Height - (double)height / 8.22) / 2.0 + 180.0 * Math.Sin((double)l);
-                                                color = Color.FromArgb(kreise.Next(1, 256), kreise.Next(1, 256), kreise.Next(1, 256));
-                                                square.DrawEllipse(pen3, (int)x, (int)larry, 60, 60);
+                                                x = (Size.Width - width / 12.81) / 2.0 + 180.0 * Math.Cos(l);
+                                                y = (Size.Height - height / 8.22) / 2.0 + 180.0 * Math.Sin(l);
+                                                color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+                                                zeichnung.DrawEllipse(pen3, (int)x, (int)y, 60, 60);
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
-                                        for (h = 1; h <= 180; h = checked(h + 1))
+                                        for (h = 1; h <= 180; h++)
                                         {
                                                 Application.DoEvents();
-                                                new Pen(Color.Green);
                                                 pen4 = new Pen(Color.Yellow);
-                                                x = ((double)Size.Width - (double)n / 12.81) / 2.0 + 120.0 * Math.Cos((double)h);
-                                                larry = ((double)Size.Height - (double)height / 8.22) / 2.0 + 120.0 * Math.Sin((double)h);
-                                                color = Color.FromArgb(kreise.Next(1, 256), kreise.Next(1, 256), kreise.Next(1, 256));
-                                                square.DrawEllipse(pen4, (int)x, (int)larry, 60, 60);
+                                                x = (Size.Width - width / 12.81) / 2.0 + 120.0 * Math.Cos(h);
+                                                y = (Size.Height - height / 8.22) / 2.0 + 120.0 * Math.Sin(h);
+                                                color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+                                                zeichnung.DrawEllipse(pen4, (int)x, (int)y, 60, 60);
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
-                                        for (o = 1; o <= 180; o = checked(o + 1))
+                                        for (o = 1; o <= 180; o++)
                                         {
                                                 Application.DoEvents();
-                                                new Pen(Color.Green);
                                                 pen5 = new Pen(Color.Blue);
-                                                x = ((double)Size.Width - (double)n / 15.76) / 2.0 + 60.0 * Math.Cos((double)o);
-                                                larry = ((double)Size.Height - (double)height / 11.21) / 2.0 + 60.0 * Math.Sin((double)o);
-                                                color = Color.FromArgb(kreise.Next(1, 256), kreise.Next(1, 256), kreise.Next(1, 256));
-                                                square.DrawEllipse(pen5, (int)x, (int)larry, 40, 40);
+                                                x = (Size.Width - width / 15.76) / 2.0 + 60.0 * Math.Cos(o);
+                                                y = (Size.Height - height / 11.21) / 2.0 + 60.0 * Math.Sin(o);
+                                                color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+                                                zeichnung.DrawEllipse(pen5, (int)x, (int)y, 40, 40);
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
-                                        for (j = 1; j <= 180; j = checked(j + 1))
+                                        for (j = 1; j <= 180; j++)
                                         {
                                                 Application.DoEvents();
-                                                new Pen(Color.Green);
                                                 pen6 = new Pen(Color.Maroon);
-                                                x = ((double)Size.Width - (double)n / 18.9) / 2.0 + 30.0 * Math.Cos((double)j);
-                                                larry = ((double)Size.Height - (double)height / 11.21) / 2.0 + 30.0 * Math.Sin((double)j);
-                                                color = Color.FromArgb(kreise.Next(1, 256), kreise.Next(1, 256), kreise.Next(1, 256));
-                                                square.DrawEllipse(pen6, (int)x, (int)larry, 40, 40);
+                                                x = (Size.Width - width / 18.9) / 2.0 + 30.0 * Math.Cos(j);
+                                                y = (Size.Height - height / 11.21) / 2.0 + 30.0 * Math.Sin(j);
+                                                color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+                                                zeichnung.DrawEllipse(pen6, (int)x, (int)y, 40, 40);
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
-                                        for (w = 0; w <= 90; w = checked(w + 1))
+                                        for (w = 0; w <= 90; w++)
                                         {
                                                 Application.DoEvents();
-                                                new Pen(Color.Red);
-                                                x = ((double)Size.Width - (double)n / 23.0) / 2.0 + 90.0 * Math.Cos((double)w);
-                                                larry = ((double)Size.Height - (double)height / 13.0) / 2.0 + 90.0 * Math.Sin((double)w);
-                                                color = Color.FromArgb(kreise.Next(1, 256), kreise.Next(1, 256), kreise.Next(1, 256));
-                                                square.FillEllipse(new SolidBrush(color), (int)x, (int)larry, 30, 30);
+                                                x = (Size.Width - width / 23.0) / 2.0 + 90.0 * Math.Cos(w);
+                                                y = (Size.Height - height / 13.0) / 2.0 + 90.0 * Math.Sin(w);
+                                                color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+                                                zeichnung.FillEllipse(new SolidBrush(color), (int)x, (int)y, 30, 30);
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
                                         System.Threading.Thread.Sleep(20);
-                                        for (z = 0; z <= 90; z = checked(z + 1))
+                                        for (z = 0; z <= 90; z++)
                                         {
                                                 Application.DoEvents();
-                                                new Pen(Color.Red);
-                                                x = ((double)(Size.Width / 2) - (double)n / 25.62 - (double)n / 10.25) / 2.0 + 90.0 * Math.Cos((double)z);
-                                                larry = ((double)(Size.Height / 2) - (double)height / 24.6) / 2.0 + 90.0 * Math.Sin((double)z);
-                                                color = Color.FromArgb(kreise.Next(1, 256), kreise.Next(1, 256), kreise.Next(1, 256));
-                                                square.FillEllipse(new SolidBrush(color), (int)x, (int)larry, 30, 30);
+                                                x = ((Size.Width / 2) - width / 25.62 - width / 10.25) / 2.0 + 90.0 * Math.Cos(z);
+                                                y = ((Size.Height / 2) - height / 24.6) / 2.0 + 90.0 * Math.Sin(z);
+                                                color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+                                                zeichnung.FillEllipse(new SolidBrush(color), (int)x, (int)y, 30, 30);
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
-                                        for (k2 = 0; k2 <= 90; k2 = checked(k2 + 1))
+                                        for (k2 = 0; k2 <= 90; k2++)
                                         {
                                                 Application.DoEvents();
-                                                new Pen(Color.Red);
-                                                x = ((double)checked(Size.Width / 2 * 3) - (double)n / 25.62 + (double)n / 10.25) / 2.0 + 90.0 * Math.Cos((double)k2);
-                                                larry = ((double)(Size.Height / 2) - (double)height / 24.68) / 2.0 + 90.0 * Math.Sin((double)k2);
-                                                color = Color.FromArgb(kreise.Next(1, 256), kreise.Next(1, 256), kreise.Next(1, 256));
-                                                square.FillEllipse(new SolidBrush(color), (int)x, (int)larry, 30, 30);
+                                                x = (Size.Width / 2 * 3 - width / 25.62 + width / 10.25) / 2.0 + 90.0 * Math.Cos(k2);
+                                                y = ((Size.Height / 2) - height / 24.68) / 2.0 + 90.0 * Math.Sin(k2);
+                                                color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+                                                zeichnung.FillEllipse(new SolidBrush(color), (int)x, (int)y, 30, 30);
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
-                                        for (h2 = 0; h2 <= 90; h2 = checked(h2 + 1))
+                                        for (h2 = 0; h2 <= 90; h2++)
                                         {
                                                 Application.DoEvents();
-                                                new Pen(Color.Red);
-                                                x = ((double)(Size.Width / 2) - (double)n / 25.62 - (double)n / 10.25) / 2.0 + 90.0 * Math.Cos((double)h2);
-                                                larry = ((double)checked(Size.Height / 2 * 3) - (double)height / 24.68) / 2.0 + 90.0 * Math.Sin((double)h2);
-                                                color = Color.FromArgb(kreise.Next(1, 256), kreise.Next(1, 256), kreise.Next(1, 256));
-                                                square.FillEllipse(new SolidBrush(color), (int)x, (int)larry, 30, 30);
+                                                x = ((Size.Width / 2) - width / 25.62 - width / 10.25) / 2.0 + 90.0 * Math.Cos(h2);
+                                                y = (Size.Height / 2 * 3 - height / 24.68) / 2.0 + 90.0 * Math.Sin(h2);
+                                                color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+                                                zeichnung.FillEllipse(new SolidBrush(color), (int)x, (int)y, 30, 30);
                                                 System.Threading.Thread.Sleep(10);
                                         }
 
-                                        for (w = 0; w <= 90; w = checked(w + 1))
+                                        for (w = 0; w <= 90; w++)
                                         {
                                                 Application.DoEvents();
-                                                new Pen(Color.Red);
-                                                x = ((double)checked(Size.Width / 2 * 3) - (double)n / 25.62 + (double)n / 10.25) / 2.0 + 90.0 * Math.Cos((double)w);
-                                                larry = ((double)checked(Size.Height / 2 * 3) - (double)height / 24.68) / 2.0 + 90.0 * Math.Sin((double)w);
-                                                color = Color.FromArgb(kreise.Next(1, 256), kreise.Next(1, 256), kreise.Next(1, 256));
-                                                square.FillEllipse(new SolidBrush(color), (int)x, (int)larry, 30, 30);
+                                                x = (Size.Width / 2 * 3 - width / 25.62 + width / 10.25) / 2.0 + 90.0 * Math.Cos(w);
+                                                y = (Size.Height / 2 * 3 - height / 24.68) / 2.0 + 90.0 * Math.Sin(w);
+                                                color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+                                                zeichnung.FillEllipse(new SolidBrush(color), (int)x, (int)y, 30, 30);
                                                 System.Threading.Thread.Sleep(10);
                                         }
                                 }
 
                                 System.Threading.Thread.Sleep(100);
-                                square.Clear(BackColor);
+                                zeichnung.Clear(BackColor);
                         }
                         catch
                         {
