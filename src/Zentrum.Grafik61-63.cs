@@ -1,11 +1,7 @@
 using System;
 using System.Drawing;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using System.Threading;
-using System.Security.Cryptography;
-using Microsoft.Win32;
-using System.Media;
 
 
 
@@ -18,73 +14,71 @@ namespace suggestion1
         {
             try
             {
-                Size processsize = this.Size;
-                int blocker = processsize.Width;
-                int blockeru = processsize.Height;
-                System.Drawing.Graphics any29 = this.CreateGraphics();
-                Random zoom = new Random();
+                Size fenstergroesse = this.Size;
+                int fensterbreite = fenstergroesse.Width;
+                int fensterhoehe = fenstergroesse.Height;
+                System.Drawing.Graphics zeichnung = this.CreateGraphics();
                 Pen red = new Pen(Color.Red, 3);
                 Pen yellow = new Pen(Color.Yellow, 3);
                 Pen blue = new Pen(Color.Blue, 3);
                 Pen maroon = new Pen(Color.Maroon, 3);
-                Pen blue2 = new Pen(Color.Green, 3);
                 Color farben;
-                double leftup;
+                double links;
                 double oben;
                 double breite;
 
                 int schleife = 0;
-                double relativ = 0;
+                double hoehe = 0;
                 schleife = 0;
                 while (schleife <= 3)
                 {
                     Application.DoEvents();
                     farben = System.Drawing.Color.FromArgb(1, 1, 255);
-                    any29.FillRectangle(new SolidBrush(farben), 1, 1, blocker, blockeru);
+                    zeichnung.FillRectangle(new SolidBrush(farben), 1, 1, fensterbreite, fensterhoehe);
 
-                    for (leftup = 1 + 0; leftup <= blocker; leftup = leftup + 2)
+                    for (links = 1 + 0; links <= fensterbreite; links = links + 2)
                     {
                         Application.DoEvents();
 
-                        oben = (blockeru / 12.34);
-                        relativ = (blockeru / 4.11);
-                        breite = (blockeru / 6.17);
+                        oben = (fensterhoehe / 12.34);
+                        hoehe = (fensterhoehe / 4.11);
+                        breite = (fensterhoehe / 6.17);
                         System.Threading.Thread.Sleep(1);
                         farben = System.Drawing.Color.FromArgb(1, 1, 255);
-                        any29.FillRectangle(new SolidBrush(farben), 1, 1, blocker, blockeru);
-                        oben = (blockeru / 12.34);
-                        relativ = (blockeru / 4.11);
-                        breite = (blockeru / 6.17);
+                        zeichnung.FillRectangle(new SolidBrush(farben), 1, 1, fensterbreite, fensterhoehe);
+                        oben = (fensterhoehe / 12.34);
+                        hoehe = (fensterhoehe / 4.11);
+                        breite = (fensterhoehe / 6.17);
                         farben = System.Drawing.Color.FromArgb(255, 1, 1);
-                        any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                            (int)(breite), (int)(relativ));
-                        any29.DrawRectangle(yellow, (int)(leftup + blocker / 41d), (int)(oben + (blockeru / 30.85)),
-                            (int)(breite - blocker / 20.5), (int)(relativ - blockeru / 15.42));
-                        any29.DrawRectangle(blue, (int)(leftup + blocker / 29.28), (int)(oben + (blockeru / 20.68)),
-                            (int)(breite - blocker / 15.07), (int)(relativ - blockeru / 10.28));
+                        zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                            (int)(breite), (int)(hoehe));
+                        zeichnung.DrawRectangle(yellow, (int)(links + fensterbreite / 41d), (int)(oben + (fensterhoehe / 30.85)),
+                            (int)(breite - fensterbreite / 20.5), (int)(hoehe - fensterhoehe / 15.42));
+                        zeichnung.DrawRectangle(blue, (int)(links + fensterbreite / 29.28), (int)(oben + (fensterhoehe / 20.68)),
+                            (int)(breite - fensterbreite / 15.07), (int)(hoehe - fensterhoehe / 10.28));
 
-                        oben = (blockeru / 2.75);
-                        relativ = (blockeru / 4.11);
-                        breite = (blockeru / 6.17);
+                        oben = (fensterhoehe / 2.75);
+                        hoehe = (fensterhoehe / 4.11);
+                        breite = (fensterhoehe / 6.17);
                         farben = System.Drawing.Color.FromArgb(255, 255, 100);
 
-                        any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                            (int)(breite), (int)(relativ));
-                        any29.DrawRectangle(maroon, (int)(leftup + blocker / 41d), (int)(oben + (blockeru / 30.85)),
-                            (int)(breite - blocker / 20.5), (int)(relativ - blockeru / 15.42));
-                        any29.DrawRectangle(blue, (int)(leftup + blocker / 29.28), (int)(oben + (blockeru / 20.68)),
-                            (int)(breite - blocker / 15.07), (int)(relativ - blockeru / 10.28));
+                        zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                            (int)(breite), (int)(hoehe));
+                        zeichnung.DrawRectangle(maroon, (int)(links + fensterbreite / 41d), (int)(oben + (fensterhoehe / 30.85)),
+                            (int)(breite - fensterbreite / 20.5), (int)(hoehe - fensterhoehe / 15.42));
+                        zeichnung.DrawRectangle(blue, (int)(links + fensterbreite / 29.28), (int)(oben + (fensterhoehe / 20.68)),
+                            (int)(breite - fensterbreite / 15.07), (int)(hoehe - fensterhoehe / 10.28));
 
-                        oben = (blockeru / 1.54);
-                        relativ = (blockeru / 4.11);
-                        breite = (blockeru / 6.17);
+                        oben = (fensterhoehe / 1.54);
+                        hoehe = (fensterhoehe / 4.11);
+                        breite = (fensterhoehe / 6.17);
                         farben = System.Drawing.Color.FromArgb(1, 255, 255);
-                        any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                            (int)(breite), (int)(relativ));
-                        any29.DrawRectangle(yellow, (int)(leftup + blocker / 41d), (int)(oben + (blockeru / 30.85)),
-                            (int)(breite - blocker / 20.5), (int)(relativ - blockeru / 15.42));
-                        any29.DrawRectangle(blue, (int)(leftup + blocker / 29.28), (int)(oben + (blockeru / 20.68)),
-                            (int)(breite - blocker / 15.07), (int)(relativ - blockeru / 10.28));
+                        zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                            (int)(breite), (int)(hoehe));
+                        zeichnung.DrawRectangle(yellow, (int)(links + fensterbreite / 41d), (int)(oben + (fensterhoehe / 30.85)),
+                            (int)(breite - fensterbreite / 20.5), (int)(hoehe - fensterhoehe / 15.42));
+                        zeichnung.DrawRectangle(blue, (int)(links + fensterbreite / 29.28), (int)(oben + (fensterhoehe / 20.68)),
+                            (int)(breite - fensterbreite / 15.07), (int)(hoehe - fensterhoehe / 10.28));
 
 
                     }
@@ -92,60 +86,60 @@ namespace suggestion1
 
 
 
-                    for (leftup = blocker; leftup >= -100; leftup = leftup - 2)
+                    for (links = fensterbreite; links >= -100; links = links - 2)
                     {
                         Application.DoEvents();
 
-                        oben = (blockeru / 12.34);
-                        relativ = (blockeru / 4.11);
-                        breite = (blockeru / 6.17);
+                        oben = (fensterhoehe / 12.34);
+                        hoehe = (fensterhoehe / 4.11);
+                        breite = (fensterhoehe / 6.17);
                         System.Threading.Thread.Sleep(1);
                         farben = System.Drawing.Color.FromArgb(1, 1, 255);
-                        any29.FillRectangle(new SolidBrush(farben), 1, 1, blocker, blockeru);
+                        zeichnung.FillRectangle(new SolidBrush(farben), 1, 1, fensterbreite, fensterhoehe);
 
-                        any29.DrawRectangle(yellow, (int)(leftup + blocker / 41d), (int)(oben + (blockeru / 30.85)),
-                            (int)(breite - blocker / 20.5), (int)(relativ - blockeru / 15.42));
-                        any29.DrawRectangle(blue, (int)(leftup + blocker / 29.28), (int)(oben + (blockeru / 20.68)),
-                            (int)(breite - blocker / 15.07), (int)(relativ - blockeru / 10.28));
+                        zeichnung.DrawRectangle(yellow, (int)(links + fensterbreite / 41d), (int)(oben + (fensterhoehe / 30.85)),
+                            (int)(breite - fensterbreite / 20.5), (int)(hoehe - fensterhoehe / 15.42));
+                        zeichnung.DrawRectangle(blue, (int)(links + fensterbreite / 29.28), (int)(oben + (fensterhoehe / 20.68)),
+                            (int)(breite - fensterbreite / 15.07), (int)(hoehe - fensterhoehe / 10.28));
 
-                        oben = (blockeru / 12.34);
-                        relativ = (blockeru / 4.11);
-                        breite = (blockeru / 6.17);
+                        oben = (fensterhoehe / 12.34);
+                        hoehe = (fensterhoehe / 4.11);
+                        breite = (fensterhoehe / 6.17);
                         farben = System.Drawing.Color.FromArgb(255, 1, 1);
-                        any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                            (int)(breite), (int)(relativ));
-                        any29.DrawRectangle(yellow, (int)(leftup + blocker / 41d), (int)(oben + (blockeru / 30.85)),
-                            (int)(breite - blocker / 20.5), (int)(relativ - blockeru / 15.42));
-                        any29.DrawRectangle(blue, (int)(leftup + blocker / 29.28), (int)(oben + (blockeru / 20.68)),
-                            (int)(breite - blocker / 15.07), (int)(relativ - blockeru / 10.28));
+                        zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                            (int)(breite), (int)(hoehe));
+                        zeichnung.DrawRectangle(yellow, (int)(links + fensterbreite / 41d), (int)(oben + (fensterhoehe / 30.85)),
+                            (int)(breite - fensterbreite / 20.5), (int)(hoehe - fensterhoehe / 15.42));
+                        zeichnung.DrawRectangle(blue, (int)(links + fensterbreite / 29.28), (int)(oben + (fensterhoehe / 20.68)),
+                            (int)(breite - fensterbreite / 15.07), (int)(hoehe - fensterhoehe / 10.28));
 
-                        any29.DrawRectangle(yellow, (int)(leftup + blocker / 41d), (int)(oben + (blockeru / 30.85)),
-                            (int)(breite - blocker / 20.5), (int)(relativ - blockeru / 15.42));
-                        any29.DrawRectangle(blue, (int)(leftup + blocker / 29.28), (int)(oben + (blockeru / 20.68)),
-                            (int)(breite - blocker / 15.07), (int)(relativ - blockeru / 10.28));
+                        zeichnung.DrawRectangle(yellow, (int)(links + fensterbreite / 41d), (int)(oben + (fensterhoehe / 30.85)),
+                            (int)(breite - fensterbreite / 20.5), (int)(hoehe - fensterhoehe / 15.42));
+                        zeichnung.DrawRectangle(blue, (int)(links + fensterbreite / 29.28), (int)(oben + (fensterhoehe / 20.68)),
+                            (int)(breite - fensterbreite / 15.07), (int)(hoehe - fensterhoehe / 10.28));
 
-                        oben = (blockeru / 2.75);
-                        relativ = (blockeru / 4.11);
-                        breite = (blockeru / 6.17);
+                        oben = (fensterhoehe / 2.75);
+                        hoehe = (fensterhoehe / 4.11);
+                        breite = (fensterhoehe / 6.17);
                         farben = System.Drawing.Color.FromArgb(255, 255, 100);
 
-                        any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                            (int)(breite), (int)(relativ));
-                        any29.DrawRectangle(maroon, (int)(leftup + blocker / 41d), (int)(oben + (blockeru / 30.85)),
-                            (int)(breite - blocker / 20.5), (int)(relativ - blockeru / 15.42));
-                        any29.DrawRectangle(blue, (int)(leftup + blocker / 29.28), (int)(oben + (blockeru / 20.68)),
-                            (int)(breite - blocker / 15.07), (int)(relativ - blockeru / 10.28));
+                        zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                            (int)(breite), (int)(hoehe));
+                        zeichnung.DrawRectangle(maroon, (int)(links + fensterbreite / 41d), (int)(oben + (fensterhoehe / 30.85)),
+                            (int)(breite - fensterbreite / 20.5), (int)(hoehe - fensterhoehe / 15.42));
+                        zeichnung.DrawRectangle(blue, (int)(links + fensterbreite / 29.28), (int)(oben + (fensterhoehe / 20.68)),
+                            (int)(breite - fensterbreite / 15.07), (int)(hoehe - fensterhoehe / 10.28));
 
-                        oben = (blockeru / 1.54);
-                        relativ = (blockeru / 4.11);
-                        breite = (blockeru / 6.17);
+                        oben = (fensterhoehe / 1.54);
+                        hoehe = (fensterhoehe / 4.11);
+                        breite = (fensterhoehe / 6.17);
                         farben = System.Drawing.Color.FromArgb(1, 255, 255);
-                        any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                            (int)(breite), (int)(relativ));
-                        any29.DrawRectangle(yellow, (int)(leftup + blocker / 41d), (int)(oben + (blockeru / 30.85)),
-                            (int)(breite - blocker / 20.5), (int)(relativ - blockeru / 15.42));
-                        any29.DrawRectangle(blue, (int)(leftup + blocker / 29.28), (int)(oben + (blockeru / 20.68)),
-                            (int)(breite - blocker / 15.07), (int)(relativ - blockeru / 10.28));
+                        zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                            (int)(breite), (int)(hoehe));
+                        zeichnung.DrawRectangle(yellow, (int)(links + fensterbreite / 41d), (int)(oben + (fensterhoehe / 30.85)),
+                            (int)(breite - fensterbreite / 20.5), (int)(hoehe - fensterhoehe / 15.42));
+                        zeichnung.DrawRectangle(blue, (int)(links + fensterbreite / 29.28), (int)(oben + (fensterhoehe / 20.68)),
+                            (int)(breite - fensterbreite / 15.07), (int)(hoehe - fensterhoehe / 10.28));
 
                     }
 
@@ -153,7 +147,7 @@ namespace suggestion1
                 }
 
                 System.Threading.Thread.Sleep(100);
-                any29.Clear(this.BackColor);
+                zeichnung.Clear(this.BackColor);
             }
             catch { }
 
@@ -164,109 +158,108 @@ namespace suggestion1
         {
             try
             {
-                Size processsize = this.Size;
-                int blocker = processsize.Width;
-                int blockeru = processsize.Height;
-                System.Drawing.Graphics any29 = this.CreateGraphics();
-                Random zoom = new Random();
+                Size fenstergroesse = this.Size;
+                int fensterbreite = fenstergroesse.Width;
+                int fensterhoehe = fenstergroesse.Height;
+                System.Drawing.Graphics zeichnung = this.CreateGraphics();
                 Pen red = new Pen(Color.Red, 3);
                 Color farben;
                 int schleife = 0;
-                double leftup;
+                double links;
                 double breite;
                 double oben;
-                double relativ = 0;
+                double hoehe = 0;
                 schleife = 0;
                 while (schleife <= 3)
                 {
                     Application.DoEvents();
                     farben = System.Drawing.Color.FromArgb(1, 1, 255);
-                    any29.FillRectangle(new SolidBrush(farben), 1, 1, blocker, blockeru);
+                    zeichnung.FillRectangle(new SolidBrush(farben), 1, 1, fensterbreite, fensterhoehe);
                     schleife++;
                 }
 
-                for (oben = 1; oben <= blockeru; oben++)
+                for (oben = 1; oben <= fensterhoehe; oben++)
                 {
                     Application.DoEvents();
                     System.Threading.Thread.Sleep(1);
                     farben = System.Drawing.Color.FromArgb(1, 1, 255);
-                    any29.FillRectangle(new SolidBrush(farben), 1, 1, blocker, blockeru);
+                    zeichnung.FillRectangle(new SolidBrush(farben), 1, 1, fensterbreite, fensterhoehe);
 
-                    leftup = (blocker / 34.16);
-                    relativ = (blockeru / 6.17);
-                    breite = (blocker / 20.5);
+                    links = (fensterbreite / 34.16);
+                    hoehe = (fensterhoehe / 6.17);
+                    breite = (fensterbreite / 20.5);
                     farben = System.Drawing.Color.FromArgb(255, 255, 1);
-                    any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                       (int)(breite), (int)(relativ));
+                    zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                       (int)(breite), (int)(hoehe));
 
-                    leftup = (blocker / 9d);
-                    relativ = (blockeru / 6.17);
-                    breite = (blocker / 20.5);
+                    links = (fensterbreite / 9d);
+                    hoehe = (fensterhoehe / 6.17);
+                    breite = (fensterbreite / 20.5);
                     farben = System.Drawing.Color.FromArgb(255, 1, 1);
-                    any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                         (int)(breite), (int)(relativ));
+                    zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                         (int)(breite), (int)(hoehe));
 
-                    leftup = (blocker / 5.12);
-                    relativ = (blockeru / 6.17);
+                    links = (fensterbreite / 5.12);
+                    hoehe = (fensterhoehe / 6.17);
                     breite = 50;
                     farben = System.Drawing.Color.FromArgb(255, 100, 1);
-                    any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                        (int)(breite), (int)(relativ));
+                    zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                        (int)(breite), (int)(hoehe));
 
-                    leftup = (blocker / 3.41);
-                    relativ = (blockeru / 6.17);
-                    breite = (blocker / 20.5);
+                    links = (fensterbreite / 3.41);
+                    hoehe = (fensterhoehe / 6.17);
+                    breite = (fensterbreite / 20.5);
                     farben = System.Drawing.Color.FromArgb(255, 150, 1);
-                    any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                      (int)(breite), (int)(relativ));
+                    zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                      (int)(breite), (int)(hoehe));
 
-                    leftup = (blocker / 2.56);
-                    relativ = (blockeru / 6.17);
-                    breite = (blocker / 20.5);
+                    links = (fensterbreite / 2.56);
+                    hoehe = (fensterhoehe / 6.17);
+                    breite = (fensterbreite / 20.5);
                     farben = System.Drawing.Color.FromArgb(255, 10, 1);
-                    any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                        (int)(breite), (int)(relativ));
+                    zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                        (int)(breite), (int)(hoehe));
 
-                    leftup = (blocker / 2.05);
-                    relativ = (blockeru / 6.17);
-                    breite = (blocker / 20.5);
+                    links = (fensterbreite / 2.05);
+                    hoehe = (fensterhoehe / 6.17);
+                    breite = (fensterbreite / 20.5);
                     farben = System.Drawing.Color.FromArgb(255, 1, 100);
-                    any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                       (int)(breite), (int)(relativ));
+                    zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                       (int)(breite), (int)(hoehe));
 
-                    leftup = (blocker / 1.7);
-                    relativ = (blockeru / 6.17);
-                    breite = (blocker / 20.5);
+                    links = (fensterbreite / 1.7);
+                    hoehe = (fensterhoehe / 6.17);
+                    breite = (fensterbreite / 20.5);
                     farben = System.Drawing.Color.FromArgb(255, 1, 150);
-                    any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                        (int)(breite), (int)(relativ));
+                    zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                        (int)(breite), (int)(hoehe));
 
-                    leftup = (blocker / 1.46);
-                    relativ = (blockeru / 6.17);
-                    breite = (blocker / 20.5);
+                    links = (fensterbreite / 1.46);
+                    hoehe = (fensterhoehe / 6.17);
+                    breite = (fensterbreite / 20.5);
                     farben = System.Drawing.Color.FromArgb(255, 1, 200);
-                    any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                        (int)(breite), (int)(relativ));
+                    zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                        (int)(breite), (int)(hoehe));
 
-                    leftup = (blocker / 1.26);
-                    relativ = (blockeru / 6.17);
-                    breite = (blocker / 20.5);
+                    links = (fensterbreite / 1.26);
+                    hoehe = (fensterhoehe / 6.17);
+                    breite = (fensterbreite / 20.5);
                     farben = System.Drawing.Color.FromArgb(255, 1, 255);
-                    any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                       (int)(breite), (int)(relativ));
+                    zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                       (int)(breite), (int)(hoehe));
 
-                    leftup = (blocker / 1.12);
-                    relativ = (blockeru / 6.17);
-                    breite = (blocker / 20.5);
+                    links = (fensterbreite / 1.12);
+                    hoehe = (fensterhoehe / 6.17);
+                    breite = (fensterbreite / 20.5);
                     farben = System.Drawing.Color.FromArgb(255, 255, 1);
-                    any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                        (int)(breite), (int)(relativ));
+                    zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                        (int)(breite), (int)(hoehe));
 
                 }
 
 
                 System.Threading.Thread.Sleep(100);
-                any29.Clear(this.BackColor);
+                zeichnung.Clear(this.BackColor);
             }
             catch { }
 
@@ -277,173 +270,172 @@ namespace suggestion1
         {
             try
             {
-                Size processsize = this.Size;
-                int blocker = processsize.Width;
-                int blockeru = processsize.Height;
-                System.Drawing.Graphics any29 = this.CreateGraphics();
-                Random zoom = new Random();
+                Size fenstergroesse = this.Size;
+                int fensterbreite = fenstergroesse.Width;
+                int fensterhoehe = fenstergroesse.Height;
+                System.Drawing.Graphics zeichnung = this.CreateGraphics();
                 Pen red = new Pen(Color.Red, 3);
-                any29 = this.CreateGraphics();
+                zeichnung = this.CreateGraphics();
                 Color farben;
                 int schleife = 0;
-                double leftup;
+                double links;
                 double breite;
                 double oben;
-                double relativ = 0;
+                double hoehe = 0;
                 schleife = 0;
                 while (schleife <= 3)
                 {
                     Application.DoEvents();
                     farben = System.Drawing.Color.FromArgb(1, 1, 255);
-                    any29.FillRectangle(new SolidBrush(farben), 1, 1, blocker, blockeru);
+                    zeichnung.FillRectangle(new SolidBrush(farben), 1, 1, fensterbreite, fensterhoehe);
 
-                    for (leftup = 1 + 0; leftup <= blocker; leftup = leftup + 2)
+                    for (links = 1 + 0; links <= fensterbreite; links = links + 2)
                     {
                         Application.DoEvents();
 
 
-                        oben = (blockeru / 12.34);
-                        relativ = (blockeru / 4.11);
-                        breite = (blockeru / 6.17);
+                        oben = (fensterhoehe / 12.34);
+                        hoehe = (fensterhoehe / 4.11);
+                        breite = (fensterhoehe / 6.17);
                         System.Threading.Thread.Sleep(20);
                         farben = System.Drawing.Color.FromArgb(1, 1, 255);
-                        any29.FillRectangle(new SolidBrush(farben), 1, 1, blocker, blockeru);
-                        oben = (blockeru / 12.34);
-                        relativ = (blockeru / 4.11);
-                        breite = (blockeru / 6.17);
+                        zeichnung.FillRectangle(new SolidBrush(farben), 1, 1, fensterbreite, fensterhoehe);
+                        oben = (fensterhoehe / 12.34);
+                        hoehe = (fensterhoehe / 4.11);
+                        breite = (fensterhoehe / 6.17);
                         farben = System.Drawing.Color.FromArgb(255, 1, 1);
-                        any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                            (int)(breite), (int)(relativ));
-                        oben = (blockeru / 2.75);
-                        relativ = (blockeru / 4.11);
-                        breite = (blockeru / 6.17);
+                        zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                            (int)(breite), (int)(hoehe));
+                        oben = (fensterhoehe / 2.75);
+                        hoehe = (fensterhoehe / 4.11);
+                        breite = (fensterhoehe / 6.17);
                         farben = System.Drawing.Color.FromArgb(255, 255, 100);
-                        any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                            (int)(breite), (int)(relativ));
-                        oben = (blockeru / 1.54);
-                        relativ = (blockeru / 4.11);
-                        breite = (blockeru / 6.17);
+                        zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                            (int)(breite), (int)(hoehe));
+                        oben = (fensterhoehe / 1.54);
+                        hoehe = (fensterhoehe / 4.11);
+                        breite = (fensterhoehe / 6.17);
                         farben = System.Drawing.Color.FromArgb(1, 255, 255);
-                        any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                            (int)(breite), (int)(relativ));
+                        zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                            (int)(breite), (int)(hoehe));
 
 
 
                     }
 
-                    for (oben = 1; oben <= blockeru; oben++)
+                    for (oben = 1; oben <= fensterhoehe; oben++)
                     {
                         Application.DoEvents();
                         System.Threading.Thread.Sleep(20);
                         farben = System.Drawing.Color.FromArgb(1, 1, 255);
-                        any29.FillRectangle(new SolidBrush(farben), 1, 1, blocker, blockeru);
+                        zeichnung.FillRectangle(new SolidBrush(farben), 1, 1, fensterbreite, fensterhoehe);
 
-                        leftup = (blocker / 34.16);
-                        relativ = (blockeru / 6.17);
-                        breite = (blocker / 20.5);
+                        links = (fensterbreite / 34.16);
+                        hoehe = (fensterhoehe / 6.17);
+                        breite = (fensterbreite / 20.5);
                         farben = System.Drawing.Color.FromArgb(255, 255, 1);
-                        any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                           (int)(breite), (int)(relativ));
+                        zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                           (int)(breite), (int)(hoehe));
 
-                        leftup = (blocker / 9d);
-                        relativ = (blockeru / 6.17);
-                        breite = (blocker / 20.5);
+                        links = (fensterbreite / 9d);
+                        hoehe = (fensterhoehe / 6.17);
+                        breite = (fensterbreite / 20.5);
                         farben = System.Drawing.Color.FromArgb(255, 1, 1);
-                        any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                             (int)(breite), (int)(relativ));
+                        zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                             (int)(breite), (int)(hoehe));
 
-                        leftup = (blocker / 5.12);
-                        relativ = (blockeru / 6.17);
+                        links = (fensterbreite / 5.12);
+                        hoehe = (fensterhoehe / 6.17);
                         breite = 50;
                         farben = System.Drawing.Color.FromArgb(255, 100, 1);
-                        any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                            (int)(breite), (int)(relativ));
+                        zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                            (int)(breite), (int)(hoehe));
 
-                        leftup = (blocker / 3.41);
-                        relativ = (blockeru / 6.17);
-                        breite = (blocker / 20.5);
+                        links = (fensterbreite / 3.41);
+                        hoehe = (fensterhoehe / 6.17);
+                        breite = (fensterbreite / 20.5);
                         farben = System.Drawing.Color.FromArgb(255, 150, 1);
-                        any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                          (int)(breite), (int)(relativ));
+                        zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                          (int)(breite), (int)(hoehe));
 
-                        leftup = (blocker / 2.56);
-                        relativ = (blockeru / 6.17);
-                        breite = (blocker / 20.5);
+                        links = (fensterbreite / 2.56);
+                        hoehe = (fensterhoehe / 6.17);
+                        breite = (fensterbreite / 20.5);
                         farben = System.Drawing.Color.FromArgb(255, 10, 1);
-                        any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                            (int)(breite), (int)(relativ));
+                        zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                            (int)(breite), (int)(hoehe));
 
-                        leftup = (blocker / 2.05);
-                        relativ = (blockeru / 6.17);
-                        breite = (blocker / 20.5);
+                        links = (fensterbreite / 2.05);
+                        hoehe = (fensterhoehe / 6.17);
+                        breite = (fensterbreite / 20.5);
                         farben = System.Drawing.Color.FromArgb(255, 1, 100);
-                        any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                           (int)(breite), (int)(relativ));
+                        zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                           (int)(breite), (int)(hoehe));
 
-                        leftup = (blocker / 1.7);
-                        relativ = (blockeru / 6.17);
-                        breite = (blocker / 20.5);
+                        links = (fensterbreite / 1.7);
+                        hoehe = (fensterhoehe / 6.17);
+                        breite = (fensterbreite / 20.5);
                         farben = System.Drawing.Color.FromArgb(255, 1, 150);
-                        any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                            (int)(breite), (int)(relativ));
+                        zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                            (int)(breite), (int)(hoehe));
 
-                        leftup = (blocker / 1.46);
-                        relativ = (blockeru / 6.17);
-                        breite = (blocker / 20.5);
+                        links = (fensterbreite / 1.46);
+                        hoehe = (fensterhoehe / 6.17);
+                        breite = (fensterbreite / 20.5);
                         farben = System.Drawing.Color.FromArgb(255, 1, 200);
-                        any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                            (int)(breite), (int)(relativ));
+                        zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                            (int)(breite), (int)(hoehe));
 
-                        leftup = (blocker / 1.26);
-                        relativ = (blockeru / 6.17);
-                        breite = (blocker / 20.5);
+                        links = (fensterbreite / 1.26);
+                        hoehe = (fensterhoehe / 6.17);
+                        breite = (fensterbreite / 20.5);
                         farben = System.Drawing.Color.FromArgb(255, 1, 255);
-                        any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                           (int)(breite), (int)(relativ));
+                        zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                           (int)(breite), (int)(hoehe));
 
-                        leftup = (blocker / 1.12);
-                        relativ = (blockeru / 6.17);
-                        breite = (blocker / 20.5);
+                        links = (fensterbreite / 1.12);
+                        hoehe = (fensterhoehe / 6.17);
+                        breite = (fensterbreite / 20.5);
                         farben = System.Drawing.Color.FromArgb(255, 255, 1);
-                        any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                            (int)(breite), (int)(relativ));
+                        zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                            (int)(breite), (int)(hoehe));
 
                     }
 
-                    for (leftup = blocker; leftup >= -100; leftup = leftup - 2)
+                    for (links = fensterbreite; links >= -100; links = links - 2)
                     {
                         Application.DoEvents();
 
-                        oben = (blockeru / 12.34);
-                        relativ = (blockeru / 4.11);
-                        breite = (blockeru / 6.17);
+                        oben = (fensterhoehe / 12.34);
+                        hoehe = (fensterhoehe / 4.11);
+                        breite = (fensterhoehe / 6.17);
 
                         System.Threading.Thread.Sleep(20);
                         farben = System.Drawing.Color.FromArgb(1, 1, 255);
-                        any29.FillRectangle(new SolidBrush(farben), 1, 1, blocker, blockeru);
+                        zeichnung.FillRectangle(new SolidBrush(farben), 1, 1, fensterbreite, fensterhoehe);
 
 
-                        oben = (blockeru / 12.34);
-                        relativ = (blockeru / 4.11);
-                        breite = (blockeru / 6.17);
+                        oben = (fensterhoehe / 12.34);
+                        hoehe = (fensterhoehe / 4.11);
+                        breite = (fensterhoehe / 6.17);
                         farben = System.Drawing.Color.FromArgb(255, 1, 1);
-                        any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                            (int)(breite), (int)(relativ));
+                        zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                            (int)(breite), (int)(hoehe));
 
-                        oben = (blockeru / 2.75);
-                        relativ = (blockeru / 4.11);
-                        breite = (blockeru / 6.17);
+                        oben = (fensterhoehe / 2.75);
+                        hoehe = (fensterhoehe / 4.11);
+                        breite = (fensterhoehe / 6.17);
                         farben = System.Drawing.Color.FromArgb(255, 255, 100);
-                        any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                            (int)(breite), (int)(relativ));
+                        zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                            (int)(breite), (int)(hoehe));
 
 
-                        oben = (blockeru / 1.54);
-                        relativ = (blockeru / 4.11);
-                        breite = (blockeru / 6.17);
+                        oben = (fensterhoehe / 1.54);
+                        hoehe = (fensterhoehe / 4.11);
+                        breite = (fensterhoehe / 6.17);
                         farben = System.Drawing.Color.FromArgb(1, 255, 255);
-                        any29.FillRectangle(new SolidBrush(farben), (int)(leftup), (int)(oben),
-                            (int)(breite), (int)(relativ));
+                        zeichnung.FillRectangle(new SolidBrush(farben), (int)(links), (int)(oben),
+                            (int)(breite), (int)(hoehe));
 
                     }
 
@@ -451,7 +443,7 @@ namespace suggestion1
                 }
 
                 System.Threading.Thread.Sleep(100);
-                any29.Clear(this.BackColor);
+                zeichnung.Clear(this.BackColor);
             }
             catch { }
 
