@@ -14,20 +14,13 @@ namespace suggestion1
 		{
 			try{
 			int weiteformular, hohe;
-			Graphics mlbbi;
-			Random rastern;
-			Color zahl;
+			Graphics zeichnung;
+			Random zufall;
+			Color farbe;
 			int i4, i5;
 			Pen stift;
-			int minister;
-			Pen minister0;
-			Pen zzzz;
-			Pen zahlen9;
-			Pen minister20;
-			Pen lizenz40;
-			Pen liszt4;
-			Pen mumm5;
-			Pen kunst6;
+			int abstand;
+			Pen linienstift;
 			int fs, fs1, fs2, fs3;
 			Pen fserie;
 			int es, es1, es2, es3, es4;
@@ -39,31 +32,24 @@ namespace suggestion1
 			
 			weiteformular = this.Size.Width;
 			hohe = this.Size.Height;
-			mlbbi = this.CreateGraphics();
-			rastern = new Random();
+			zeichnung = this.CreateGraphics();
+			zufall = new Random();
 			i4 = 0;
 			
 			for (i5= 0; i5<=3; i5++)
 			{
 				Application.DoEvents();
-			zahl = System.Drawing.Color.FromArgb(rastern.Next(1, 256), rastern.Next(1, 256), rastern.Next(1, 256));
-			mlbbi.FillRectangle(new SolidBrush(zahl), 1, 1, weiteformular, hohe);
+			farbe = System.Drawing.Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+			zeichnung.FillRectangle(new SolidBrush(farbe), 1, 1, weiteformular, hohe);
 			
 			stift = new Pen(Color.Red, 2);
-			minister0 = new Pen(Color.Red, 2);
-			zzzz = new Pen(Color.Blue, 2);
-			zahlen9 = new Pen(Color.Green, 2);
-			minister20 = new Pen(Color.Yellow, 2);
-			lizenz40 = new Pen(Color.Maroon, 2);
-			liszt4 = new Pen(Color.Magenta, 2);
-			mumm5 = new Pen(Color.Gold, 2);
-			kunst6 = new Pen(Color.Goldenrod, 2);
+			linienstift = new Pen(Color.Magenta, 2);
 			
 			fserie = new Pen(Color.HotPink, 2);
 			eserie = new Pen(Color.Honeydew, 2);
 			aserie = new Pen(Color.Ivory, 2);
 			
-			for (minister = 5; minister <= 40; minister += 5)
+			for (abstand = 5; abstand <= 40; abstand += 5)
 			{
 				Application.DoEvents();
 				
@@ -89,17 +75,17 @@ namespace suggestion1
 				
 				
 				
-				fs  =  1 + minister;
-				fs1 = (int)(1 + minister + hohe / 30.85);
-				fs2 = (int)(weiteformular - minister * 2 - weiteformular / 51.25);
-				fs3 = (int)(hohe - minister * 2 - hohe / 10.28);
+				fs  =  1 + abstand;
+				fs1 = (int)(1 + abstand + hohe / 30.85);
+				fs2 = (int)(weiteformular - abstand * 2 - weiteformular / 51.25);
+				fs3 = (int)(hohe - abstand * 2 - hohe / 10.28);
 				
 				
-			zahl = System.Drawing.Color.FromArgb(rastern.Next(1, 256), rastern.Next(1, 256), rastern.Next(1, 256));
-			mlbbi.FillRectangle(new SolidBrush(zahl), fs, fs1, fs2, fs3);
+			farbe = System.Drawing.Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+			zeichnung.FillRectangle(new SolidBrush(farbe), fs, fs1, fs2, fs3);
 			
 			
-			mlbbi.DrawRectangle(stift, fs, fs1, fs2, fs3);
+			zeichnung.DrawRectangle(stift, fs, fs1, fs2, fs3);
 			Thread.Sleep(50);
 			
 			
@@ -115,7 +101,7 @@ namespace suggestion1
 				es3 = (int)(weiteformular - es * 2 - weiteformular/4.65);
 				es4 = (int)(hohe - es * 2 - hohe/3.85);
 				Pen ellipsenstift = new Pen(Color.Yellow, 1);
-				mlbbi.DrawEllipse(ellipsenstift, es1, es2, es3, es4);
+				zeichnung.DrawEllipse(ellipsenstift, es1, es2, es3, es4);
 				Thread.Sleep(100);
 			}
 			Thread.Sleep(100);
@@ -128,15 +114,15 @@ namespace suggestion1
 				ks3 = (int)(weiteformular - ks * 2 - weiteformular/4.65);
 				ks4 = (int)(hohe - ks * 2 - hohe/3.85);
 				
-			zahl = System.Drawing.Color.FromArgb(rastern.Next(1, 256), rastern.Next(1, 256), rastern.Next(1, 256));
-			mlbbi.FillEllipse(new SolidBrush(zahl), ks1, ks2, ks3, ks4);
+			farbe = System.Drawing.Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+			zeichnung.FillEllipse(new SolidBrush(farbe), ks1, ks2, ks3, ks4);
 			Thread.Sleep(100);
 			}
 			Thread.Sleep(100);
 			}
 			
 			Thread.Sleep(100);
-			mlbbi.Clear(BackColor);
+			zeichnung.Clear(BackColor);
 			}
 			catch
 			{}
@@ -145,46 +131,31 @@ namespace suggestion1
 		{
 			try{
 			int weiteformular, hohe;
-			Graphics mlbbi;
-			Random rastern;
-			Color zahl;
+			Graphics zeichnung;
+			Random zufall;
+			Color farbe;
 			int i4;
 			Pen stift;
-			int minister;
-			Pen minister0;
-			Pen zzzz;
-			Pen zahlen9;
-			Pen minister20;
-			Pen lizenz40;
-			Pen liszt4;
-			Pen mumm5;
-			Pen kunst6;
+			int abstand;
+			Pen linienstift;
 			
 			
 			weiteformular = this.Size.Width;
 			hohe = this.Size.Height;
-			mlbbi = this.CreateGraphics();
-			rastern = new Random();
+			zeichnung = this.CreateGraphics();
+			zufall = new Random();
 			i4 = 0;
 			
-			zahl = System.Drawing.Color.FromArgb(rastern.Next(1, 256), rastern.Next(1, 256), rastern.Next(1, 256));
-			mlbbi.FillRectangle(new SolidBrush(zahl), 1, 1, weiteformular, hohe);
+			farbe = System.Drawing.Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+			zeichnung.FillRectangle(new SolidBrush(farbe), 1, 1, weiteformular, hohe);
 			
 			stift = new Pen(Color.Red, 2);
-			minister0 = new Pen(Color.Red, 2);
-			zzzz = new Pen(Color.Blue, 2);
-			zahlen9 = new Pen(Color.Green, 2);
-			minister20 = new Pen(Color.Yellow, 2);
-			lizenz40 = new Pen(Color.Maroon, 2);
-			liszt4 = new Pen(Color.Magenta, 2);
-			mumm5 = new Pen(Color.Gold, 2);
-			kunst6 = new Pen(Color.Goldenrod, 2);
+			linienstift = new Pen(Color.Magenta, 2);
 			
 			Pen hp = new Pen(Color.HotPink, 2);
 			Pen ht = new Pen(Color.Honeydew, 2);
-			Pen ioes = new Pen(Color.Ivory, 2);
 			
-			for (minister = 5; minister <= 40; minister += 5)
+			for (abstand = 5; abstand <= 40; abstand += 5)
 			{
 				Application.DoEvents();
 				
@@ -210,70 +181,70 @@ namespace suggestion1
 				
 				
 				
-				int fstufe =  1 + minister;
-				int fstufe1 = (int)(1 + minister + hohe / 30.85);
-				int fstufe2 = (int)(weiteformular - minister * 2 - weiteformular / 51.25);
-				int fstufe3 = (int)(hohe - minister * 2 - hohe / 10.28);
+				int fstufe =  1 + abstand;
+				int fstufe1 = (int)(1 + abstand + hohe / 30.85);
+				int fstufe2 = (int)(weiteformular - abstand * 2 - weiteformular / 51.25);
+				int fstufe3 = (int)(hohe - abstand * 2 - hohe / 10.28);
 				
 				
-			zahl = System.Drawing.Color.FromArgb(rastern.Next(1, 256), rastern.Next(1, 256), rastern.Next(1, 256));
-			mlbbi.FillRectangle(new SolidBrush(zahl), fstufe, fstufe1, fstufe2, fstufe3);
-			mlbbi.DrawRectangle(stift, fstufe, fstufe1, fstufe2, fstufe3);
+			farbe = System.Drawing.Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+			zeichnung.FillRectangle(new SolidBrush(farbe), fstufe, fstufe1, fstufe2, fstufe3);
+			zeichnung.DrawRectangle(stift, fstufe, fstufe1, fstufe2, fstufe3);
 			Thread.Sleep(50);
 			
 			
 			}
 			
 			Thread.Sleep(100);
-			for (int minister9 = 410; minister9 >= 0; minister9 -= 3)
+			for (int abstand9 = 410; abstand9 >= 0; abstand9 -= 3)
 			{
 				Application.DoEvents();
-				int bschluss =  (int) (weiteformular/10.25) + minister9;
-				int bschluss1 = (int) (hohe/12.34 + minister9 + hohe / 30.85);
-				int bschluss2 = (int) (weiteformular - minister9 * 2 - weiteformular/4.65);
-				int bschluss3 = (int) (hohe - minister9 * 2 - hohe/3.85);
-				Pen mlbbln4ches = new Pen(Color.Green, 1);
-				mlbbi.DrawEllipse(mlbbln4ches, bschluss, bschluss1, bschluss2, bschluss3);
+				int bschluss =  (int) (weiteformular/10.25) + abstand9;
+				int bschluss1 = (int) (hohe/12.34 + abstand9 + hohe / 30.85);
+				int bschluss2 = (int) (weiteformular - abstand9 * 2 - weiteformular/4.65);
+				int bschluss3 = (int) (hohe - abstand9 * 2 - hohe/3.85);
+				Pen gruenerStift = new Pen(Color.Green, 1);
+				zeichnung.DrawEllipse(gruenerStift, bschluss, bschluss1, bschluss2, bschluss3);
 				Thread.Sleep(50);
 			}
 			Thread.Sleep(100);
-			for (int minister10 = 410; minister10 >= 0; minister10 -= 3)
+			for (int abstand10 = 410; abstand10 >= 0; abstand10 -= 3)
 			{
 				Application.DoEvents();
-				int cschluss =  (int)(weiteformular/10.25) + minister10;
-				int cschluss1 = (int)(hohe/12.34 + minister10 + hohe / 30.85);
-				int cschluss2 = (int)(weiteformular - minister10 * 2 - weiteformular/4.65);
-				int cschluss3 = (int)(hohe - minister10 * 2 - hohe/3.85);
-				Pen mlbbln5ches = new Pen(Color.Blue, 1);
-				mlbbi.DrawEllipse(mlbbln5ches, cschluss, cschluss1, cschluss2, cschluss3);
+				int cschluss =  (int)(weiteformular/10.25) + abstand10;
+				int cschluss1 = (int)(hohe/12.34 + abstand10 + hohe / 30.85);
+				int cschluss2 = (int)(weiteformular - abstand10 * 2 - weiteformular/4.65);
+				int cschluss3 = (int)(hohe - abstand10 * 2 - hohe/3.85);
+				Pen blauerStift = new Pen(Color.Blue, 1);
+				zeichnung.DrawEllipse(blauerStift, cschluss, cschluss1, cschluss2, cschluss3);
 				Thread.Sleep(50);
 			}
 			Thread.Sleep(100);
-			for (int minister11 = 410; minister11 >= 0; minister11 -= 3)
+			for (int abstand11 = 410; abstand11 >= 0; abstand11 -= 3)
 			{
 				Application.DoEvents();
-				int dschluss =  (int)(weiteformular/10.25) + minister11;
-				int dschluss1 = (int)(hohe/12.34 + minister11 + hohe / 30.85);
-				int dschluss2 = (int)(weiteformular - minister11 * 2 - weiteformular/4.65);
-				int dschluss3 = (int)(hohe - minister11 * 2 - hohe/3.85);
+				int dschluss =  (int)(weiteformular/10.25) + abstand11;
+				int dschluss1 = (int)(hohe/12.34 + abstand11 + hohe / 30.85);
+				int dschluss2 = (int)(weiteformular - abstand11 * 2 - weiteformular/4.65);
+				int dschluss3 = (int)(hohe - abstand11 * 2 - hohe/3.85);
 				Pen schluss4nund = new Pen(Color.Red, 1);
-				mlbbi.DrawEllipse(schluss4nund, dschluss, dschluss1, dschluss2, dschluss3);
+				zeichnung.DrawEllipse(schluss4nund, dschluss, dschluss1, dschluss2, dschluss3);
 				Thread.Sleep(50);
 			}
 			Thread.Sleep(100);
-			for (int minister12 = 410; minister12 >= 0; minister12 -= 3)
+			for (int abstand12 = 410; abstand12 >= 0; abstand12 -= 3)
 			{
 				Application.DoEvents();
-				int eschluss =  (int)(weiteformular/10.25) + minister12;
-				int eschluss1 = (int)(hohe/12.34 + minister12 + hohe / 30.85);
-				int eschluss2 = (int)(weiteformular - minister12 * 2 - weiteformular/4.65);
-				int eschluss3 = (int)(hohe - minister12 * 2 - hohe/3.85);
+				int eschluss =  (int)(weiteformular/10.25) + abstand12;
+				int eschluss1 = (int)(hohe/12.34 + abstand12 + hohe / 30.85);
+				int eschluss2 = (int)(weiteformular - abstand12 * 2 - weiteformular/4.65);
+				int eschluss3 = (int)(hohe - abstand12 * 2 - hohe/3.85);
 				Pen schluss5nund = new Pen(Color.Yellow, 1);
-				mlbbi.DrawEllipse(schluss5nund, eschluss, eschluss1, eschluss2, eschluss3);
+				zeichnung.DrawEllipse(schluss5nund, eschluss, eschluss1, eschluss2, eschluss3);
 				Thread.Sleep(50);
 			}
 			Thread.Sleep(100);
-			mlbbi.Clear(BackColor);
+			zeichnung.Clear(BackColor);
 			}
 			catch
 			{}
@@ -282,49 +253,34 @@ namespace suggestion1
 		{
 			try{
 			int weiteformular, hohe;
-			Graphics mlbbi;
-			Random rastern;
-			Color zahl;
+			Graphics zeichnung;
+			Random zufall;
+			Color farbe;
 			int i4, i5;
 			Pen stift;
-			int minister;
-			Pen minister0;
-			Pen zzzz;
-			Pen zahlen9;
-			Pen minister20;
-			Pen lizenz40;
-			Pen liszt4;
-			Pen mumm5;
-			Pen kunst6;
+			int abstand;
+			Pen linienstift;
 			
 			
 			weiteformular = this.Size.Width;
 			hohe = this.Size.Height;
-			mlbbi = this.CreateGraphics();
-			rastern = new Random();
+			zeichnung = this.CreateGraphics();
+			zufall = new Random();
 			i4 = 0;
 			
 			for (i5= 0; i5<=3; i5++)
 			{
 				Application.DoEvents();
-			zahl = System.Drawing.Color.FromArgb(rastern.Next(1, 256), rastern.Next(1, 256), rastern.Next(1, 256));
-			mlbbi.FillRectangle(new SolidBrush(zahl), 1, 1, weiteformular, hohe);
+			farbe = System.Drawing.Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+			zeichnung.FillRectangle(new SolidBrush(farbe), 1, 1, weiteformular, hohe);
 			
 			stift = new Pen(Color.Red, 2);
-			minister0 = new Pen(Color.Red, 2);
-			zzzz = new Pen(Color.Blue, 2);
-			zahlen9 = new Pen(Color.Green, 2);
-			minister20 = new Pen(Color.Yellow, 2);
-			lizenz40 = new Pen(Color.Maroon, 2);
-			liszt4 = new Pen(Color.Magenta, 2);
-			mumm5 = new Pen(Color.Gold, 2);
-			kunst6 = new Pen(Color.Goldenrod, 2);
+			linienstift = new Pen(Color.Magenta, 2);
 			
 			Pen hp = new Pen(Color.HotPink, 2);
 			Pen ht = new Pen(Color.Honeydew, 2);
-			Pen ioes = new Pen(Color.Ivory, 2);
 			
-			for (minister = 5; minister <= 40; minister += 5)
+			for (abstand = 5; abstand <= 40; abstand += 5)
 			{
 				Application.DoEvents();
 				
@@ -350,15 +306,15 @@ namespace suggestion1
 				
 				
 				
-				int fstufe =  1 + minister;
-				int fstufe1 = (int)(1 + minister + hohe / 30.85);
-				int fstufe2 = (int)(weiteformular - minister * 2 - weiteformular / 51.25);
-				int fstufe3 = (int)(hohe - minister * 2 - hohe / 10.28);
+				int fstufe =  1 + abstand;
+				int fstufe1 = (int)(1 + abstand + hohe / 30.85);
+				int fstufe2 = (int)(weiteformular - abstand * 2 - weiteformular / 51.25);
+				int fstufe3 = (int)(hohe - abstand * 2 - hohe / 10.28);
 				
 				
-			zahl = System.Drawing.Color.FromArgb(rastern.Next(1, 256), rastern.Next(1, 256), rastern.Next(1, 256));
-			mlbbi.FillRectangle(new SolidBrush(zahl), fstufe, fstufe1, fstufe2, fstufe3);
-			mlbbi.DrawRectangle(stift, fstufe, fstufe1, fstufe2, fstufe3);
+			farbe = System.Drawing.Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+			zeichnung.FillRectangle(new SolidBrush(farbe), fstufe, fstufe1, fstufe2, fstufe3);
+			zeichnung.DrawRectangle(stift, fstufe, fstufe1, fstufe2, fstufe3);
 			Thread.Sleep(50);
 			
 			
@@ -366,7 +322,7 @@ namespace suggestion1
 			
 			Thread.Sleep(100);
 			
-			for (int minister1 = 100; minister1 <= 400; minister1 += 5)
+			for (int abstand1 = 100; abstand1 <= 400; abstand1 += 5)
 			{
 				Application.DoEvents();
 				i4++;
@@ -391,19 +347,19 @@ namespace suggestion1
 				
 				
 				
-				int fstufe1 =  1 + minister1;
-				int fstufe11 = (int)(1 + minister1 + hohe / 30.85);
-				int fstufe21 = (int)(weiteformular - minister1 * 2 - weiteformular / 51.25);
-				int fstufe31 = (int)(hohe - minister1 * 2 - hohe / 10.28);
+				int fstufe1 =  1 + abstand1;
+				int fstufe11 = (int)(1 + abstand1 + hohe / 30.85);
+				int fstufe21 = (int)(weiteformular - abstand1 * 2 - weiteformular / 51.25);
+				int fstufe31 = (int)(hohe - abstand1 * 2 - hohe / 10.28);
 				
 				
-			zahl = System.Drawing.Color.FromArgb(rastern.Next(1, 256), rastern.Next(1, 256), rastern.Next(1, 256));
-			mlbbi.FillRectangle(new SolidBrush(zahl), fstufe1, fstufe11, fstufe21, fstufe31);
-			mlbbi.DrawRectangle(stift, fstufe1, fstufe11, fstufe21, fstufe31);
+			farbe = System.Drawing.Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+			zeichnung.FillRectangle(new SolidBrush(farbe), fstufe1, fstufe11, fstufe21, fstufe31);
+			zeichnung.DrawRectangle(stift, fstufe1, fstufe11, fstufe21, fstufe31);
 			Thread.Sleep(100);
 			}
 			
-			for (int minister2 = 80; minister2 <= 310; minister2 += 5)
+			for (int abstand2 = 80; abstand2 <= 310; abstand2 += 5)
 			{
 				Application.DoEvents();
 				i4++;
@@ -426,21 +382,21 @@ namespace suggestion1
 				
 				
 				
-				int fstufe2 = (int)(1 + minister2 + weiteformular/4.65 + weiteformular/10.78);
-				int fstufe22 = (int)(1 + minister2 + hohe / 8.81 - hohe / 10.28);
-				int fstufe32 = (int)(weiteformular - minister2 * 2 - weiteformular / 1.57);
-				int fstufe42 = (int)(hohe - minister2 * 2 - hohe/15.42);
+				int fstufe2 = (int)(1 + abstand2 + weiteformular/4.65 + weiteformular/10.78);
+				int fstufe22 = (int)(1 + abstand2 + hohe / 8.81 - hohe / 10.28);
+				int fstufe32 = (int)(weiteformular - abstand2 * 2 - weiteformular / 1.57);
+				int fstufe42 = (int)(hohe - abstand2 * 2 - hohe/15.42);
 				
 				
-			zahl = System.Drawing.Color.FromArgb(rastern.Next(1, 256), rastern.Next(1, 256), rastern.Next(1, 256));
-			mlbbi.FillRectangle(new SolidBrush(zahl), fstufe2, fstufe22, fstufe32, fstufe42);
-			mlbbi.DrawRectangle(stift, fstufe2, fstufe22, fstufe32, fstufe42);
+			farbe = System.Drawing.Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+			zeichnung.FillRectangle(new SolidBrush(farbe), fstufe2, fstufe22, fstufe32, fstufe42);
+			zeichnung.DrawRectangle(stift, fstufe2, fstufe22, fstufe32, fstufe42);
 			Thread.Sleep(20);
 			
 			}
 			
 			Thread.Sleep(100);
-			mlbbi.Clear(BackColor);
+			zeichnung.Clear(BackColor);
 			}
 			}
 			catch
@@ -451,51 +407,36 @@ namespace suggestion1
 			try{
 			int weiteformular, hohe;
 			double prozent, prozent1, prozent2, prozent3;
-			Graphics mlbbi;
-			Random rastern;
-			Color zahl;
+			Graphics zeichnung;
+			Random zufall;
+			Color farbe;
 			int i4, i5;
 			Pen stift;
-			int minister;
-			Pen minister0;
-			Pen zzzz;
-			Pen zahlen9;
-			Pen minister20;
-			Pen lizenz40;
-			Pen liszt4, liszt5;
-			Pen mumm5;
-			Pen kunst6;
+			int abstand;
+			Pen linienstift, linienstift2;
 			
 			
 			weiteformular = this.Size.Width;
 			hohe = this.Size.Height;
 			prozent3 = 0;
-			mlbbi = this.CreateGraphics();
-			rastern = new Random();
+			zeichnung = this.CreateGraphics();
+			zufall = new Random();
 			i4 = 0;
 			
 			for (i5= 0; i5<=3; i5++)
 			{
 				Application.DoEvents();
-			zahl = System.Drawing.Color.FromArgb(rastern.Next(1, 256), rastern.Next(1, 256), rastern.Next(1, 256));
+			farbe = System.Drawing.Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
 			
-			mlbbi.FillRectangle(new SolidBrush(zahl), 1, 1, weiteformular, hohe);
+			zeichnung.FillRectangle(new SolidBrush(farbe), 1, 1, weiteformular, hohe);
 			
 			stift = new Pen(Color.Red, 2);
-			minister0 = new Pen(Color.Red, 2);
-			zzzz = new Pen(Color.Blue, 2);
-			zahlen9 = new Pen(Color.Green, 2);
-			minister20 = new Pen(Color.Yellow, 2);
-			lizenz40 = new Pen(Color.Maroon, 2);
-			liszt4 = new Pen(Color.Magenta, 2);
-			mumm5 = new Pen(Color.Gold, 2);
-			kunst6 = new Pen(Color.Goldenrod, 2);
+			linienstift = new Pen(Color.Magenta, 2);
 			
 			Pen hp = new Pen(Color.HotPink, 2);
 			Pen ht = new Pen(Color.Honeydew, 2);
-			Pen ioes = new Pen(Color.Ivory, 2);
 			
-			for (minister = 5; minister <= 40; minister += 5)
+			for (abstand = 5; abstand <= 40; abstand += 5)
 			{
 				Application.DoEvents();
 				
@@ -521,15 +462,15 @@ namespace suggestion1
 				
 				
 				
-				prozent =  1 + minister;
-				prozent1 = (int)(1 + minister + hohe / 30.85);
-				prozent2 = (int)(weiteformular - minister * 2 - weiteformular / 51.25);
-				prozent3 = (int)(hohe - minister * 2 - hohe / 10.28);
+				prozent =  1 + abstand;
+				prozent1 = (int)(1 + abstand + hohe / 30.85);
+				prozent2 = (int)(weiteformular - abstand * 2 - weiteformular / 51.25);
+				prozent3 = (int)(hohe - abstand * 2 - hohe / 10.28);
 				
 				
-			zahl = System.Drawing.Color.FromArgb(rastern.Next(1, 256), rastern.Next(1, 256), rastern.Next(1, 256));
-			mlbbi.FillRectangle(new SolidBrush(zahl), (int)prozent, (int)prozent1, (int)prozent2, (int)prozent3);
-			mlbbi.DrawRectangle(stift, (int)prozent, (int)prozent1, (int)prozent2, (int)prozent3);
+			farbe = System.Drawing.Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+			zeichnung.FillRectangle(new SolidBrush(farbe), (int)prozent, (int)prozent1, (int)prozent2, (int)prozent3);
+			zeichnung.DrawRectangle(stift, (int)prozent, (int)prozent1, (int)prozent2, (int)prozent3);
 			Thread.Sleep(50);
 			
 			
@@ -537,63 +478,63 @@ namespace suggestion1
 			
 			Thread.Sleep(100);
 			
-			for (int minister1 = (int)(weiteformular/10.25); minister1 <= (int)(weiteformular/2.56); minister1 += 10)
+			for (int abstand1 = (int)(weiteformular/10.25); abstand1 <= (int)(weiteformular/2.56); abstand1 += 10)
 			{
 				Application.DoEvents();
 
-				liszt4 = new Pen(Color.Yellow, 3);
+				linienstift = new Pen(Color.Yellow, 3);
 				
-				mlbbi.DrawLine(liszt4, (int)(weiteformular/10.25), minister1, (int)(weiteformular/3.41), minister1);
+				zeichnung.DrawLine(linienstift, (int)(weiteformular/10.25), abstand1, (int)(weiteformular/3.41), abstand1);
 				Thread.Sleep(50);
 			}
 			
-			for (int minister2 = (int)(weiteformular/10.25); minister2 <= (int)(weiteformular/2.56); minister2 += 10)
+			for (int abstand2 = (int)(weiteformular/10.25); abstand2 <= (int)(weiteformular/2.56); abstand2 += 10)
 			{
 				Application.DoEvents();
 
-				liszt4 = new Pen(Color.Yellow, 3);
+				linienstift = new Pen(Color.Yellow, 3);
 				
-				mlbbi.DrawLine(liszt4, (int)(weiteformular/1.46), minister2, (int)(weiteformular/1.13), minister2);
+				zeichnung.DrawLine(linienstift, (int)(weiteformular/1.46), abstand2, (int)(weiteformular/1.13), abstand2);
 				Thread.Sleep(50);
 			}
 			
-			for (int lizenz3 = (int)(weiteformular/2.27); lizenz3 <= (int)(weiteformular/2.05); lizenz3 += 3)
+			for (int linie = (int)(weiteformular/2.27); linie <= (int)(weiteformular/2.05); linie += 3)
 			{
 				Application.DoEvents();
 
-				Pen lizenz5 = new Pen(Color.Red, 3);
+				Pen linienstift3 = new Pen(Color.Red, 3);
 				
-				mlbbi.DrawLine(lizenz5, (int)(weiteformular/20.5), lizenz3, (int)(weiteformular/1.06), lizenz3);
+				zeichnung.DrawLine(linienstift3, (int)(weiteformular/20.5), linie, (int)(weiteformular/1.06), linie);
 				Thread.Sleep(50);
 			}
 			
-			for (int liszt3 = (int)(hohe/1.54); liszt3 <= (int)(hohe/1.37); liszt3 += 5)
+			for (int linie = (int)(hohe/1.54); linie <= (int)(hohe/1.37); linie += 5)
 			{
 				Application.DoEvents();
 
-				liszt5 = new Pen(Color.Green, 3);
+				linienstift2 = new Pen(Color.Green, 3);
 				
-				mlbbi.DrawLine(liszt5, liszt3, (int)(hohe/6.15), liszt3, (int)(hohe/1.2));
+				zeichnung.DrawLine(linienstift2, linie, (int)(hohe/6.15), linie, (int)(hohe/1.2));
 				Thread.Sleep(50);
 			}
 			
-			for (int lizenz3 = (int)(weiteformular/6.83); lizenz3 <= (int)(weiteformular/5.12); lizenz3 += 5)
+			for (int linie = (int)(weiteformular/6.83); linie <= (int)(weiteformular/5.12); linie += 5)
 			{
 				Application.DoEvents();
 
-				Pen lizenz5 = new Pen(Color.Blue, 3);
+				Pen linienstift3 = new Pen(Color.Blue, 3);
 				
-				mlbbi.DrawLine(lizenz5, (int)(weiteformular/20.5), lizenz3, (int)(weiteformular/1.06), lizenz3);
+				zeichnung.DrawLine(linienstift3, (int)(weiteformular/20.5), linie, (int)(weiteformular/1.06), linie);
 				Thread.Sleep(50);
 			}
 			
-			for (int lizenz3 = (int)(weiteformular/3.41); lizenz3 <= (int)(weiteformular/2.56); lizenz3 += 10)
+			for (int linie = (int)(weiteformular/3.41); linie <= (int)(weiteformular/2.56); linie += 10)
 			{
 				Application.DoEvents();
 
-				Pen lizenz5 = new Pen(Color.Magenta, 3);
+				Pen linienstift3 = new Pen(Color.Magenta, 3);
 				
-				mlbbi.DrawLine(lizenz5, (int)(weiteformular/1.79), lizenz3, (int)(weiteformular/1.52), lizenz3);
+				zeichnung.DrawLine(linienstift3, (int)(weiteformular/1.79), linie, (int)(weiteformular/1.52), linie);
 				Thread.Sleep(50);
 			}
 			
@@ -603,7 +544,7 @@ namespace suggestion1
 			}
 			
 			Thread.Sleep(100);
-			mlbbi.Clear(BackColor);
+			zeichnung.Clear(BackColor);
 			}
 			catch
 			{}
@@ -612,49 +553,34 @@ namespace suggestion1
 		{
 			try{
 			int weiteformular, hohe;
-			Graphics mlbbi;
-			Random rastern;
-			Color zahl;
+			Graphics zeichnung;
+			Random zufall;
+			Color farbe;
 			int i4, i5;
 			Pen stift;
-			int minister;
-			Pen minister0;
-			Pen zzzz;
-			Pen zahlen9;
-			Pen minister20;
-			Pen lizenz40;
-			Pen liszt4;
-			Pen mumm5;
-			Pen kunst6;
+			int abstand;
+			Pen linienstift;
 			
 			
 			weiteformular = this.Size.Width;
 			hohe = this.Size.Height;
-			mlbbi = this.CreateGraphics();
-			rastern = new Random();
+			zeichnung = this.CreateGraphics();
+			zufall = new Random();
 			i4 = 0;
 			
 			for (i5= 0; i5<=3; i5++)
 			{
 				Application.DoEvents();
-			zahl = System.Drawing.Color.FromArgb(rastern.Next(1, 256), rastern.Next(1, 256), rastern.Next(1, 256));
-			mlbbi.FillRectangle(new SolidBrush(zahl), 1, 1, weiteformular, hohe);
+			farbe = System.Drawing.Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+			zeichnung.FillRectangle(new SolidBrush(farbe), 1, 1, weiteformular, hohe);
 			
 			stift = new Pen(Color.Red, 2);
-			minister0 = new Pen(Color.Red, 2);
-			zzzz = new Pen(Color.Blue, 2);
-			zahlen9 = new Pen(Color.Green, 2);
-			minister20 = new Pen(Color.Yellow, 2);
-			lizenz40 = new Pen(Color.Maroon, 2);
-			liszt4 = new Pen(Color.Magenta, 2);
-			mumm5 = new Pen(Color.Gold, 2);
-			kunst6 = new Pen(Color.Goldenrod, 2);
+			linienstift = new Pen(Color.Magenta, 2);
 			
 			Pen hp = new Pen(Color.HotPink, 2);
 			Pen ht = new Pen(Color.Honeydew, 2);
-			Pen ioes = new Pen(Color.Ivory, 2);
 			
-			for (minister = 5; minister <= 40; minister += 5)
+			for (abstand = 5; abstand <= 40; abstand += 5)
 			{
 				Application.DoEvents();
 				
@@ -680,15 +606,15 @@ namespace suggestion1
 				
 				
 				
-				int fstufe =  1 + minister;
-				int fstufe1 = (int)(1 + minister + hohe / 30.85);
-				int fstufe2 = (int)(weiteformular - minister * 2 - weiteformular / 51.25);
-				int fstufe3 = (int)(hohe - minister * 2 - hohe / 10.28);
+				int fstufe =  1 + abstand;
+				int fstufe1 = (int)(1 + abstand + hohe / 30.85);
+				int fstufe2 = (int)(weiteformular - abstand * 2 - weiteformular / 51.25);
+				int fstufe3 = (int)(hohe - abstand * 2 - hohe / 10.28);
 				
 				
-			zahl = System.Drawing.Color.FromArgb(rastern.Next(1, 256), rastern.Next(1, 256), rastern.Next(1, 256));
-			mlbbi.FillRectangle(new SolidBrush(zahl), fstufe, fstufe1, fstufe2, fstufe3);
-			mlbbi.DrawRectangle(stift, fstufe, fstufe1, fstufe2, fstufe3);
+			farbe = System.Drawing.Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
+			zeichnung.FillRectangle(new SolidBrush(farbe), fstufe, fstufe1, fstufe2, fstufe3);
+			zeichnung.DrawRectangle(stift, fstufe, fstufe1, fstufe2, fstufe3);
 			Thread.Sleep(50);
 			
 			
@@ -696,43 +622,43 @@ namespace suggestion1
 			
 			Thread.Sleep(100);
 			
-			for (int minister1 = (int)(weiteformular/10.25); minister1 <= (int)(weiteformular/2.56); minister1 ++)
+			for (int abstand1 = (int)(weiteformular/10.25); abstand1 <= (int)(weiteformular/2.56); abstand1 ++)
 			{
 				Application.DoEvents();
 
-				liszt4 = new Pen(Color.Yellow, 3);
+				linienstift = new Pen(Color.Yellow, 3);
 				
-				mlbbi.DrawLine(liszt4, (int)(weiteformular/10.25), minister1, (int)(weiteformular/1.7), minister1);
+				zeichnung.DrawLine(linienstift, (int)(weiteformular/10.25), abstand1, (int)(weiteformular/1.7), abstand1);
 				Thread.Sleep(10);
 			}
 			
-			for (int minister2 = (int)(weiteformular/10.25); minister2 <= (int)(weiteformular/2.56); minister2 += 5)
+			for (int abstand2 = (int)(weiteformular/10.25); abstand2 <= (int)(weiteformular/2.56); abstand2 += 5)
 			{
 				Application.DoEvents();
 
-				liszt4 = new Pen(Color.Blue, 3);
+				linienstift = new Pen(Color.Blue, 3);
 				
-				mlbbi.DrawLine(liszt4, (int)(weiteformular/1.46), minister2, (int)(weiteformular/1.13), minister2);
+				zeichnung.DrawLine(linienstift, (int)(weiteformular/1.46), abstand2, (int)(weiteformular/1.13), abstand2);
 				Thread.Sleep(10);
 			}
 			
-			for (int lizenz3 = (int)(weiteformular/20.5); lizenz3 <= (int)(weiteformular/1.08); lizenz3 += 3)
+			for (int linie = (int)(weiteformular/20.5); linie <= (int)(weiteformular/1.08); linie += 3)
 			{
 				Application.DoEvents();
 
-				Pen lizenz5 = new Pen(Color.Red, 3);
+				Pen linienstift3 = new Pen(Color.Red, 3);
 				
-				mlbbi.DrawLine(lizenz5, lizenz3, (int)(hohe/1.37), lizenz3, (int)(hohe/1.23));
+				zeichnung.DrawLine(linienstift3, linie, (int)(hohe/1.37), linie, (int)(hohe/1.23));
 				Thread.Sleep(10);
 			}
 			
-			for (int liszt3 = (int)(weiteformular/6.83); liszt3 <= (int)(weiteformular/3.41); liszt3 ++)
+			for (int linie = (int)(weiteformular/6.83); linie <= (int)(weiteformular/3.41); linie ++)
 			{
 				Application.DoEvents();
 
-				Pen liszt5 = new Pen(Color.Maroon, 3);
+				Pen linienstift2 = new Pen(Color.Maroon, 3);
 				
-				mlbbi.DrawLine(liszt5, (int)(weiteformular/5.12), liszt3, (int)(weiteformular/2.56), liszt3);
+				zeichnung.DrawLine(linienstift2, (int)(weiteformular/5.12), linie, (int)(weiteformular/2.56), linie);
 				Thread.Sleep(10);
 			}
 			
@@ -740,7 +666,7 @@ namespace suggestion1
 			}
 			
 			Thread.Sleep(100);
-			mlbbi.Clear(BackColor);
+			zeichnung.Clear(BackColor);
 			}
 			catch
 			{}
