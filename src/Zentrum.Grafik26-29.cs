@@ -14,7 +14,7 @@ namespace suggestion1
                 int breite, hoehe;
                 Graphics malflaeche;
                 Random zz;
-                Color luebeck;
+                Color farbe;
                 Pen stift;
                 int zustand_x;
                 int i;
@@ -41,8 +41,8 @@ namespace suggestion1
                         Application.DoEvents();
 
 
-                        luebeck = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
-                        malflaeche.FillRectangle(new SolidBrush(luebeck), 1, 1, breite, hoehe);
+                        farbe = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
+                        malflaeche.FillRectangle(new SolidBrush(farbe), 1, 1, breite, hoehe);
 
 
                        
@@ -97,8 +97,8 @@ namespace suggestion1
                             ay = hoehe - j * 2 - hoehe / 10.28;
 
 
-                            luebeck = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
-                            malflaeche.FillRectangle(new SolidBrush(luebeck), (int)ox, (int)oy, (int)ax, (int)ay);
+                            farbe = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
+                            malflaeche.FillRectangle(new SolidBrush(farbe), (int)ox, (int)oy, (int)ax, (int)ay);
                             malflaeche.DrawRectangle(stift, (int)ox, (int)oy, (int)ax, (int)ay);
                             {
 
@@ -155,8 +155,8 @@ namespace suggestion1
                             ox = 1 + j + breite / 10.25;
                             oy = 1 + j + (hoehe / 30.85);
                             ax = (breite - j * 2) - breite / 4.76;
-                            luebeck = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
-                            malflaeche.FillRectangle(new SolidBrush(luebeck), (int)ox, (int)oy, (int)ax, (int)ay);
+                            farbe = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
+                            malflaeche.FillRectangle(new SolidBrush(farbe), (int)ox, (int)oy, (int)ax, (int)ay);
                             ay = hoehe - j * 2 - 60;
 
 
@@ -221,8 +221,8 @@ namespace suggestion1
                             ax = (breite / 2) - j * 2 + breite / 51.25;
                             ay = hoehe - j * 2 - hoehe / 10.2;
 
-                            luebeck = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
-                            malflaeche.FillRectangle(new SolidBrush(luebeck), (int)ox, (int)oy, (int)ax, (int)ay);
+                            farbe = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
+                            malflaeche.FillRectangle(new SolidBrush(farbe), (int)ox, (int)oy, (int)ax, (int)ay);
                             malflaeche.DrawRectangle(stift, (int)ox, (int)oy, (int)ax, (int)ay);
 
                             {
@@ -287,8 +287,8 @@ namespace suggestion1
                             ay = hoehe - j * 2 - hoehe / 10.2;
 
 
-                            luebeck = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
-                            malflaeche.FillRectangle(new SolidBrush(luebeck), (int)ox, (int)oy, (int)ax, (int)ay);
+                            farbe = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
+                            malflaeche.FillRectangle(new SolidBrush(farbe), (int)ox, (int)oy, (int)ax, (int)ay);
                             malflaeche.DrawRectangle(stift, (int)ox, (int)oy, (int)ax, (int)ay);
                             {
 
@@ -351,8 +351,8 @@ namespace suggestion1
                             ay = hoehe - j * 2 - hoehe / 10.2;
 
 
-                            luebeck = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
-                            malflaeche.FillRectangle(new SolidBrush(luebeck), (int)ox, (int)oy, (int)ax, (int)ay);
+                            farbe = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
+                            malflaeche.FillRectangle(new SolidBrush(farbe), (int)ox, (int)oy, (int)ax, (int)ay);
                             malflaeche.DrawRectangle(stift, (int)ox, (int)oy, (int)ax, (int)ay);
 
 
@@ -417,8 +417,8 @@ namespace suggestion1
                             ay = hoehe - j * 2 - hoehe / 10.2;
 
 
-                            luebeck = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
-                            malflaeche.FillRectangle(new SolidBrush(luebeck), (int)ox, (int)oy, (int)ax, (int)ay);
+                            farbe = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
+                            malflaeche.FillRectangle(new SolidBrush(farbe), (int)ox, (int)oy, (int)ax, (int)ay);
                             malflaeche.DrawRectangle(stift, (int)ox, (int)oy, (int)ax, (int)ay);
                             {
 
@@ -444,7 +444,7 @@ namespace suggestion1
                 int breite, hoehe;
                 Graphics malflaeche;
                 Random zz;
-                Color luebeck;
+                Color farbe;
                 Pen stift;
                 int zustand_x, ii;
 
@@ -469,8 +469,8 @@ namespace suggestion1
                     for (; ii <= 3; ii++)
                     {
                         Application.DoEvents();
-                        luebeck = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
-                        malflaeche.FillRectangle(new SolidBrush(luebeck), 1, 1, breite, hoehe);
+                        farbe = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
+                        malflaeche.FillRectangle(new SolidBrush(farbe), 1, 1, breite, hoehe);
 
 
                         for (int j = 310; j >= 5; j -= 5)
@@ -706,7 +706,7 @@ namespace suggestion1
                 int breite, hoehe;
                 Graphics malflaeche;
                 Random zz;
-                Color luebeck;
+                Color farbe;
                 Pen stift;
                 int zustand_x, ii;
 
@@ -731,8 +731,8 @@ namespace suggestion1
                     for (; ii <= 3; ii++)
                     {
                         Application.DoEvents();
-                        luebeck = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
-                        malflaeche.FillRectangle(new SolidBrush(luebeck), 1, 1, breite, hoehe);
+                        farbe = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
+                        malflaeche.FillRectangle(new SolidBrush(farbe), 1, 1, breite, hoehe);
 
 
                         for (int j = 5; j <= 310; j += 5)
@@ -792,8 +792,8 @@ namespace suggestion1
                             ay = hoehe - j * 2 - hoehe / 10.28;
 
 
-                            luebeck = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
-                            malflaeche.FillRectangle(new SolidBrush(luebeck), (int)ox, (int)oy, (int)ax, (int)ay);
+                            farbe = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
+                            malflaeche.FillRectangle(new SolidBrush(farbe), (int)ox, (int)oy, (int)ax, (int)ay);
                             malflaeche.DrawRectangle(stift, (int)ox, (int)oy, (int)ax, (int)ay);
                             {
 
@@ -853,8 +853,8 @@ namespace suggestion1
                             ay = (hoehe - j * 2) - hoehe / 15.42;
 
 
-                            luebeck = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
-                            malflaeche.FillRectangle(new SolidBrush(luebeck), (int)ox, (int)oy, (int)ax, (int)ay);
+                            farbe = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
+                            malflaeche.FillRectangle(new SolidBrush(farbe), (int)ox, (int)oy, (int)ax, (int)ay);
                             malflaeche.DrawRectangle(stift, (int)ox, (int)oy, (int)ax, (int)ay);
                             {
 
@@ -967,7 +967,7 @@ namespace suggestion1
                 int breite, hoehe;
                 Graphics malflaeche;
                 Random zz;
-                Color luebeck;
+                Color farbe;
 
                 int zustand_x, ii;
 
@@ -992,8 +992,8 @@ namespace suggestion1
                         Application.DoEvents();
 
 
-                        luebeck = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
-                        malflaeche.FillRectangle(new SolidBrush(luebeck), 1, 1, breite, hoehe);
+                        farbe = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
+                        malflaeche.FillRectangle(new SolidBrush(farbe), 1, 1, breite, hoehe);
 
 
 

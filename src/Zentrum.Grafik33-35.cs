@@ -27,7 +27,7 @@ namespace suggestion1
                 g = this.CreateGraphics();
                 zf = new Random();
 
-                Pen Relewendung = new Pen(Color.Red, 3);
+                Pen stift = new Pen(Color.Red, 3);
 
                 i = 0;
                 j = 0;
@@ -66,9 +66,9 @@ namespace suggestion1
                         p5 = new Pen(Color.Maroon, 1),
                         p6 = new Pen(Color.MediumTurquoise, 1);
 
-                        if (i == 1) Relewendung = p1; if (i == 2) Relewendung = p2;
-                        if (i == 3) Relewendung = p3; if (i == 4) Relewendung = p4;
-                        if (i == 5) Relewendung = p5; if (i == 6) Relewendung = p6;
+                        if (i == 1) stift = p1; if (i == 2) stift = p2;
+                        if (i == 3) stift = p3; if (i == 4) stift = p4;
+                        if (i == 5) stift = p5; if (i == 6) stift = p6;
 
                         t_x = 1 + x - w / 5.12; t_y = 1 + x - h / 3.52;
                         hb = w / 2 - x * 2 + w / 2.62; a4 = h - x * 2 + h / 10.28;
@@ -214,7 +214,7 @@ namespace suggestion1
                 Graphics g = this.CreateGraphics();
                 Random zf = new Random();
 
-                Pen Relewendung = new Pen(Color.Red, 3);
+                Pen stift = new Pen(Color.Red, 3);
 
                 int i = 0;
                 int j = 0;
@@ -527,7 +527,7 @@ namespace suggestion1
                 Graphics g;
                 Random zf;
                 Color f;
-                Pen Relewendung;
+                Pen stift;
                 int i, j;
                 double t_x, t_y, hb, a4;
 
@@ -537,7 +537,7 @@ namespace suggestion1
                 g = this.CreateGraphics();
                 zf = new Random();
 
-                Relewendung = new Pen(Color.Red, 3);
+                stift = new Pen(Color.Red, 3);
 
                 i = 0;
                 j = 0;
@@ -574,9 +574,9 @@ namespace suggestion1
                         p5 = new Pen(Color.Maroon, 1),
                         p6 = new Pen(Color.MediumTurquoise, 1);
 
-                        if (i == 1) Relewendung = p1; if (i == 2) Relewendung = p2;
-                        if (i == 3) Relewendung = p3; if (i == 4) Relewendung = p4;
-                        if (i == 5) Relewendung = p5; if (i == 6) Relewendung = p6;
+                        if (i == 1) stift = p1; if (i == 2) stift = p2;
+                        if (i == 3) stift = p3; if (i == 4) stift = p4;
+                        if (i == 5) stift = p5; if (i == 6) stift = p6;
 
                         t_x = 1 + x - w / 5.12; t_y = 1 + x - h / 3.52;
                         hb = w / 2 - x * 2 + w / 2.62; a4 = h - x * 2 + h / 10.28;
@@ -722,16 +722,16 @@ namespace suggestion1
                             p10 = new Pen(Color.Honeydew, 3),
                             p11 = new Pen(Color.Ivory, 3);
 
-                        if (i == 1) Relewendung = p1;
-                        if (i == 2) Relewendung = p2;
-                        if (i == 3) Relewendung = p3;
-                        if (i == 4) Relewendung = p4;
-                        if (i == 5) Relewendung = p5;
-                        if (i == 6) Relewendung = p6;
-                        if (i == 7) Relewendung = p7;
-                        if (i == 8) Relewendung = p8;
-                        if (i == 9) Relewendung = p9;
-                        if (i == 10) Relewendung = p10;
+                        if (i == 1) stift = p1;
+                        if (i == 2) stift = p2;
+                        if (i == 3) stift = p3;
+                        if (i == 4) stift = p4;
+                        if (i == 5) stift = p5;
+                        if (i == 6) stift = p6;
+                        if (i == 7) stift = p7;
+                        if (i == 8) stift = p8;
+                        if (i == 9) stift = p9;
+                        if (i == 10) stift = p10;
 
 
 
@@ -739,7 +739,7 @@ namespace suggestion1
 
 
 
-                        g.DrawEllipse(Relewendung, w / 2 - y / 2, (int)(h / 2 - h / 15.42 - y / 2), y, 60);
+                        g.DrawEllipse(stift, w / 2 - y / 2, (int)(h / 2 - h / 15.42 - y / 2), y, 60);
                         Thread.Sleep(10);
 
 
@@ -748,7 +748,7 @@ namespace suggestion1
                         t_y = h / 2 + h / 24.68 - y / 2;
                         a4 = y;
 
-                        g.DrawEllipse(Relewendung, (int)t_x,
+                        g.DrawEllipse(stift, (int)t_x,
                             (int)t_y,
                             (int)hb,
                             (int)a4);
@@ -761,7 +761,7 @@ namespace suggestion1
                         t_y = h / 2 + h / 24.68 - y / 2;
                         a4 = y;
 
-                        g.DrawEllipse(Relewendung, (int)t_x,
+                        g.DrawEllipse(stift, (int)t_x,
                             (int)t_y,
                             (int)hb,
                             (int)a4);
@@ -792,18 +792,18 @@ namespace suggestion1
                             p10 = new Pen(Color.Honeydew, 3),
                             p11 = new Pen(Color.Ivory, 3);
 
-                        if (i == 1) Relewendung = p1;
-                        if (i == 2) Relewendung = p2;
-                        if (i == 3) Relewendung = p3;
-                        if (i == 4) Relewendung = p4;
-                        if (i == 5) Relewendung = p5;
-                        if (i == 6) Relewendung = p6;
-                        if (i == 7) Relewendung = p7;
-                        if (i == 8) Relewendung = p8;
-                        if (i == 9) Relewendung = p9;
-                        if (i == 10) Relewendung = p10;
+                        if (i == 1) stift = p1;
+                        if (i == 2) stift = p2;
+                        if (i == 3) stift = p3;
+                        if (i == 4) stift = p4;
+                        if (i == 5) stift = p5;
+                        if (i == 6) stift = p6;
+                        if (i == 7) stift = p7;
+                        if (i == 8) stift = p8;
+                        if (i == 9) stift = p9;
+                        if (i == 10) stift = p10;
 
-                        g.DrawEllipse(Relewendung, w / 2 - y / 2, (int)(h / 2 + y / 2 + h / 12.34 - h / 20.56), y, 60);
+                        g.DrawEllipse(stift, w / 2 - y / 2, (int)(h / 2 + y / 2 + h / 12.34 - h / 20.56), y, 60);
                         Thread.Sleep(10);
                     }
                     Thread.Sleep(100);

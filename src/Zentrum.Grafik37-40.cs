@@ -142,7 +142,7 @@ namespace suggestion1
                     Pen cya = new Pen(Color.Cyan, 1);
                     Pen gre = new Pen(Color.Maroon, 1);
                     Pen mtu = new Pen(Color.MediumTurquoise, 1);
-                    Pen peu = new Pen(Color.Yellow, 1);
+                    Pen gelberStift = new Pen(Color.Yellow, 1);
                     Pen red = new Pen(Color.Red, 1);
                     for (int x = 1; x <= 310; x++)
                     {
@@ -183,7 +183,7 @@ namespace suggestion1
                     for (int x = 1; x <= 310; x++)
                     {
                         Application.DoEvents();
-                        g.DrawLine(peu, (int)(i - 10 + 450 * Math.Cos(x)), (int)(j - 5 + 300 * Math.Sin(x)), (int)(i - 10 + (100) * Math.Cos(x)), (int)(j - 5 + (240) * Math.Sin(x)));
+                        g.DrawLine(gelberStift, (int)(i - 10 + 450 * Math.Cos(x)), (int)(j - 5 + 300 * Math.Sin(x)), (int)(i - 10 + (100) * Math.Cos(x)), (int)(j - 5 + (240) * Math.Sin(x)));
                         Thread.Sleep(5);
                     }
                     for (int x = 1; x <= 310; x++)
@@ -250,7 +250,7 @@ namespace suggestion1
                 Pen cya = new Pen(Color.Cyan, 1);
                 Pen gre = new Pen(Color.Maroon, 1);
                 Pen mtu = new Pen(Color.MediumTurquoise, 1);
-                Pen peu = new Pen(Color.Yellow, 1);
+                Pen gelberStift = new Pen(Color.Yellow, 1);
                 Pen red = new Pen(Color.Red, 1);
                 Color fl = Color.FromArgb(ran.Next(1, 256), ran.Next(1, 256), ran.Next(1, 256));
                 g.FillRectangle(new SolidBrush(fl), 1, 1, bre, hoe);
@@ -315,7 +315,7 @@ namespace suggestion1
                 Pen cya = new Pen(Color.Cyan, 1);
                 Pen gre = new Pen(Color.Maroon, 1);
                 Pen mtu = new Pen(Color.MediumTurquoise, 1);
-                Pen peu = new Pen(Color.Yellow, 1);
+                Pen gelberStift = new Pen(Color.Yellow, 1);
                 Pen red = new Pen(Color.Red, 1);
                 Pen blu10 = new Pen(Color.Blue, 10);
                 Pen red6 = new Pen(Color.Red, 6);
@@ -397,7 +397,7 @@ namespace suggestion1
                 Pen cya = new Pen(Color.Cyan, 1);
                 Pen gre = new Pen(Color.Maroon, 1);
                 Pen mtu = new Pen(Color.MediumTurquoise, 1);
-                Pen peu = new Pen(Color.Yellow, 1);
+                Pen gelberStift = new Pen(Color.Yellow, 1);
                 Pen red = new Pen(Color.Red, 1);
                 Pen blu10 = new Pen(Color.Blue, 10);
                 Pen red6 = new Pen(Color.Red, 6);

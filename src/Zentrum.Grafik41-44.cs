@@ -71,56 +71,56 @@ namespace suggestion1
                         Zeichnung.FillRectangle(new SolidBrush(ZufallsFarbe), 1, HoeheVariable, BreiteFenster, 10);
                         System.Threading.Thread.Sleep(50);
                     }
-                    for (int Kreisscore = 1; Kreisscore <= 180; Kreisscore++)
+                    for (int winkel = 1; winkel <= 180; winkel++)
                     {
                         //*********************************** 3.
                         System.Windows.Forms.Application.DoEvents();
                         //****************************************
                         double xPosKreis1 = 0;
                         double yPosKreis1 = 0;
-                        xPosKreis1 = (this.Size.Width - BreiteFenster / (12.81)) / 2 + 310 * (Math.Cos(Kreisscore));
-                        yPosKreis1 = (this.Size.Height - HoeheFenster / 8.22) / 2 + 180 * (Math.Sin(Kreisscore));
+                        xPosKreis1 = (this.Size.Width - BreiteFenster / (12.81)) / 2 + 310 * (Math.Cos(winkel));
+                        yPosKreis1 = (this.Size.Height - HoeheFenster / 8.22) / 2 + 180 * (Math.Sin(winkel));
                         //**********************
                         ZufallsFarbe = Color.FromArgb(Zufall.Next(1, 256), Zufall.Next(1, 256), Zufall.Next(1, 256));
                         Zeichnung.DrawEllipse(Stift3, (int)xPosKreis1, (int)yPosKreis1, 60, 60);
                         System.Threading.Thread.Sleep(10);
                     }
-                    for (int Kreisscore = 1; Kreisscore <= 180; Kreisscore++)
+                    for (int winkel = 1; winkel <= 180; winkel++)
                     {
                         //*********************************** 4.
                         System.Windows.Forms.Application.DoEvents();
                         //******************************************
                         double xPosKreis1 = 0;
                         double yPosKreis1 = 0;
-                        xPosKreis1 = (this.Size.Width - BreiteFenster / (12.81)) / 2 + 220 * (Math.Cos((double)Kreisscore));
-                        yPosKreis1 = (this.Size.Height - HoeheFenster / 8.22) / 2 + 120 * (Math.Sin((double)Kreisscore));
+                        xPosKreis1 = (this.Size.Width - BreiteFenster / (12.81)) / 2 + 220 * (Math.Cos((double)winkel));
+                        yPosKreis1 = (this.Size.Height - HoeheFenster / 8.22) / 2 + 120 * (Math.Sin((double)winkel));
                         //**********************
                         ZufallsFarbe = Color.FromArgb(Zufall.Next(1, 256), Zufall.Next(1, 256), Zufall.Next(1, 256));
                         Zeichnung.DrawEllipse(Stift4, (int)(xPosKreis1), (int)yPosKreis1, 60, 60);
                         System.Threading.Thread.Sleep(10);
                     }
-                    for (int Kreisscore = 1; Kreisscore <= 180; Kreisscore++)
+                    for (int winkel = 1; winkel <= 180; winkel++)
                     {
                         //*********************************** 5.
                         System.Windows.Forms.Application.DoEvents();
                         //**********************
                         double xPosKreis1 = 0;
                         double yPosKreis1 = 0;
-                        xPosKreis1 = (this.Size.Width - BreiteFenster / (15.76)) / 2 + 160 * (Math.Cos(Kreisscore));
-                        yPosKreis1 = (this.Size.Height - HoeheFenster / 11.21) / 2 + 60 * (Math.Sin(Kreisscore));
+                        xPosKreis1 = (this.Size.Width - BreiteFenster / (15.76)) / 2 + 160 * (Math.Cos(winkel));
+                        yPosKreis1 = (this.Size.Height - HoeheFenster / 11.21) / 2 + 60 * (Math.Sin(winkel));
                         //**********************
                         ZufallsFarbe = Color.FromArgb(Zufall.Next(1, 256), Zufall.Next(1, 256), Zufall.Next(1, 256));
                         Zeichnung.DrawEllipse(Stift4, (int)xPosKreis1, (int)yPosKreis1, 40, 40);
                         System.Threading.Thread.Sleep(10);
                     }
-                    for (int Kreisscore = 1; Kreisscore <= 180; Kreisscore++)
+                    for (int winkel = 1; winkel <= 180; winkel++)
                     {
                         //*********************************** 6.
                         System.Windows.Forms.Application.DoEvents();
                         double xPosKreis1 = 0;
                         double yPosKreis1 = 0;
-                        xPosKreis1 = (this.Size.Width - BreiteFenster / (15.76)) / 2 + 90 * (Math.Cos(Kreisscore));
-                        yPosKreis1 = (this.Size.Height - HoeheFenster / 11.21) / 2 + 15 * (Math.Sin(Kreisscore));
+                        xPosKreis1 = (this.Size.Width - BreiteFenster / (15.76)) / 2 + 90 * (Math.Cos(winkel));
+                        yPosKreis1 = (this.Size.Height - HoeheFenster / 11.21) / 2 + 15 * (Math.Sin(winkel));
                         //**********************
                         ZufallsFarbe = Color.FromArgb(Zufall.Next(1, 256), Zufall.Next(1, 256), Zufall.Next(1, 256));
                         Zeichnung.DrawEllipse(Stift1, (int)(xPosKreis1), (int)yPosKreis1, 40, 40);
@@ -245,7 +245,7 @@ namespace suggestion1
                     double xVariable = 0;
                     double yVariable = 0;
 
-                    for (int Cyrivia = 1; Cyrivia <= 60; Cyrivia++)
+                    for (int winkel = 1; winkel <= 60; winkel++)
                     {
                         //***********************************
                         System.Windows.Forms.Application.DoEvents();
@@ -255,10 +255,10 @@ namespace suggestion1
                         double yPosKreis3 = 0;
                         XVariableMittel = BreiteFenster / 2;
                         YVariableMittel = HoeheFenster / 2;
-                        xPosKreis3 = (this.Size.Width - BreiteFenster / (55.0)) / 2.0-(BreiteFenster/7.32)+300 * (Math.Cos(Cyrivia));
-                        yPosKreis3 = (this.Size.Height - HoeheFenster / 61.7) / 2.0 - (HoeheFenster/ 6.85)+150 * (Math.Sin(Cyrivia));
-                        xVariable =XVariableMittel/2 + 30 * (Math.Cos(Cyrivia));
-                        yVariable = YVariableMittel/2 + 30 * (Math.Sin(Cyrivia));
+                        xPosKreis3 = (this.Size.Width - BreiteFenster / (55.0)) / 2.0-(BreiteFenster/7.32)+300 * (Math.Cos(winkel));
+                        yPosKreis3 = (this.Size.Height - HoeheFenster / 61.7) / 2.0 - (HoeheFenster/ 6.85)+150 * (Math.Sin(winkel));
+                        xVariable =XVariableMittel/2 + 30 * (Math.Cos(winkel));
+                        yVariable = YVariableMittel/2 + 30 * (Math.Sin(winkel));
                         //**********************
 
                         ZufallsFarbe = Color.FromArgb(Zufall.Next(1, 256), Zufall.Next(1, 256), Zufall.Next(1, 256));
@@ -274,7 +274,7 @@ namespace suggestion1
                      //**************************
                     System.Threading.Thread.Sleep(100);
 
-                    for (int Cyrivia = 1; Cyrivia <= 60; Cyrivia++)
+                    for (int winkel = 1; winkel <= 60; winkel++)
                     {
                         System.Windows.Forms.Application.DoEvents();
                         //*****************************************
@@ -283,10 +283,10 @@ namespace suggestion1
                         double yPosKreis3 = 0;
                         XVariableMittel = BreiteFenster / 2;
                         YVariableMittel = HoeheFenster / 2;
-                        xPosKreis3 = (this.Size.Width - BreiteFenster / (55.0)) / 2.0 - (BreiteFenster / 7.32) + 300 * (Math.Cos(Cyrivia));
-                        yPosKreis3 = (this.Size.Height - HoeheFenster / 61.7) / 2.0 - (HoeheFenster / 6.85) + 150 * (Math.Sin(Cyrivia));
-                        xVariable = XVariableMittel / 2 + 30 * (Math.Cos(Cyrivia));
-                        yVariable = YVariableMittel / 2 + 30 * (Math.Sin(Cyrivia));
+                        xPosKreis3 = (this.Size.Width - BreiteFenster / (55.0)) / 2.0 - (BreiteFenster / 7.32) + 300 * (Math.Cos(winkel));
+                        yPosKreis3 = (this.Size.Height - HoeheFenster / 61.7) / 2.0 - (HoeheFenster / 6.85) + 150 * (Math.Sin(winkel));
+                        xVariable = XVariableMittel / 2 + 30 * (Math.Cos(winkel));
+                        yVariable = YVariableMittel / 2 + 30 * (Math.Sin(winkel));
                         //**********************
                         ZufallsFarbe = Color.FromArgb(Zufall.Next(1, 256), Zufall.Next(1, 256), Zufall.Next(1, 256));
                         Zeichnung.FillRectangle(new SolidBrush(ZufallsFarbe), (int)xPosKreis3, (int)yPosKreis3, (int)xVariable, (int)yVariable);
@@ -399,7 +399,7 @@ namespace suggestion1
                         Pen StiftKreis10 = new Pen(Color.Honeydew, 3);
 
 
-                        for (int CyriviaI = 1; CyriviaI <= 580; CyriviaI = CyriviaI + 20)
+                        for (int durchmesser = 1; durchmesser <= 580; durchmesser = durchmesser + 20)
                         {
                             //************************************
                             System.Windows.Forms.Application.DoEvents();
@@ -431,8 +431,8 @@ namespace suggestion1
                             
 
                             //***************
-                            Zeichnung.DrawEllipse(Stift1, BreiteFenster / 2 - CyriviaI / 2 - 10,
-                                                    HoeheFenster / 2 - 6 - CyriviaI / 2, CyriviaI, CyriviaI);
+                            Zeichnung.DrawEllipse(Stift1, BreiteFenster / 2 - durchmesser / 2 - 10,
+                                                    HoeheFenster / 2 - 6 - durchmesser / 2, durchmesser, durchmesser);
                             System.Threading.Thread.Sleep(10);
 
                             }// ende for schleife

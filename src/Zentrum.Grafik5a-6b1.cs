@@ -20,7 +20,7 @@ namespace suggestion1
                 System.Drawing.Pen linie, linie0, linie1, linie2, linie3, linie4, linie5, linie6, linie7;
                 System.Drawing.Pen linie8, linie9, linie10, linie11;
                 farbnr = 0;
-                for (int jahr = 0; jahr <= 3; jahr++)
+                for (int durchgang = 0; durchgang <= 3; durchgang++)
                 {
                     System.Windows.Forms.Application.DoEvents();
                     zufarb = System.Drawing.Color.FromArgb(z.Next(1, 256), z.Next(1, 256), z.Next(1, 256));
@@ -112,7 +112,7 @@ namespace suggestion1
                 System.Drawing.Pen linie, linie0, linie1, linie2, linie3, linie4, linie5, linie6, linie7;
                 System.Drawing.Pen linie8, linie9, linie10, linie11;
                 k = 0;
-                for (int jahr = 0; jahr <= 2; jahr++)
+                for (int durchgang = 0; durchgang <= 2; durchgang++)
                 {
                     System.Windows.Forms.Application.DoEvents();
 
@@ -326,7 +326,7 @@ namespace suggestion1
                 System.Drawing.Color zufarb;
                 System.Drawing.Pen linie, linie0, linie1, linie2, linie3, linie4, linie5, linie6, linie7;
                 
-                for (int jahr = 0; jahr <= 2; jahr++)
+                for (int durchgang = 0; durchgang <= 2; durchgang++)
                 {
                     System.Windows.Forms.Application.DoEvents();
                     for (i = 5; i <= 40; i += 5)
@@ -439,7 +439,7 @@ namespace suggestion1
                 var grafik1 = this.CreateGraphics();
                 double posx, posy;
                 zufarb = System.Drawing.Color.FromArgb(z.Next(1, 256), z.Next(1, 256), z.Next(1, 256));
-                for (int jahr = 0; jahr <= 3; jahr++)
+                for (int durchgang = 0; durchgang <= 3; durchgang++)
                 {
                     System.Windows.Forms.Application.DoEvents();
                     grafik1.FillRectangle(new System.Drawing.SolidBrush(zufarb), 1, 1, frmbreite, frmhoehe);

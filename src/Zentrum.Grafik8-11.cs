@@ -1529,8 +1529,8 @@ namespace suggestion1
 
 
 
-					double ww= (double)0;
-					double eee= (double)0;
+					double x= (double)0;
+					double y= (double)0;
 
 
 
@@ -1563,8 +1563,8 @@ namespace suggestion1
 
 
 
-						ww = (double)(Size.Width - br / 21.35) / 2 + 180 * Math.Cos (i);
-						eee = (double)(Size.Height - hö / 12.34) / 2 + 180 * Math.Sin (i);
+						x = (double)(Size.Width - br / 21.35) / 2 + 180 * Math.Cos (i);
+						y = (double)(Size.Height - hö / 12.34) / 2 + 180 * Math.Sin (i);
 
 
 
@@ -1594,7 +1594,7 @@ namespace suggestion1
 
 
 
-						gr.DrawRectangle (bl0, (int)ww, (int)eee, 30, 30);
+						gr.DrawRectangle (bl0, (int)x, (int)y, 30, 30);
 
 
 
