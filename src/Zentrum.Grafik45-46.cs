@@ -15,7 +15,7 @@ namespace suggestion1
                 Graphics graphics = base.CreateGraphics();
                 Random random = new Random();
                 int num3 = 0;
-                Color color = Color.FromArgb(random.Next(1, 0x100), random.Next(1, 0x100), random.Next(1, 0x100));
+                Color color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                 graphics.FillRectangle(new SolidBrush(color), 1, 1, width, height);
                 Pen pen = new Pen(Color.Red, 2f);
                 new Pen(Color.Red, 2f);
@@ -75,7 +75,7 @@ namespace suggestion1
                     int y = 1 + i + 20;
                     int rectWidth = (width - (i * 2)) - 20;
                     int rectHeight = (height - (i * 2)) - 60;
-                    color = Color.FromArgb(random.Next(1, 0x100), random.Next(1, 0x100), random.Next(1, 0x100));
+                    color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                     graphics.FillRectangle(new SolidBrush(color), x, y, rectWidth, rectHeight);
                     graphics.DrawRectangle(pen, x, y, rectWidth, rectHeight);
                     System.Threading.Thread.Sleep(50);
@@ -124,11 +124,11 @@ namespace suggestion1
                     {
                         pen = pen14;
                     }
-                    int num9 = 1 + j + 0xeb;
-                    int num10 = 1 + j + 20 + 0x19;
+                    int num9 = 1 + j + 235;
+                    int num10 = 1 + j + 20 + 25;
                     int num11 = (width - (j * 2)) - 20 - 470;
-                    int num12 = (height - (j * 2)) - 60 - 0x19;
-                    color = Color.FromArgb(random.Next(1, 0x100), random.Next(1, 0x100), random.Next(1, 0x100));
+                    int num12 = (height - (j * 2)) - 60 - 25;
+                    color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                     graphics.FillRectangle(new SolidBrush(color), num9, num10, num11, num12);
                     System.Threading.Thread.Sleep(20);
                 }
@@ -151,7 +151,7 @@ namespace suggestion1
                 for (int num4 = 0; num4 <= 2; num4++)
                 {
                     Application.DoEvents();
-                    Color color = Color.FromArgb(random.Next(1, 0x100), random.Next(1, 0x100), random.Next(1, 0x100));
+                    Color color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                     graphics.FillRectangle(new SolidBrush(color), 1, 1, width, height);
                     Pen pen = new Pen(Color.Red, 2f);
                     new Pen(Color.Red, 2f);
@@ -209,10 +209,10 @@ namespace suggestion1
                             pen = pen8;
                         }
                         int x = 1 + i;
-                        int y = (int)((1.0 + i) + (height / 30.850000000000001));
+                        int y = (int)((1.0 + i) + (height / 30.85));
                         int rectWidth = (int)((width - (i * 2)) - (width / 51.25));
-                        int rectHeight = (int)((height - (i * 2)) - (height / 10.279999999999999));
-                        color = Color.FromArgb(random.Next(1, 0x100), random.Next(1, 0x100), random.Next(1, 0x100));
+                        int rectHeight = (int)((height - (i * 2)) - (height / 10.28));
+                        color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                         graphics.FillRectangle(new SolidBrush(color), x, y, rectWidth, rectHeight);
                         graphics.DrawRectangle(pen, x, y, rectWidth, rectHeight);
                         System.Threading.Thread.Sleep(50);
@@ -256,15 +256,15 @@ namespace suggestion1
                         {
                             pen = pen14;
                         }
-                        int num9 = (int)(((1.0 + j) + (width / 4.6500000000000004)) + 95.0);
-                        int num10 = (int)(((1.0 + j) + (height / 8.8100000000000005)) - (height / 11.210000000000001));
-                        int num11 = (int)((width - (j * 2)) - (width / 1.5700000000000001));
+                        int num9 = (int)(((1.0 + j) + (width / 4.65)) + 95.0);
+                        int num10 = (int)(((1.0 + j) + (height / 8.81)) - (height / 11.21));
+                        int num11 = (int)((width - (j * 2)) - (width / 1.57));
                         int num12 = (int)((height - (j * 2)) - (height / 15.42));
-                        color = Color.FromArgb(random.Next(1, 0x100), random.Next(1, 0x100), random.Next(1, 0x100));
+                        color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                         graphics.DrawEllipse(pen, num9, num10, num11, num12);
                         System.Threading.Thread.Sleep(20);
                     }
-                    for (int k = 1; k <= 0xd2; k++)
+                    for (int k = 1; k <= 210; k++)
                     {
                         Application.DoEvents();
                         num3++;
@@ -345,11 +345,11 @@ namespace suggestion1
                         {
                             pen = pen24;
                         }
-                        int num21 = (int)(((1.0 + m) + (width / 4.6500000000000004)) + 95.0);
-                        int num22 = (int)(((1.0 + m) + (height / 8.8100000000000005)) - (height / 11.210000000000001));
-                        int num23 = (int)((width - (m * 2)) - (width / 1.5700000000000001));
+                        int num21 = (int)(((1.0 + m) + (width / 4.65)) + 95.0);
+                        int num22 = (int)(((1.0 + m) + (height / 8.81)) - (height / 11.21));
+                        int num23 = (int)((width - (m * 2)) - (width / 1.57));
                         int num24 = (int)((height - (m * 2)) - (height / 15.42));
-                        color = Color.FromArgb(random.Next(1, 0x100), random.Next(1, 0x100), random.Next(1, 0x100));
+                        color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                         graphics.DrawEllipse(pen, num21, num22, num23, num24);
                         System.Threading.Thread.Sleep(20);
                     }
@@ -375,7 +375,7 @@ namespace suggestion1
                 for (int num4 = 0; num4 <= 2; num4++)
                 {
                     Application.DoEvents();
-                    Color color = Color.FromArgb(random.Next(1, 0x100), random.Next(1, 0x100), random.Next(1, 0x100));
+                    Color color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                     graphics.FillRectangle(new SolidBrush(color), 1, 1, width, height);
                     Pen pen = new Pen(Color.Red, 2f);
                     new Pen(Color.Red, 2f);
@@ -433,10 +433,10 @@ namespace suggestion1
                             pen = pen8;
                         }
                         int x = 1 + i;
-                        int y = (int)((1.0 + i) + (height / 30.850000000000001));
+                        int y = (int)((1.0 + i) + (height / 30.85));
                         int rectWidth = (int)((width - (i * 2)) - (width / 51.25));
-                        int rectHeight = (int)((height - (i * 2)) - (height / 10.279999999999999));
-                        color = Color.FromArgb(random.Next(1, 0x100), random.Next(1, 0x100), random.Next(1, 0x100));
+                        int rectHeight = (int)((height - (i * 2)) - (height / 10.28));
+                        color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                         graphics.FillRectangle(new SolidBrush(color), x, y, rectWidth, rectHeight);
                         graphics.DrawRectangle(pen, x, y, rectWidth, rectHeight);
                         System.Threading.Thread.Sleep(50);
@@ -480,15 +480,15 @@ namespace suggestion1
                         {
                             pen = pen14;
                         }
-                        int num9 = (int)(((1.0 + j) + (width / 4.6500000000000004)) + 95.0);
-                        int num10 = (int)(((1.0 + j) + (height / 8.8100000000000005)) - (height / 11.210000000000001));
-                        int num11 = (int)((width - (j * 2)) - (width / 1.5700000000000001));
+                        int num9 = (int)(((1.0 + j) + (width / 4.65)) + 95.0);
+                        int num10 = (int)(((1.0 + j) + (height / 8.81)) - (height / 11.21));
+                        int num11 = (int)((width - (j * 2)) - (width / 1.57));
                         int num12 = (int)((height - (j * 2)) - (height / 15.42));
-                        color = Color.FromArgb(random.Next(1, 0x100), random.Next(1, 0x100), random.Next(1, 0x100));
+                        color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                         graphics.FillRectangle(new SolidBrush(color), num9, num10, num11, num12);
                         System.Threading.Thread.Sleep(20);
                     }
-                    for (int k = 1; k <= 0xd2; k++)
+                    for (int k = 1; k <= 210; k++)
                     {
                         Application.DoEvents();
                         num3++;
@@ -569,11 +569,11 @@ namespace suggestion1
                         {
                             pen = pen24;
                         }
-                        int num21 = (int)(((1.0 + m) + (width / 4.6500000000000004)) + 95.0);
-                        int num22 = (int)(((1.0 + m) + (height / 8.8100000000000005)) - (height / 11.210000000000001));
-                        int num23 = (int)((width - (m * 2)) - (width / 1.5700000000000001));
+                        int num21 = (int)(((1.0 + m) + (width / 4.65)) + 95.0);
+                        int num22 = (int)(((1.0 + m) + (height / 8.81)) - (height / 11.21));
+                        int num23 = (int)((width - (m * 2)) - (width / 1.57));
                         int num24 = (int)((height - (m * 2)) - (height / 15.42));
-                        color = Color.FromArgb(random.Next(1, 0x100), random.Next(1, 0x100), random.Next(1, 0x100));
+                        color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                         graphics.FillRectangle(new SolidBrush(color), num21, num22, num23, num24);
                         graphics.DrawRectangle(pen, num21, num22, num23, num24);
                         graphics.DrawEllipse(pen, num21, num22, num23, num24);
@@ -598,7 +598,7 @@ namespace suggestion1
                 Graphics graphics = base.CreateGraphics();
                 Random random = new Random();
                 int num3 = 0;
-                Color color = Color.FromArgb(random.Next(1, 0x100), random.Next(1, 0x100), random.Next(1, 0x100));
+                Color color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                 graphics.FillRectangle(new SolidBrush(color), 1, 1, width, height);
                 Pen pen = new Pen(Color.Red, 2f);
                 new Pen(Color.Red, 2f);
@@ -656,10 +656,10 @@ namespace suggestion1
                         pen = pen8;
                     }
                     int x = 1 + i;
-                    int y = (int)((1.0 + i) + (height / 30.850000000000001));
+                    int y = (int)((1.0 + i) + (height / 30.85));
                     int rectWidth = (int)((width - (i * 2)) - (width / 51.25));
-                    int rectHeight = (int)((height - (i * 2)) - (height / 10.279999999999999));
-                    color = Color.FromArgb(random.Next(1, 0x100), random.Next(1, 0x100), random.Next(1, 0x100));
+                    int rectHeight = (int)((height - (i * 2)) - (height / 10.28));
+                    color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                     graphics.FillRectangle(new SolidBrush(color), x, y, rectWidth, rectHeight);
                     graphics.DrawRectangle(pen, x, y, rectWidth, rectHeight);
                     System.Threading.Thread.Sleep(100);
@@ -703,17 +703,17 @@ namespace suggestion1
                     {
                         pen = pen14;
                     }
-                    int num9 = (int)(((1.0 + j) + (width / 4.6500000000000004)) + 95.0);
-                    int num10 = (int)(((1.0 + j) + (height / 8.8100000000000005)) - (height / 11.210000000000001));
-                    int num11 = (int)((width - (j * 2)) - (width / 1.5700000000000001));
+                    int num9 = (int)(((1.0 + j) + (width / 4.65)) + 95.0);
+                    int num10 = (int)(((1.0 + j) + (height / 8.81)) - (height / 11.21));
+                    int num11 = (int)((width - (j * 2)) - (width / 1.57));
                     int num12 = (int)((height - (j * 2)) - (height / 15.42));
-                    color = Color.FromArgb(random.Next(1, 0x100), random.Next(1, 0x100), random.Next(1, 0x100));
+                    color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                     graphics.DrawRectangle(pen, num9, num10, num11, num12);
                     System.Threading.Thread.Sleep(50);
-                    color = Color.FromArgb(random.Next(1, 0x100), random.Next(1, 0x100), random.Next(1, 0x100));
+                    color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                     graphics.FillRectangle(new SolidBrush(color), 100, 100, 100, (height / 2) + 90);
                     System.Threading.Thread.Sleep(50);
-                    color = Color.FromArgb(random.Next(1, 0x100), random.Next(1, 0x100), random.Next(1, 0x100));
+                    color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                     graphics.FillRectangle(new SolidBrush(color), ((width / 4) * 3) + 30, 100, 100, (height / 2) + 90);
                     System.Threading.Thread.Sleep(50);
                 }
