@@ -417,7 +417,7 @@ namespace suggestion1 {
 
     #endregion
 
-    #region Threadbearbeitung4
+    #region Threadbearbeitung2
 
     private void startegrafiksammlung2Thread() {
       grafiksammlung2();
@@ -446,7 +446,7 @@ namespace suggestion1 {
     }
 
     #endregion
-    #region Threadbearbeitung5
+    #region Threadbearbeitung3
 
     private void startegrafiksammlung3Thread() {
       grafiksammlung3();
@@ -477,7 +477,7 @@ namespace suggestion1 {
     }
 
     #endregion
-    #region Threadbearbeitung6
+    #region Threadbearbeitung4
 
     private void startegrafiksammlung4Thread() {
       grafiksammlung4();
