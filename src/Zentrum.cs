@@ -186,8 +186,8 @@ namespace suggestion1
 
 		private void blitzsuggestionenToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			Blitzsuggestion1 blitzsuggestion;
-			(blitzsuggestion = new Blitzsuggestion1()).TopLevel = false;
+			Blitzsuggestion1 blitzsuggestion = new Blitzsuggestion1();
+			blitzsuggestion.TopLevel = false;
 			this.Controls.Add(blitzsuggestion);
 			blitzsuggestion.Show();
 			this.blitz = 1;
@@ -203,8 +203,8 @@ namespace suggestion1
 
 		private void salvensuggestionenToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			Salvensuggestion1 salvensuggestion;
-			(salvensuggestion = new Salvensuggestion1()).TopLevel = false;
+			Salvensuggestion1 salvensuggestion = new Salvensuggestion1();
+			salvensuggestion.TopLevel = false;
 			this.Controls.Add(salvensuggestion);
 			salvensuggestion.Show();
 			this.salvesugg = 1;
@@ -340,8 +340,8 @@ namespace suggestion1
 
 		private void stakatosuggestionenToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			Stakkatosuggestion1 stakkatosuggestion;
-			(stakkatosuggestion = new Stakkatosuggestion1()).TopLevel = false;
+			Stakkatosuggestion1 stakkatosuggestion = new Stakkatosuggestion1();
+			stakkatosuggestion.TopLevel = false;
 			this.Controls.Add(stakkatosuggestion);
 			stakkatosuggestion.Show();
 			this.stakkatosugg = 1;
@@ -358,8 +358,8 @@ namespace suggestion1
 
 		private void wellensuggestionenToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			Wellensuggestion1 wellensuggestion;
-			(wellensuggestion = new Wellensuggestion1()).TopLevel = false;
+			Wellensuggestion1 wellensuggestion = new Wellensuggestion1();
+			wellensuggestion.TopLevel = false;
 			this.Controls.Add(wellensuggestion);
 			wellensuggestion.Show();
 			this.wellensugg = 1;
@@ -367,8 +367,8 @@ namespace suggestion1
 
 		private void ergänzungssuggestionrnToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			Ergaenzungssuggestion1 ergaenzungssuggestion;
-			(ergaenzungssuggestion = new Ergaenzungssuggestion1()).TopLevel = false;
+			Ergaenzungssuggestion1 ergaenzungssuggestion = new Ergaenzungssuggestion1();
+			ergaenzungssuggestion.TopLevel = false;
 			this.Controls.Add(ergaenzungssuggestion);
 			ergaenzungssuggestion.Show();
 			this.ergaenzung = 1;
