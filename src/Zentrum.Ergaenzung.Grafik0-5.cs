@@ -359,6 +359,7 @@ namespace suggestion1
             {
                 MessageBox.Show("Fehler bei scheiben2", "Warnung");
             }
+            zGraf.Dispose();
 
         }
 
@@ -483,6 +484,7 @@ namespace suggestion1
                     zGraf.Clear(this.BackColor);       // ' hintergrund ohne hintergrundbild
 
                 }
+                zGraf.Dispose();
             }
             catch
             {
@@ -731,6 +733,7 @@ namespace suggestion1
                 System.Threading.Thread.Sleep(100);
 
                 zGraf.Clear(this.BackColor);
+                zGraf.Dispose();
             }
             catch
             {
@@ -834,6 +837,7 @@ namespace suggestion1
 
 
                 zGraf.Clear(this.BackColor);
+                zGraf.Dispose();
             }
             catch
             {
@@ -902,6 +906,7 @@ namespace suggestion1
 
                     zGraf.Clear(this.BackColor);
                 }
+                zGraf.Dispose();
             }
             catch
             {
@@ -1119,6 +1124,7 @@ namespace suggestion1
 
 
                 zGraf.Clear(this.BackColor);
+                zGraf.Dispose();
             }
             catch
             {
@@ -1229,6 +1235,7 @@ namespace suggestion1
                 System.Threading.Thread.Sleep(100);
 
                 zGraf.Clear(this.BackColor);
+                zGraf.Dispose();
             }
             catch
             {

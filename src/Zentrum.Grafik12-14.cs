@@ -229,6 +229,7 @@ namespace suggestion1
 				
 				Thread.Sleep(100);
 				meins.Clear(BackColor);
+				meins.Dispose();
 				
 				
 			}catch{}
@@ -385,6 +386,7 @@ namespace suggestion1
 				
 				Thread.Sleep(100);
 				meins.Clear(BackColor);
+				meins.Dispose();
 				
 				
 
@@ -616,6 +618,7 @@ namespace suggestion1
 				}
 				Thread.Sleep(100);
 				meins.Clear(BackColor);
+				meins.Dispose();
 			}catch{}
 		}
 		

@@ -240,6 +240,7 @@ namespace suggestion1
 				}
 				Thread.Sleep(100);
 				g.Clear( this.BackColor);
+				g.Dispose();
 
 			}
 			catch(Exception)
@@ -385,6 +386,7 @@ namespace suggestion1
 				}	
 				Thread.Sleep(100);
 				g.Clear( this.BackColor);
+				g.Dispose();
 
 			}
 			catch(Exception)
@@ -686,6 +688,7 @@ namespace suggestion1
 				}
 				Thread.Sleep(100);
 				g.Clear( this.BackColor);
+				g.Dispose();
 			}
 			
 			catch(Exception)

@@ -284,6 +284,7 @@ namespace suggestion1
 				}
 				System.Threading.Thread.Sleep(100);
 				mygraphics.Clear(this.BackColor);
+				mygraphics.Dispose();
 			}
 			catch
 			{}
@@ -316,6 +317,7 @@ namespace suggestion1
 					Pen p9 = new Pen(Color.HotPink, 1);
 					Pen p10 = new Pen(Color.Honeydew, 1);
 					Pen p11 = new Pen(Color.Ivory, 1);
+					mygraphics.Dispose();
 					mygraphics = this.CreateGraphics();
 					double x = 0;
 					for (i = 0; i <= 4; i++)
@@ -475,6 +477,7 @@ namespace suggestion1
 				}
 				System.Threading.Thread.Sleep(100);
 				mygraphics.Clear(this.BackColor);
+				mygraphics.Dispose();
 			}
 			catch
 			{}
@@ -490,6 +493,7 @@ namespace suggestion1
 				Random zufallsgenerator = new Random();
                 Pen p = new Pen(Color.Red, 3);
                 
+                mygraphics.Dispose();
                 mygraphics = this.CreateGraphics();
 				int t = 0;
 				int i = 0;
@@ -724,6 +728,7 @@ namespace suggestion1
 				}
 				System.Threading.Thread.Sleep(100);
 				mygraphics.Clear(this.BackColor);
+				mygraphics.Dispose();
 			}
 			catch
 			{}

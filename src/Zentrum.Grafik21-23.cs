@@ -36,6 +36,7 @@ namespace suggestion1
                 w = Size.Width;
                 h = Size.Height;
 
+                g2.Dispose();
                 g2 = this.CreateGraphics();
 
                 anzahl = 0;
@@ -247,6 +248,7 @@ namespace suggestion1
 
                 System.Threading.Thread.Sleep(100);
                 g2.Clear(BackColor);
+                g2.Dispose();
 
             } catch { } ;
         }
@@ -282,6 +284,7 @@ namespace suggestion1
                 a = Size.Width;
                 b = Size.Height;
 
+                g2.Dispose();
                 g2 = this.CreateGraphics();
 
                 anzahl = 0;
@@ -401,6 +404,7 @@ namespace suggestion1
                     Thread.Sleep(100);
 
                 }
+                g2.Dispose();
 
 
             }
@@ -428,6 +432,7 @@ namespace suggestion1
                 w = Size.Width;
                 h = Size.Height;
 
+                g2.Dispose();
                 g2 = this.CreateGraphics();
 
                 anzahl = 0;
@@ -613,6 +618,7 @@ namespace suggestion1
 
                 System.Threading.Thread.Sleep(100);
                 g2.Clear(BackColor);
+                g2.Dispose();
 
             }
             catch { }
@@ -832,6 +838,7 @@ namespace suggestion1
 
                 System.Threading.Thread.Sleep(100);
                 g2.Clear(BackColor);
+                g2.Dispose();
 
             }
             catch { }

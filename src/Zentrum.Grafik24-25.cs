@@ -20,6 +20,7 @@ namespace suggestion1
 			r = new System.Random();
 			Pen p;
 			p = new Pen(Color.Red, 3);
+			g.Dispose();
 			g = this.CreateGraphics();
 			int i;
 			int k;
@@ -164,6 +165,7 @@ namespace suggestion1
 					g.FillRectangle(new SolidBrush(RandomColor), (int)(sx), (int)(sy), (int)(sw), (int)(sh));
 						Thread.Sleep(50);
 					}
+				g.Dispose();
 				g = this.CreateGraphics();
 				
 				RandomColor=Color.FromArgb(r.Next(1, 256), r.Next(1, 256), r.Next(1, 256));
@@ -339,6 +341,7 @@ namespace suggestion1
 
 				Thread.Sleep(100);  
 						g.Clear(this.BackColor);
+			g.Dispose();
 						 
 			} 
 			catch{
@@ -669,6 +672,7 @@ namespace suggestion1
 				} 
 				Thread.Sleep(100);  
 						g.Clear(this.BackColor);
+			g.Dispose();
 						 
 			} 
 			catch{

@@ -28,6 +28,7 @@ namespace suggestion1
                 malflaeche = this.CreateGraphics();
                 zz = new Random();
                 stift = new Pen(Color.Red, 3);
+                malflaeche.Dispose();
                 malflaeche = this.CreateGraphics();
 
                 zustand_x = 0;
@@ -432,6 +433,7 @@ namespace suggestion1
 
                     }
                 }
+                malflaeche.Dispose();
             }
             catch
             { }
@@ -691,6 +693,7 @@ namespace suggestion1
                     Thread.Sleep(100);
                     malflaeche.Clear(this.BackColor);
                 }
+                malflaeche.Dispose();
 
 
             }
@@ -954,6 +957,7 @@ namespace suggestion1
                     Thread.Sleep(100);
                     malflaeche.Clear(this.BackColor);
                 }
+                malflaeche.Dispose();
 
             }
             catch
@@ -1158,6 +1162,7 @@ namespace suggestion1
                     Thread.Sleep(100);
                     malflaeche.Clear(this.BackColor);
                 }
+                malflaeche.Dispose();
 
 
             }

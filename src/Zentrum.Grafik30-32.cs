@@ -117,6 +117,7 @@ namespace suggestion1
                 }
                 Thread.Sleep(100);
                 g.Clear(BackColor);
+                g.Dispose();
             }
             catch { }
 
@@ -284,6 +285,7 @@ namespace suggestion1
                 }
                 Thread.Sleep(100);
                 g.Clear(BackColor);
+                g.Dispose();
             }
             catch { }
 
@@ -414,6 +416,7 @@ namespace suggestion1
                 }
                 Thread.Sleep(100);
                 g.Clear(BackColor);
+                g.Dispose();
             }
             catch { }
 

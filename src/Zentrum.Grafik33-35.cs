@@ -191,6 +191,7 @@ namespace suggestion1
                 }
                 Thread.Sleep(100);
                 g.Clear(this.BackColor);
+                g.Dispose();
 
 
             }
@@ -509,6 +510,7 @@ namespace suggestion1
                 }
                 Thread.Sleep(100);
                 g.Clear(this.BackColor);
+                g.Dispose();
             }
 
             catch
@@ -813,6 +815,7 @@ namespace suggestion1
 
                 Thread.Sleep(100);
                 g.Clear(this.BackColor);
+                g.Dispose();
 
 
             }

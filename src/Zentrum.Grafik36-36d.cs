@@ -77,6 +77,7 @@ namespace suggestion1
 
                                 System.Threading.Thread.Sleep(100);
                                 zeichnung.Clear(BackColor);
+                                zeichnung.Dispose();
                         }
 			catch 
                         {
@@ -165,6 +166,7 @@ namespace suggestion1
 
                                 System.Threading.Thread.Sleep(100);
                                 zeichnung.Clear(BackColor);
+                                zeichnung.Dispose();
                         }
                         catch
                         {
@@ -253,6 +255,7 @@ namespace suggestion1
 
                                 System.Threading.Thread.Sleep(100);
                                 zeichnung.Clear(BackColor);
+                                zeichnung.Dispose();
                         }
                         catch
                         {
@@ -357,6 +360,7 @@ namespace suggestion1
 
                                 System.Threading.Thread.Sleep(100);
                                 zeichnung.Clear(BackColor);
+                                zeichnung.Dispose();
                         }
                         catch
                         {
@@ -526,6 +530,7 @@ namespace suggestion1
 
                                 System.Threading.Thread.Sleep(100);
                                 zeichnung.Clear(BackColor);
+                                zeichnung.Dispose();
                         }
                         catch
                         {

@@ -105,6 +105,7 @@ namespace suggestion1
                     }
                 }
                 Thread.Sleep(100); g.Clear(this.BackColor);
+                g.Dispose();
             }
             catch { }
         }
@@ -221,6 +222,7 @@ namespace suggestion1
                     }
                 }
                 Thread.Sleep(100); g.Clear(this.BackColor);
+                g.Dispose();
             }
             catch { }
         }
@@ -291,6 +293,7 @@ namespace suggestion1
                     Thread.Sleep(20);
                 }
                 Thread.Sleep(100); g.Clear(this.BackColor);
+                g.Dispose();
             }
             catch { }
         }
@@ -370,6 +373,7 @@ namespace suggestion1
                     }
                     Thread.Sleep(100); g.Clear(this.BackColor);
                 }
+                g.Dispose();
             }
             catch { }
         }
@@ -496,6 +500,7 @@ namespace suggestion1
                     }
                     Thread.Sleep(100); g.Clear(this.BackColor);
                 }
+                g.Dispose();
             }
             catch { }
         }

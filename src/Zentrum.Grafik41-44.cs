@@ -170,6 +170,7 @@ namespace suggestion1
               }
                 System.Threading.Thread.Sleep(100);
                 Zeichnung.Clear(this.BackColor);
+                Zeichnung.Dispose();
             }
             catch
             {
@@ -301,6 +302,7 @@ namespace suggestion1
             }// ende for schleife 4x
                 System.Threading.Thread.Sleep(100);
                 Zeichnung.Clear(this.BackColor);
+                Zeichnung.Dispose();
             }
             catch
             {
@@ -591,6 +593,7 @@ namespace suggestion1
                 }// ende ersten FOR-Schleife
                 System.Threading.Thread.Sleep(100);
                 Zeichnung.Clear(this.BackColor);
+                Zeichnung.Dispose();
 
             }// ende try
             catch 
@@ -809,6 +812,7 @@ namespace suggestion1
                 //*******ende  for Schleife
                 System.Threading.Thread.Sleep(100);
                 Zeichnung.Clear(this.BackColor);
+                Zeichnung.Dispose();
 
             }// ende try
             catch 

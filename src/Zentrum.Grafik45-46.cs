@@ -133,6 +133,7 @@ namespace suggestion1
                     System.Threading.Thread.Sleep(20);
                 }
                 System.Threading.Thread.Sleep(100);
+                graphics.Dispose();
             }
             catch
             {
@@ -357,6 +358,7 @@ namespace suggestion1
                 }
                 System.Threading.Thread.Sleep(200);
                 graphics.Clear(this.BackColor);
+                graphics.Dispose();
             }
             catch
             {
@@ -583,6 +585,7 @@ namespace suggestion1
                 }
                 System.Threading.Thread.Sleep(100);
                 graphics.Clear(this.BackColor);
+                graphics.Dispose();
             }
             catch
             {
@@ -719,6 +722,7 @@ namespace suggestion1
                 }
                 System.Threading.Thread.Sleep(100);
                 graphics.Clear(this.BackColor);
+                graphics.Dispose();
             }
             catch
             {

@@ -137,6 +137,7 @@ namespace suggestion1
                 Thread.Sleep(100);
 
                 g.Clear(BackColor);
+                g.Dispose();
             }
             catch
             {
@@ -281,6 +282,7 @@ namespace suggestion1
                 Thread.Sleep(100);
 
                 g.Clear(BackColor);
+                g.Dispose();
             }
             catch
             {
@@ -430,6 +432,7 @@ namespace suggestion1
                 Thread.Sleep(100);
 
                 g.Clear(BackColor);
+                g.Dispose();
             }
             catch
             {
@@ -574,6 +577,7 @@ namespace suggestion1
                 Thread.Sleep(100);
 
                 g.Clear(BackColor);
+                g.Dispose();
             }
             catch
             {

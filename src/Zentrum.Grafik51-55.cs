@@ -123,6 +123,7 @@ namespace suggestion1
 			
 			Thread.Sleep(100);
 			zeichnung.Clear(BackColor);
+			zeichnung.Dispose();
 			}
 			catch
 			{}
@@ -245,6 +246,7 @@ namespace suggestion1
 			}
 			Thread.Sleep(100);
 			zeichnung.Clear(BackColor);
+			zeichnung.Dispose();
 			}
 			catch
 			{}
@@ -398,6 +400,7 @@ namespace suggestion1
 			Thread.Sleep(100);
 			zeichnung.Clear(BackColor);
 			}
+			zeichnung.Dispose();
 			}
 			catch
 			{}
@@ -545,6 +548,7 @@ namespace suggestion1
 			
 			Thread.Sleep(100);
 			zeichnung.Clear(BackColor);
+			zeichnung.Dispose();
 			}
 			catch
 			{}
@@ -667,6 +671,7 @@ namespace suggestion1
 			
 			Thread.Sleep(100);
 			zeichnung.Clear(BackColor);
+			zeichnung.Dispose();
 			}
 			catch
 			{}

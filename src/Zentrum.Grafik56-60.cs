@@ -91,6 +91,7 @@ namespace suggestion1 {
 	
 				System.Threading.Thread.Sleep(100);
 				Grafik.Clear(BackColor);
+				Grafik.Dispose();
 	
 			} catch {
 			}
@@ -175,6 +176,7 @@ namespace suggestion1 {
 							}
 							System.Threading.Thread.Sleep(100);
 							Grafik.Clear(BackColor);
+							Grafik.Dispose();
 				} catch {
 				}
 			}
@@ -316,6 +318,7 @@ namespace suggestion1 {
 				}
 				System.Threading.Thread.Sleep(100);
 				Grafik.Clear(BackColor);
+				Grafik.Dispose();
 			} catch {
 			}
 		}
@@ -331,6 +334,7 @@ namespace suggestion1 {
 				Grafik = CreateGraphics();
 				Random r = new Random();
 				Pen stift = new Pen(Color.Red, 3);
+				Grafik.Dispose();
 				Grafik = CreateGraphics();
 				int zähler = 0;
 				Color farbe;
@@ -353,6 +357,7 @@ namespace suggestion1 {
 				}
 				System.Threading.Thread.Sleep(100);
 				Grafik.Clear(BackColor);
+				Grafik.Dispose();
 			} catch {
 			}
 	}
@@ -368,6 +373,7 @@ namespace suggestion1 {
 			Grafik = CreateGraphics();
 			Random r = new Random();
 			Pen stift = new Pen(Color.Red, 3);
+			Grafik.Dispose();
 			Grafik = CreateGraphics();
 			int zähler = 0;
 			Color farbe;
@@ -489,6 +495,7 @@ namespace suggestion1 {
 			}
 			System.Threading.Thread.Sleep(100);
 			Grafik.Clear(BackColor);
+			Grafik.Dispose();
 			} catch {
 			}
 		}
@@ -571,6 +578,7 @@ namespace suggestion1 {
 			}
 			System.Threading.Thread.Sleep(100);
 			Grafik.Clear(BackColor);
+			Grafik.Dispose();
 	
 			} catch {
 			}

@@ -90,6 +90,7 @@ namespace suggestion1
 
                 System.Threading.Thread.Sleep(100);
                 grafik1.Clear(this.BackColor);
+                grafik1.Dispose();
             }
             catch
             {
@@ -186,6 +187,7 @@ namespace suggestion1
 
                 System.Threading.Thread.Sleep(100);
                 grafik1.Clear(this.BackColor);
+                grafik1.Dispose();
             }
             catch
             {
@@ -304,6 +306,7 @@ namespace suggestion1
                 }
                 System.Threading.Thread.Sleep(100);
                 grafik1.Clear(this.BackColor);
+                grafik1.Dispose();
             }
             catch
             {
@@ -421,6 +424,7 @@ namespace suggestion1
                 }
                 System.Threading.Thread.Sleep(100);
                 grafik1.Clear(this.BackColor);
+                grafik1.Dispose();
             }
             catch
             {
@@ -543,6 +547,7 @@ namespace suggestion1
                 }
                 System.Threading.Thread.Sleep(100);
                 grafik1.Clear(this.BackColor);
+                grafik1.Dispose();
             }
             catch
             {

@@ -148,6 +148,7 @@ namespace suggestion1
 
                 System.Threading.Thread.Sleep(100);
                 zeichnung.Clear(this.BackColor);
+                zeichnung.Dispose();
             }
             catch { }
 
@@ -260,6 +261,7 @@ namespace suggestion1
 
                 System.Threading.Thread.Sleep(100);
                 zeichnung.Clear(this.BackColor);
+                zeichnung.Dispose();
             }
             catch { }
 
@@ -275,6 +277,7 @@ namespace suggestion1
                 int fensterhoehe = fenstergroesse.Height;
                 System.Drawing.Graphics zeichnung = this.CreateGraphics();
                 Pen red = new Pen(Color.Red, 3);
+                zeichnung.Dispose();
                 zeichnung = this.CreateGraphics();
                 Color farben;
                 int schleife = 0;
@@ -444,6 +447,7 @@ namespace suggestion1
 
                 System.Threading.Thread.Sleep(100);
                 zeichnung.Clear(this.BackColor);
+                zeichnung.Dispose();
             }
             catch { }
 

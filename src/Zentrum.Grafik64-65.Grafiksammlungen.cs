@@ -360,6 +360,7 @@ namespace suggestion1 {
         }
         System.Threading.Thread.Sleep(100);
         Grafik64.Clear(BackColor);
+        Grafik64.Dispose();
       } catch {
       }
     }

@@ -106,6 +106,7 @@ namespace suggestion1
                 }
                 System.Threading.Thread.Sleep(100);
                 grafik.Clear(this.BackColor);
+                grafik.Dispose();
             }
             catch { }
         }
@@ -254,6 +255,7 @@ namespace suggestion1
                 }
                 System.Threading.Thread.Sleep(100);
                 grafik.Clear(this.BackColor);
+                grafik.Dispose();
             }
             catch { }
         }
@@ -427,6 +429,7 @@ namespace suggestion1
                 }
                 System.Threading.Thread.Sleep(100);
                 grafik.Clear(this.BackColor);
+                grafik.Dispose();
             }
             catch { }
         }

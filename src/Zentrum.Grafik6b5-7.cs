@@ -25,6 +25,7 @@ namespace suggestion1
                 double hx, hy, hx2, hy2;
                 bildbreite = Size.Width;
                 bildhöhe = Size.Height;
+                g.Dispose();
                 g = CreateGraphics();
                 for (L5 = 0; L5 <= 2; L5++)
                 {
@@ -187,6 +188,7 @@ namespace suggestion1
 
                 System.Threading.Thread.Sleep(100);
                 g.Clear(this.BackColor);
+                g.Dispose();
             }
             catch
             {
@@ -213,6 +215,7 @@ namespace suggestion1
                 double hx, hy, hx2, hy2;
                 bildbreite = Size.Width;
                 bildhöhe = Size.Height;
+                g.Dispose();
                 g = CreateGraphics();
                 for (L5 = 0; L5 <= 2; L5++)
                 {
@@ -355,6 +358,7 @@ namespace suggestion1
                 }
                 System.Threading.Thread.Sleep(100);
                 g.Clear(this.BackColor);
+                g.Dispose();
             }
             catch
             {
@@ -492,6 +496,7 @@ namespace suggestion1
                 }
                 System.Threading.Thread.Sleep(100);
                 g.Clear(this.BackColor);
+                g.Dispose();
             }
             catch
             {
@@ -541,6 +546,7 @@ namespace suggestion1
 
 
                     }
+                 g.Dispose();
 
                
             }
@@ -653,6 +659,7 @@ namespace suggestion1
                 }
                 System.Threading.Thread.Sleep(100);
                 g.Clear(this.BackColor);
+                g.Dispose();
             }
             catch
             {

@@ -390,6 +390,7 @@ namespace suggestion1
 
 
 				gr.Clear (this.BackColor);
+				gr.Dispose();
 
 			}
 
@@ -811,6 +812,7 @@ namespace suggestion1
 
 
 				gr.Clear (this.BackColor);
+				gr.Dispose();
 
 			}
 
@@ -1405,6 +1407,7 @@ namespace suggestion1
 
 
 				gr.Clear (this.BackColor);
+				gr.Dispose();
 
 			}
 
@@ -1625,6 +1628,7 @@ namespace suggestion1
 
 
 				gr.Clear (this.BackColor);
+				gr.Dispose();
 
 
 
