@@ -542,6 +542,7 @@ namespace suggestion1
 						g.DrawEllipse(kreis1,(int)a,(int)b,30,30);
 			
 						Thread.Sleep(5);
+						kreis1.Dispose();
 					}
 					
 					int w;
@@ -561,6 +562,7 @@ namespace suggestion1
 						g.DrawEllipse(kreis2,(int)u,(int)v,30,30);
 
 						Thread.Sleep(5);
+						kreis2.Dispose();
 					}
 					
 					
@@ -582,6 +584,7 @@ namespace suggestion1
 						g.DrawEllipse(kreis3,(int)p,(int)q,30,30);
 						
 						Thread.Sleep(5);
+						kreis3.Dispose();
 					}
 					
 					int w3;
@@ -601,6 +604,7 @@ namespace suggestion1
 						g.DrawEllipse(kreis4,(int)i2,(int)j2,30,30);
 						
 						Thread.Sleep(5);
+						kreis4.Dispose();
 					}
 		
 					
@@ -623,6 +627,7 @@ namespace suggestion1
 					
 						g.DrawEllipse(kreis5,(int)r,(int)s,30,30);
 						Thread.Sleep(5);
+						kreis5.Dispose();
 					}
 					
 					int w5;
@@ -643,6 +648,7 @@ namespace suggestion1
 					
 						g.DrawEllipse(kreis6,(int)t,(int)u2,30,30);
 						Thread.Sleep(5);
+						kreis6.Dispose();
 					}
 					
 					int w6;
@@ -664,6 +670,7 @@ namespace suggestion1
 						g.DrawEllipse(kreis7,(int)e,(int)f,30,30);
 
 						Thread.Sleep(5);
+						kreis7.Dispose();
 					}
 					
 					int w7;
@@ -684,6 +691,7 @@ namespace suggestion1
 						g.DrawEllipse(kreis8,(int)s2,(int)t2,30,30);
 
 						Thread.Sleep(5);
+						kreis8.Dispose();
 					}
 				}
 				Thread.Sleep(100);

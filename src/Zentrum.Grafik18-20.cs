@@ -134,6 +134,7 @@ namespace suggestion1
 						zufallsFarbe = Color.FromArgb(zufallsgenerator.Next(1, 256), zufallsgenerator.Next(1, 256), zufallsgenerator.Next(1, 256));
 						mygraphics.DrawEllipse(p12, (int)x, (int)y, 60, 60);
 						System.Threading.Thread.Sleep(10);
+						p12.Dispose();
 					}
 					
 					for (int durchgang = 1; durchgang <= 180; durchgang++)
@@ -148,6 +149,7 @@ namespace suggestion1
 						zufallsFarbe = Color.FromArgb(zufallsgenerator.Next(1, 256), zufallsgenerator.Next(1, 256), zufallsgenerator.Next(1, 256));
 						mygraphics.DrawEllipse(p12, (int)x, (int)y, 60, 60);
 						System.Threading.Thread.Sleep(10);
+						p12.Dispose();
 					}
 					
 					for (int durchgang = 1;durchgang <= 180; durchgang++)
@@ -162,6 +164,7 @@ namespace suggestion1
 						zufallsFarbe = Color.FromArgb(zufallsgenerator.Next(1, 256), zufallsgenerator.Next(1, 256), zufallsgenerator.Next(1, 256));
 						mygraphics.DrawEllipse(p12, (int)x, (int)y, 40, 40);
 						System.Threading.Thread.Sleep(10);
+						p12.Dispose();
 					}
 					
 					for (int durchgang = 1; durchgang <= 180; durchgang++)
@@ -176,6 +179,7 @@ namespace suggestion1
 						zufallsFarbe = Color.FromArgb(zufallsgenerator.Next(1, 256), zufallsgenerator.Next(1, 256), zufallsgenerator.Next(1, 256));
 						mygraphics.DrawEllipse(p12, (int)x, (int)y, 40, 40);
 						System.Threading.Thread.Sleep(10);
+						p12.Dispose();
 					}
 					
 					for (int durchgang = 1; durchgang <= 180; durchgang++)
@@ -189,6 +193,7 @@ namespace suggestion1
 						y = ((this.Size.Height / 4) + (hoehe / 15.42))/ 2 + 60*Math.Sin((double)durchgang);
 						mygraphics.DrawEllipse(p12, (int)x, (int)y, 30, 30);
 						System.Threading.Thread.Sleep(5);
+						p12.Dispose();
 					}
 					
 					for (int durchgang = 1; durchgang <= 180; durchgang++)
@@ -202,6 +207,7 @@ namespace suggestion1
 						y = ((this.Size.Height / 4) + (hoehe / 15.42))/ 2 + 25*Math.Sin((double)durchgang);
 						mygraphics.DrawEllipse(p12, (int)x, (int)y, 30, 30);
 						System.Threading.Thread.Sleep(5);
+						p12.Dispose();
 					}
 					
 					for (int durchgang = 1; durchgang <= 180; durchgang++)
@@ -215,6 +221,7 @@ namespace suggestion1
 						y = ((hoehe-(hoehe / 1.92))/4)+25+60*Math.Sin((double)durchgang);
 						mygraphics.DrawEllipse(p12, (int)x, (int)y, 30, 30);
 						System.Threading.Thread.Sleep(5);
+						p12.Dispose();
 					}
 					
 					for (int durchgang = 1; durchgang <= 180; durchgang++)
@@ -228,6 +235,7 @@ namespace suggestion1
 						y = ((hoehe-(hoehe / 1.92))/4)+25+25 *Math.Sin((double)durchgang);
 						mygraphics.DrawEllipse(p12, (int)x, (int)y, 30, 30);
 						System.Threading.Thread.Sleep(5);
+						p12.Dispose();
 					}
 					
 					for (int durchgang = 1; durchgang <= 180; durchgang++)
@@ -241,6 +249,7 @@ namespace suggestion1
 						y = 3*(hoehe/4) + (hoehe/61.7) + 60*Math.Sin((double)durchgang);
 						mygraphics.DrawEllipse(p12, (int)x, (int)y, 30, 30);
 						System.Threading.Thread.Sleep(5);
+						p12.Dispose();
 					}
 					
 					for (int durchgang = 1; durchgang <= 180; durchgang++)
@@ -254,6 +263,7 @@ namespace suggestion1
 						y = 3*(hoehe/4) + (hoehe/61.7) + 25*Math.Sin((double)durchgang);
 						mygraphics.DrawEllipse(p12, (int)x, (int)y, 30, 30);
 						System.Threading.Thread.Sleep(5);
+						p12.Dispose();
 					}
 					
 					for (int durchgang = 1; durchgang <= 180; durchgang++)
@@ -267,6 +277,7 @@ namespace suggestion1
 						y = 3 * (hoehe + (hoehe / 12.34)) / 4 - 25 + 60 * Math.Sin((double)durchgang);
 						mygraphics.DrawEllipse(p12, (int)x, (int)y, 30, 30);
 						System.Threading.Thread.Sleep(5);
+						p12.Dispose();
 					}
 					
 					for (int durchgang = 1; durchgang <= 180; durchgang++)
@@ -280,7 +291,9 @@ namespace suggestion1
 						y = 3 * (hoehe + (hoehe / 12.34)) / 4 - 25 + 25 * Math.Sin((double)durchgang);
 						mygraphics.DrawEllipse(p12, (int)x, (int)y, 30, 30);
 						System.Threading.Thread.Sleep(5);
+						p12.Dispose();
 					}
+					p11.Dispose();
 				}
 				System.Threading.Thread.Sleep(100);
 				mygraphics.Clear(this.BackColor);
@@ -470,10 +483,29 @@ namespace suggestion1
 								y = 3 * (hoehe + (hoehe / 12.34)) / 4 - 25 + 25 * Math.Sin((double)durchmesser);
 								mygraphics.DrawEllipse(p19, (int)x, (int)y, 30, 30);
 								System.Threading.Thread.Sleep(0);
+								p12.Dispose();
+								p13.Dispose();
+								p14.Dispose();
+								p15.Dispose();
+								p16.Dispose();
+								p17.Dispose();
+								p18.Dispose();
+								p19.Dispose();
 							}
 							System.Threading.Thread.Sleep(100);
 						}
 					}
+					p1.Dispose();
+					p2.Dispose();
+					p3.Dispose();
+					p4.Dispose();
+					p5.Dispose();
+					p6.Dispose();
+					p7.Dispose();
+					p8.Dispose();
+					p9.Dispose();
+					p10.Dispose();
+					p11.Dispose();
 				}
 				System.Threading.Thread.Sleep(100);
 				mygraphics.Clear(this.BackColor);
@@ -725,6 +757,7 @@ namespace suggestion1
 						}
 					}
 					System.Threading.Thread.Sleep(100);
+					p22.Dispose();
 				}
 				System.Threading.Thread.Sleep(100);
 				mygraphics.Clear(this.BackColor);

@@ -233,6 +233,7 @@ namespace suggestion1
                         g2.DrawEllipse(roterStift, (w / 2) - (k /2) , (int)((h / 2) + (k / 2) + (h / 12.34) - (h / 20.56)), k, 60       ); //nach unteb y.... y.....
 
                         System.Threading.Thread.Sleep(10);
+                        milchStift2.Dispose();
 
 
 
@@ -478,6 +479,12 @@ namespace suggestion1
 
 
                         Thread.Sleep(50);
+                        roterStift1.Dispose();
+                        blauerStift.Dispose();
+                        rosaStift.Dispose();
+                        drehStift.Dispose();
+                        rotStift2.Dispose();
+                        pinkStift.Dispose();
                     }
 
                     System.Threading.Thread.Sleep(100);
@@ -515,6 +522,7 @@ namespace suggestion1
 
 
                         Thread.Sleep(50);
+                        roterStift1.Dispose();
                     }
 
 
@@ -609,6 +617,7 @@ namespace suggestion1
 
 
                         Thread.Sleep(0);
+                        gelberStift.Dispose();
                     }
 
 
@@ -691,6 +700,12 @@ namespace suggestion1
                         g2.FillRectangle(new SolidBrush(c3), (int)a, (int)at, (int)b, (int)gg1); // so sms
 
                         Thread.Sleep(50);
+                        roterStift1.Dispose();
+                        blauerStift.Dispose();
+                        rosaStift.Dispose();
+                        drehStift.Dispose();
+                        rotStift2.Dispose();
+                        pinkStift.Dispose();
                     }
 
                     System.Threading.Thread.Sleep(100);
@@ -830,6 +845,14 @@ namespace suggestion1
 
                         Thread.Sleep(0);
                     }
+                    roterStift1.Dispose();
+                    blauerStift.Dispose();
+                    rosaStift.Dispose();
+                    drehStift.Dispose();
+                    rotStift2.Dispose();
+                    pinkStift.Dispose();
+                    gelberStift.Dispose();
+                    roStift.Dispose();
 
 
 
@@ -839,6 +862,7 @@ namespace suggestion1
                 System.Threading.Thread.Sleep(100);
                 g2.Clear(BackColor);
                 g2.Dispose();
+                roterStift.Dispose();
 
             }
             catch { }

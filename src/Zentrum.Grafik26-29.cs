@@ -1021,6 +1021,12 @@ namespace suggestion1
                             oy = 1 + j + (hoehe / 30.85);
                             ax = (breite - j * 2) - breite / 51.25;
                             ay = hoehe - j * 2 - hoehe / 10.28;
+                            stift1.Dispose();
+                            stift2.Dispose();
+                            stift3.Dispose();
+                            stift4.Dispose();
+                            stift5.Dispose();
+                            stift6.Dispose();
 
 
 
@@ -1067,6 +1073,7 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
+                            stift2.Dispose();
 
                         }
 
@@ -1096,6 +1103,7 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
+                            stift4.Dispose();
                         }
                         for (int j = 200; j <= 310; j += 5)
                         {
@@ -1115,6 +1123,7 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
+                            stift5.Dispose();
                         }
                         for (int j = 200; j <= 310; j += 5)
                         {
@@ -1133,6 +1142,7 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
+                            stift6.Dispose();
 
                         }
 
@@ -1154,6 +1164,7 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
+                            stift3.Dispose();
 
                         }
 

@@ -39,6 +39,12 @@ namespace suggestion1
                         Pen p35 = new Pen(System.Drawing.Color.Maroon, 1);
                         Pen p36 = new Pen(System.Drawing.Color.MediumTurquoise, 1);
                         double x10 = 1 + n; double y10 = 1 + n + (y / 30.85); double x20 = x - n * 2 - (x / 51.25); y20 = y - n * 2 - (y / 10.28);
+                        p11.Dispose();
+                        p22.Dispose();
+                        p33.Dispose();
+                        p34.Dispose();
+                        p35.Dispose();
+                        p36.Dispose();
 
                     }
                     Thread.Sleep(100);
@@ -51,6 +57,7 @@ namespace suggestion1
                         g.DrawRectangle(p7, (int)x10, (int)y10, (int)x20, (int)y20);
                         g.FillRectangle(new SolidBrush(ColorBrush30), (int)x10, (int)y10, (int)x20, (int)y20);
                         Thread.Sleep(20);
+                        p7.Dispose();
                     }
 
                     for (int n = 200; n <= 310; n += 5)
@@ -63,6 +70,7 @@ namespace suggestion1
                         g.FillRectangle(new SolidBrush(ColorBrush30), (int)x10, (int)y10, (int)x20, (int)y20);
 
                         Thread.Sleep(20);
+                        p8.Dispose();
                     }
 
                     for (int n = 200; n <= 310; n += 5)
@@ -75,6 +83,7 @@ namespace suggestion1
                         g.FillRectangle(new SolidBrush(ColorBrush30), (int)x10, (int)y10, (int)x20, (int)y20);
 
                         Thread.Sleep(20);
+                        p9.Dispose();
                     }
 
                     for (int n = 200; n <= 310; n += 5)
@@ -87,6 +96,7 @@ namespace suggestion1
                         g.FillRectangle(new SolidBrush(ColorBrush30), (int)x10, (int)y10, (int)x20, (int)y20);
 
                         Thread.Sleep(20);
+                        p10.Dispose();
                     }
 
                     for (int n = 200; n <= 310; n += 5)
@@ -99,6 +109,7 @@ namespace suggestion1
                         g.FillRectangle(new SolidBrush(ColorBrush30), (int)x10, (int)y10, (int)x20, (int)y20);
 
                         Thread.Sleep(20);
+                        p11.Dispose();
                     }
 
                     for (int n = 200; n <= 310; n += 5)
@@ -108,6 +119,7 @@ namespace suggestion1
                         double x10 = 1 + n + (x / 10.25); double y10 = 1 + n + (y / 30.85); double x20 = x - n * 2 - (x / 4.76); y20 = y - n * 2 - (y / 10.28);
                         g.DrawRectangle(p12, (int)x10, (int)y10, (int)x20, (int)y20);
                         Thread.Sleep(20);
+                        p12.Dispose();
                     }
 
 
@@ -118,6 +130,7 @@ namespace suggestion1
                 Thread.Sleep(100);
                 g.Clear(BackColor);
                 g.Dispose();
+                drawPen30.Dispose();
             }
             catch { }
 
@@ -171,6 +184,7 @@ namespace suggestion1
                         g.DrawRectangle(p7, (int)x11, (int)y11, (int)x21, (int)y21);
                         g.FillRectangle(new SolidBrush(ColorBrush31), (int)x11, (int)y11, (int)x21, (int)y21);
                         Thread.Sleep(20);
+                        p7.Dispose();
                     }
 
                     for (int n = 200; n <= 310; n += 5)
@@ -276,6 +290,7 @@ namespace suggestion1
                         double x11 = 1 + n + (x / 10.25); double y11 = 1 + n + (y / 30.85); double x21 = x - n * 2 - (x / 4.76); y21 = y - n * 2 - (y / 10.28);
                         g.DrawRectangle(p12, (int)x11, (int)y11, (int)x21, (int)y21);
                         Thread.Sleep(20);
+                        p12.Dispose();
                     }
 
 
@@ -322,6 +337,12 @@ namespace suggestion1
                         Pen p511 = new Pen(System.Drawing.Color.Maroon, 1);
                         Pen p611 = new Pen(System.Drawing.Color.MediumTurquoise, 1);
                         double x12 = 1 + n - (x / 5.12); double y12 = 1 + n - (y / 3.52); double x22 = x / 2 - n * 2 + (x / 2.62); y22 = y - n * 2 + (y / 10.28);
+                        p111.Dispose();
+                        p211.Dispose();
+                        p311.Dispose();
+                        p411.Dispose();
+                        p511.Dispose();
+                        p611.Dispose();
 
                     }
                     Thread.Sleep(100);
@@ -334,6 +355,7 @@ namespace suggestion1
                         g.DrawRectangle(p7, (int)x12, (int)y12, (int)x22, (int)y22);
                         g.FillRectangle(new SolidBrush(ColorBrush32), (int)x12, (int)y12, (int)x22, (int)y22);
                         Thread.Sleep(20);
+                        p7.Dispose();
                     }
 
                     for (int n = 200; n <= 310; n += 5)
@@ -350,6 +372,12 @@ namespace suggestion1
                         ColorBrush32 = Color.FromArgb(rnd32.Next(1, 256), rnd32.Next(1, 256), rnd32.Next(1, 256), 20);
                         g.FillRectangle(new SolidBrush(ColorBrush32), (int)x12, (int)y12, (int)x22, (int)y22);
                         Thread.Sleep(20);
+                        p811.Dispose();
+                        p911.Dispose();
+                        p1011.Dispose();
+                        p1111.Dispose();
+                        p1211.Dispose();
+                        p1311.Dispose();
                     }
 
                     for (int n = 200; n <= 310; n += 5)
@@ -366,6 +394,12 @@ namespace suggestion1
                         ColorBrush32 = Color.FromArgb(rnd32.Next(1, 256), rnd32.Next(1, 256), rnd32.Next(1, 256), 20);
                         g.FillRectangle(new SolidBrush(ColorBrush32), (int)x12, (int)y12, (int)x22, (int)y22);
                         Thread.Sleep(20);
+                        p811.Dispose();
+                        p911.Dispose();
+                        p1011.Dispose();
+                        p1111.Dispose();
+                        p1211.Dispose();
+                        p1311.Dispose();
                     }
 
                     for (int n = 200; n <= 310; n += 5)
@@ -382,6 +416,12 @@ namespace suggestion1
                         ColorBrush32 = Color.FromArgb(rnd32.Next(1, 256), rnd32.Next(1, 256), rnd32.Next(1, 256), 20);
                         g.FillRectangle(new SolidBrush(ColorBrush32), (int)x12, (int)y12, (int)x22, (int)y22);
                         Thread.Sleep(20);
+                        p811.Dispose();
+                        p911.Dispose();
+                        p1011.Dispose();
+                        p1111.Dispose();
+                        p1211.Dispose();
+                        p1311.Dispose();
                     }
 
                     for (int n = 200; n <= 310; n += 5)
@@ -398,6 +438,12 @@ namespace suggestion1
                         ColorBrush32 = Color.FromArgb(rnd32.Next(1, 256), rnd32.Next(1, 256), rnd32.Next(1, 256), 20);
                         g.FillRectangle(new SolidBrush(ColorBrush32), (int)x12, (int)y12, (int)x22, (int)y22);
                         Thread.Sleep(20);
+                        p811.Dispose();
+                        p911.Dispose();
+                        p1011.Dispose();
+                        p1111.Dispose();
+                        p1211.Dispose();
+                        p1311.Dispose();
                     }
 
                     for (int n = 200; n <= 310; n += 5)
@@ -407,6 +453,7 @@ namespace suggestion1
                         double x12 = 1 + n + (x / 10.25); double y12 = 1 + n + (y / 30.85); double x22 = x - n * 2 - (x / 4.76); y22 = y - n * 2 - (y / 10.28);
                         g.DrawRectangle(p12, (int)x12, (int)y12, (int)x22, (int)y22);
                         Thread.Sleep(20);
+                        p12.Dispose();
                     }
 
 
@@ -417,6 +464,7 @@ namespace suggestion1
                 Thread.Sleep(100);
                 g.Clear(BackColor);
                 g.Dispose();
+                drawPen32.Dispose();
             }
             catch { }
 

@@ -98,6 +98,7 @@ namespace suggestion1
 
 
                         Thread.Sleep(20);
+                        App.Dispose();
 
                     }
 
@@ -117,6 +118,7 @@ namespace suggestion1
                         g.DrawRectangle(pen2, (int)t_x, (int)t_y, (int)hb, (int)a4);
                         g.FillRectangle(new SolidBrush(f), (int)t_x, (int)t_y, (int)hb, (int)a4);
                         Thread.Sleep(20);
+                        pen2.Dispose();
 
 
                     }
@@ -134,6 +136,7 @@ namespace suggestion1
                         g.DrawRectangle(pen3, (int)t_x, (int)t_y, (int)hb, (int)a4);
                         g.FillRectangle(new SolidBrush(f), (int)t_x, (int)t_y, (int)hb, (int)a4);
                         Thread.Sleep(20);
+                        pen3.Dispose();
 
 
                     }
@@ -151,6 +154,7 @@ namespace suggestion1
                         g.DrawRectangle(pen4, (int)t_x, (int)t_y, (int)hb, (int)a4);
                         g.FillRectangle(new SolidBrush(f), (int)t_x, (int)t_y, (int)hb, (int)a4);
                         Thread.Sleep(20);
+                        pen4.Dispose();
 
 
                     }
@@ -168,6 +172,7 @@ namespace suggestion1
                         g.DrawRectangle(pen5, (int)t_x, (int)t_y, (int)hb, (int)a4);
                         g.FillRectangle(new SolidBrush(f), (int)t_x, (int)t_y, (int)hb, (int)a4);
                         Thread.Sleep(20);
+                        pen5.Dispose();
 
 
                     }
@@ -183,6 +188,7 @@ namespace suggestion1
 
                         g.DrawRectangle(pen6, (int)t_x, (int)t_y, (int)hb, (int)a4);
                         Thread.Sleep(20);
+                        pen6.Dispose();
 
 
                     }
@@ -275,6 +281,7 @@ namespace suggestion1
                         g.DrawRectangle(App, (int)t_x, (int)t_y, (int)hb, (int)a4);
                         g.FillRectangle(new SolidBrush(f), (int)t_x, (int)t_y, (int)hb, (int)a4);
                         Thread.Sleep(20);
+                        App.Dispose();
 
                     }
 
@@ -295,6 +302,7 @@ namespace suggestion1
                         g.DrawRectangle(pen, (int)t_x, (int)t_y, (int)hb, (int)a4);
                         g.FillRectangle(new SolidBrush(f), (int)t_x, (int)t_y, (int)hb, (int)a4);
                         Thread.Sleep(20);
+                        pen.Dispose();
 
 
 
@@ -314,6 +322,7 @@ namespace suggestion1
                         g.DrawRectangle(pen3, (int)t_x, (int)t_y, (int)hb, (int)a4);
                         g.FillRectangle(new SolidBrush(f), (int)t_x, (int)t_y, (int)hb, (int)a4);
                         Thread.Sleep(20);
+                        pen3.Dispose();
 
 
                     }
@@ -331,6 +340,7 @@ namespace suggestion1
                         g.DrawRectangle(pen4, (int)t_x, (int)t_y, (int)hb, (int)a4);
                         g.FillRectangle(new SolidBrush(f), (int)t_x, (int)t_y, (int)hb, (int)a4);
                         Thread.Sleep(20);
+                        pen4.Dispose();
 
 
                     }
@@ -348,6 +358,7 @@ namespace suggestion1
                         g.DrawRectangle(pen5, (int)t_x, (int)t_y, (int)hb, (int)a4);
                         g.FillRectangle(new SolidBrush(f), (int)t_x, (int)t_y, (int)hb, (int)a4);
                         Thread.Sleep(20);
+                        pen5.Dispose();
 
 
                     }
@@ -363,6 +374,7 @@ namespace suggestion1
 
                         g.DrawRectangle(pen6, (int)t_x, (int)t_y, (int)hb, (int)a4);
                         Thread.Sleep(20);
+                        pen6.Dispose();
 
 
                     }
@@ -386,6 +398,8 @@ namespace suggestion1
 
                         g.DrawEllipse(p0, (int)t_x1, (int)t_y1, 60, 60);
                         Thread.Sleep(10);
+                        p00.Dispose();
+                        p0.Dispose();
                     }
 
 
@@ -406,6 +420,8 @@ namespace suggestion1
 
                         g.DrawEllipse(p0, (int)t_x1, (int)t_y1, 60, 60);
                         Thread.Sleep(10);
+                        p00.Dispose();
+                        p0.Dispose();
                     }
 
 
@@ -426,6 +442,8 @@ namespace suggestion1
 
                         g.DrawEllipse(p0, (int)t_x1, (int)t_y1, 40, 40);
                         Thread.Sleep(10);
+                        p00.Dispose();
+                        p0.Dispose();
                     }
 
 
@@ -446,6 +464,8 @@ namespace suggestion1
 
                         g.DrawEllipse(p0, (int)t_x1, (int)t_y1, 40, 40);
                         Thread.Sleep(10);
+                        p00.Dispose();
+                        p0.Dispose();
                     }
 
 
@@ -461,6 +481,7 @@ namespace suggestion1
                         t_x1 = ((Size.Width / 4 - 25) / 2) + 90 * Math.Cos(k);
                         t_y1 = ((Size.Height / 4 - 10) / 2) + 30 * Math.Sin(k);
                         g.DrawEllipse(p0, (int)t_x1, (int)t_y1, 30, 30);
+                        p0.Dispose();
                     }
 
                     for (int k = 1; k <= 180; k = k + 1)
@@ -474,6 +495,7 @@ namespace suggestion1
                         t_x1 = w - w / 6.4 + 90 * Math.Cos(k);
                         t_y1 = (h - h / 1.92) / 4 + 30 * Math.Sin(k);
                         g.DrawEllipse(p0, (int)t_x1, (int)t_y1, 30, 30);
+                        p0.Dispose();
                     }
 
 
@@ -489,6 +511,7 @@ namespace suggestion1
                         t_y1 = h / 4 * 3 + h / 20.56 + 30 * Math.Sin(k);
 
                         g.DrawEllipse(p0, (int)t_x1, (int)t_y1, 30, 30);
+                        p0.Dispose();
                     }
 
 
@@ -503,6 +526,7 @@ namespace suggestion1
                         t_x1 = w - w / 6.4 + 90 * Math.Cos(k);
                         t_y1 = (h + h / 12.34) / 4 * 3 + 30 * Math.Sin(k);
                         g.DrawEllipse(p0, (int)t_x1, (int)t_y1, 30, 30);
+                        p0.Dispose();
                     }
 
                     Thread.Sleep(50);
@@ -511,6 +535,7 @@ namespace suggestion1
                 Thread.Sleep(100);
                 g.Clear(this.BackColor);
                 g.Dispose();
+                stift.Dispose();
             }
 
             catch
@@ -608,6 +633,7 @@ namespace suggestion1
 
 
                         Thread.Sleep(20);
+                        App.Dispose();
 
                     }
 
@@ -625,6 +651,7 @@ namespace suggestion1
                         g.DrawRectangle(pen, (int)t_x, (int)t_y, (int)hb, (int)a4);
                         g.FillRectangle(new SolidBrush(f), (int)t_x, (int)t_y, (int)hb, (int)a4);
                         Thread.Sleep(20);
+                        pen.Dispose();
 
 
 
@@ -644,6 +671,7 @@ namespace suggestion1
                         g.DrawRectangle(pen3, (int)t_x, (int)t_y, (int)hb, (int)a4);
                         g.FillRectangle(new SolidBrush(f), (int)t_x, (int)t_y, (int)hb, (int)a4);
                         Thread.Sleep(20);
+                        pen3.Dispose();
 
 
                     }
@@ -661,6 +689,7 @@ namespace suggestion1
                         g.DrawRectangle(pen4, (int)t_x, (int)t_y, (int)hb, (int)a4);
                         g.FillRectangle(new SolidBrush(f), (int)t_x, (int)t_y, (int)hb, (int)a4);
                         Thread.Sleep(20);
+                        pen4.Dispose();
 
 
                     }
@@ -678,6 +707,7 @@ namespace suggestion1
                         g.DrawRectangle(pen5, (int)t_x, (int)t_y, (int)hb, (int)a4);
                         g.FillRectangle(new SolidBrush(f), (int)t_x, (int)t_y, (int)hb, (int)a4);
                         Thread.Sleep(20);
+                        pen5.Dispose();
 
 
                     }
@@ -693,6 +723,7 @@ namespace suggestion1
 
                         g.DrawRectangle(pen6, (int)t_x, (int)t_y, (int)hb, (int)a4);
                         Thread.Sleep(20);
+                        pen6.Dispose();
 
 
                     }

@@ -69,6 +69,7 @@ namespace suggestion1
                         fl = Color.FromArgb(ran.Next(1, 256), ran.Next(1, 256), ran.Next(1, 256));
                         g.FillEllipse(new SolidBrush(fl), (int)v, (int)w, 30, 30);
                         Thread.Sleep(10);
+                        p.Dispose();
                     }
                     for (int x = 0; x <= 90; x++)
                     {
@@ -80,6 +81,7 @@ namespace suggestion1
                         fl = Color.FromArgb(ran.Next(1, 256), ran.Next(1, 256), ran.Next(1, 256));
                         g.FillEllipse(new SolidBrush(fl), (int)v, (int)w, 30, 30);
                         Thread.Sleep(10);
+                        p.Dispose();
                     }
                     for (int x = 0; x <= 90; x++)
                     {
@@ -91,6 +93,7 @@ namespace suggestion1
                         fl = Color.FromArgb(ran.Next(1, 256), ran.Next(1, 256), ran.Next(1, 256));
                         g.FillEllipse(new SolidBrush(fl), (int)v, (int)w, 30, 30);
                         Thread.Sleep(10);
+                        p.Dispose();
                     }
                     for (int x = 0; x <= 90; x++)
                     {
@@ -102,7 +105,14 @@ namespace suggestion1
                         fl = Color.FromArgb(ran.Next(1, 256), ran.Next(1, 256), ran.Next(1, 256));
                         g.FillEllipse(new SolidBrush(fl), (int)v, (int)w, 30, 30);
                         Thread.Sleep(10);
+                        p.Dispose();
                     }
+                    gre.Dispose();
+                    blu.Dispose();
+                    yel.Dispose();
+                    mar.Dispose();
+                    bla.Dispose();
+                    cob.Dispose();
                 }
                 Thread.Sleep(100); g.Clear(this.BackColor);
                 g.Dispose();
@@ -220,6 +230,15 @@ namespace suggestion1
                         g.DrawLine(red, (int)(i - 10 + (20) * Math.Cos(x)), (int)(j - 5 + (20) * Math.Sin(x)), (int)(i - 10 + (15) * Math.Cos(x)), (int)(j - 5 + (15) * Math.Sin(x)));
                         Thread.Sleep(10);
                     }
+                    mar.Dispose();
+                    yel.Dispose();
+                    blu.Dispose();
+                    bro.Dispose();
+                    cya.Dispose();
+                    gre.Dispose();
+                    mtu.Dispose();
+                    gelberStift.Dispose();
+                    red.Dispose();
                 }
                 Thread.Sleep(100); g.Clear(this.BackColor);
                 g.Dispose();
@@ -294,6 +313,15 @@ namespace suggestion1
                 }
                 Thread.Sleep(100); g.Clear(this.BackColor);
                 g.Dispose();
+                mar.Dispose();
+                yel.Dispose();
+                blu.Dispose();
+                bro.Dispose();
+                cya.Dispose();
+                gre.Dispose();
+                mtu.Dispose();
+                gelberStift.Dispose();
+                red.Dispose();
             }
             catch { }
         }
@@ -374,6 +402,18 @@ namespace suggestion1
                     Thread.Sleep(100); g.Clear(this.BackColor);
                 }
                 g.Dispose();
+                mar.Dispose();
+                yel.Dispose();
+                blu.Dispose();
+                bro.Dispose();
+                cya.Dispose();
+                gre.Dispose();
+                mtu.Dispose();
+                gelberStift.Dispose();
+                red.Dispose();
+                blu10.Dispose();
+                red6.Dispose();
+                Yel2.Dispose();
             }
             catch { }
         }
@@ -499,8 +539,20 @@ namespace suggestion1
                         }
                     }
                     Thread.Sleep(100); g.Clear(this.BackColor);
+                    iv.Dispose();
                 }
                 g.Dispose();
+                yel.Dispose();
+                blu.Dispose();
+                bro.Dispose();
+                cya.Dispose();
+                gre.Dispose();
+                mtu.Dispose();
+                gelberStift.Dispose();
+                red.Dispose();
+                blu10.Dispose();
+                red6.Dispose();
+                Yel2.Dispose();
             }
             catch { }
         }

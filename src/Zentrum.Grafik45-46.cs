@@ -307,6 +307,10 @@ namespace suggestion1
                         num14 = num16 + (60.0 * Math.Sin((double)k));
                         graphics.DrawLine(pen15, num15, num16, (int)num13, (int)num14);
                         System.Threading.Thread.Sleep(5);
+                        pen15.Dispose();
+                        pen16.Dispose();
+                        pen17.Dispose();
+                        pen18.Dispose();
                     }
                     for (int m = 80; m <= 390; m += 5)
                     {
@@ -532,6 +536,10 @@ namespace suggestion1
                         num14 = num16 + (60.0 * Math.Sin((double)k));
                         graphics.DrawLine(pen15, num15, num16, (int)num13, (int)num14);
                         System.Threading.Thread.Sleep(5);
+                        pen15.Dispose();
+                        pen16.Dispose();
+                        pen17.Dispose();
+                        pen18.Dispose();
                     }
                     for (int m = 80; m <= 390; m += 5)
                     {

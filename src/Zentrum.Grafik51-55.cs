@@ -103,6 +103,7 @@ namespace suggestion1
 				Pen ellipsenstift = new Pen(Color.Yellow, 1);
 				zeichnung.DrawEllipse(ellipsenstift, es1, es2, es3, es4);
 				Thread.Sleep(100);
+				ellipsenstift.Dispose();
 			}
 			Thread.Sleep(100);
 			
@@ -207,6 +208,7 @@ namespace suggestion1
 				Pen gruenerStift = new Pen(Color.Green, 1);
 				zeichnung.DrawEllipse(gruenerStift, bschluss, bschluss1, bschluss2, bschluss3);
 				Thread.Sleep(50);
+				gruenerStift.Dispose();
 			}
 			Thread.Sleep(100);
 			for (int abstand10 = 410; abstand10 >= 0; abstand10 -= 3)
@@ -219,6 +221,7 @@ namespace suggestion1
 				Pen blauerStift = new Pen(Color.Blue, 1);
 				zeichnung.DrawEllipse(blauerStift, cschluss, cschluss1, cschluss2, cschluss3);
 				Thread.Sleep(50);
+				blauerStift.Dispose();
 			}
 			Thread.Sleep(100);
 			for (int abstand11 = 410; abstand11 >= 0; abstand11 -= 3)
@@ -231,6 +234,7 @@ namespace suggestion1
 				Pen schluss4nund = new Pen(Color.Red, 1);
 				zeichnung.DrawEllipse(schluss4nund, dschluss, dschluss1, dschluss2, dschluss3);
 				Thread.Sleep(50);
+				schluss4nund.Dispose();
 			}
 			Thread.Sleep(100);
 			for (int abstand12 = 410; abstand12 >= 0; abstand12 -= 3)
@@ -243,10 +247,13 @@ namespace suggestion1
 				Pen schluss5nund = new Pen(Color.Yellow, 1);
 				zeichnung.DrawEllipse(schluss5nund, eschluss, eschluss1, eschluss2, eschluss3);
 				Thread.Sleep(50);
+				schluss5nund.Dispose();
 			}
 			Thread.Sleep(100);
 			zeichnung.Clear(BackColor);
 			zeichnung.Dispose();
+			hp.Dispose();
+			ht.Dispose();
 			}
 			catch
 			{}
@@ -399,6 +406,8 @@ namespace suggestion1
 			
 			Thread.Sleep(100);
 			zeichnung.Clear(BackColor);
+				hp.Dispose();
+				ht.Dispose();
 			}
 			zeichnung.Dispose();
 			}
@@ -509,6 +518,7 @@ namespace suggestion1
 				
 				zeichnung.DrawLine(linienstift3, (int)(weiteformular/20.5), linie, (int)(weiteformular/1.06), linie);
 				Thread.Sleep(50);
+				linienstift3.Dispose();
 			}
 			
 			for (int linie = (int)(hohe/1.54); linie <= (int)(hohe/1.37); linie += 5)
@@ -529,6 +539,7 @@ namespace suggestion1
 				
 				zeichnung.DrawLine(linienstift3, (int)(weiteformular/20.5), linie, (int)(weiteformular/1.06), linie);
 				Thread.Sleep(50);
+				linienstift3.Dispose();
 			}
 			
 			for (int linie = (int)(weiteformular/3.41); linie <= (int)(weiteformular/2.56); linie += 10)
@@ -539,11 +550,14 @@ namespace suggestion1
 				
 				zeichnung.DrawLine(linienstift3, (int)(weiteformular/1.79), linie, (int)(weiteformular/1.52), linie);
 				Thread.Sleep(50);
+				linienstift3.Dispose();
 			}
 			
 			
 			
 			Thread.Sleep(100);
+				hp.Dispose();
+				ht.Dispose();
 			}
 			
 			Thread.Sleep(100);
@@ -654,6 +668,7 @@ namespace suggestion1
 				
 				zeichnung.DrawLine(linienstift3, linie, (int)(hohe/1.37), linie, (int)(hohe/1.23));
 				Thread.Sleep(10);
+				linienstift3.Dispose();
 			}
 			
 			for (int linie = (int)(weiteformular/6.83); linie <= (int)(weiteformular/3.41); linie ++)
@@ -664,9 +679,12 @@ namespace suggestion1
 				
 				zeichnung.DrawLine(linienstift2, (int)(weiteformular/5.12), linie, (int)(weiteformular/2.56), linie);
 				Thread.Sleep(10);
+				linienstift2.Dispose();
 			}
 			
 			Thread.Sleep(100);
+				hp.Dispose();
+				ht.Dispose();
 			}
 			
 			Thread.Sleep(100);

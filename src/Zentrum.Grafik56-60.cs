@@ -173,6 +173,14 @@ namespace suggestion1 {
 								farbe = Color.FromArgb(r.Next(1, 256), r.Next(1, 256), r.Next(1, 256));
 								Grafik.FillRectangle(new SolidBrush(farbe), x2, y2, Breite2, Höhe2);
 								Thread.Sleep(100);
+								stift.Dispose();
+								stift1.Dispose();
+								stift2.Dispose();
+								stift3.Dispose();
+								stift4.Dispose();
+								stift5.Dispose();
+								stift6.Dispose();
+								stift7.Dispose();
 							}
 							System.Threading.Thread.Sleep(100);
 							Grafik.Clear(BackColor);
@@ -215,6 +223,12 @@ namespace suggestion1 {
 						int Breite1 = (int)(Breite - j * 2 - Breite / 51.25);
 						int Höhe1 = (int)(Höhe - j * 2 - Höhe / 5.28);
 						Grafik.DrawRectangle(stift2, x, y, Breite1, Höhe1);
+						stift1.Dispose();
+						stift2.Dispose();
+						stift3.Dispose();
+						stift4.Dispose();
+						stift5.Dispose();
+						stift6.Dispose();
 				
 					}
 					System.Threading.Thread.Sleep(200);
@@ -229,6 +243,7 @@ namespace suggestion1 {
 							int Breite1 = (int)(Breite - k * 2 - Breite / 4.76);
 							int Höhe1 = (int)(Höhe - k * 2 - Höhe / 5.28);
 							Grafik.DrawRectangle(stift, x, y, Breite1, Höhe1);
+							stift.Dispose();
 					   }
 						System.Threading.Thread.Sleep(200);
 					}
@@ -245,6 +260,7 @@ namespace suggestion1 {
 							farbe = Color.FromArgb(r.Next(1, 256), r.Next(1, 256), r.Next(1, 256));
 							Grafik.FillRectangle(new SolidBrush(farbe), x, y, Breite1, Höhe1);
 							System.Threading.Thread.Sleep(100);
+							stift.Dispose();
 						}
 						int o;
 						for (o = (int)(Breite / 5.12); o <= (int)(Breite / 3.30); o += 5) {
@@ -258,6 +274,7 @@ namespace suggestion1 {
 							farbe = Color.FromArgb(r.Next(1, 256), r.Next(1, 256), r.Next(1, 256));
 							Grafik.FillRectangle(new SolidBrush(farbe), x, y, Breite1, Höhe1);
 							System.Threading.Thread.Sleep(100);
+							stift.Dispose();
 						}
 						int p;
 						for (p = (int)(Breite / 5.12); p <= (int)(Breite / 3.30); p += 5) {
@@ -271,6 +288,7 @@ namespace suggestion1 {
 							farbe = Color.FromArgb(r.Next(1, 256), r.Next(1, 256), r.Next(1, 256));
 							Grafik.FillRectangle(new SolidBrush(farbe), x, y, Breite1, Höhe1);
 							System.Threading.Thread.Sleep(100);
+							stift.Dispose();
 						}
 						int q;
 						for (q = (int)(Breite / 5.12); q <= (int)(Breite / 3.30); q += 5) {
@@ -284,6 +302,7 @@ namespace suggestion1 {
 							farbe = Color.FromArgb(r.Next(1, 256), r.Next(1, 256), r.Next(1, 256));
 							Grafik.FillRectangle(new SolidBrush(farbe), x, y, Breite1, Höhe1);
 							System.Threading.Thread.Sleep(100);
+							stift.Dispose();
 						}
 					}
 					int u ;
@@ -292,6 +311,7 @@ namespace suggestion1 {
 						Pen stift = new Pen(Color.Yellow, 3);
 						Grafik.DrawLine(stift, (int)(Breite / 5.12), u, (int)(Breite / 1.28), u);
 						Thread.Sleep(50);
+						stift.Dispose();
 					}
 					int k1 ;
 					for (k1 = (int)(Breite / 2.05); k1 <= (int)(Breite / 1.86 + 30); k1 += 10) {
@@ -299,6 +319,7 @@ namespace suggestion1 {
 						Pen stift = new Pen(Color.Yellow, 3);
 						Grafik.DrawLine(stift, (int)(Breite / 5.12), k1, (int)(Breite / 1.28), k1);
 						Thread.Sleep(50);
+						stift.Dispose();
 					}
 					int m;
 					for (m = (int)(Höhe / 20.60); m <= (int)(Höhe / 5.60); m += 8) {
@@ -306,6 +327,7 @@ namespace suggestion1 {
 						Pen stift = new Pen(Color.Red, 3);
 						Grafik.DrawLine(stift, m, (int)(Höhe / 3.16), m, (int)(Höhe / 1.54));
 						Thread.Sleep(50);
+						stift.Dispose();
 					}
 					int n;
 					for (n = (int)(Breite / 1.13); n <= (int)(Breite / 1.04); n += 8) {
@@ -313,6 +335,7 @@ namespace suggestion1 {
 						Pen stift = new Pen(Color.Red, 3);
 						Grafik.DrawLine(stift, n, (int)(Höhe / 3.16), n, (int)(Höhe / 1.54));
 						Thread.Sleep(50);
+						stift.Dispose();
 					}
 							System.Threading.Thread.Sleep(100);
 				}
@@ -358,6 +381,7 @@ namespace suggestion1 {
 				System.Threading.Thread.Sleep(100);
 				Grafik.Clear(BackColor);
 				Grafik.Dispose();
+				stift.Dispose();
 			} catch {
 			}
 	}
@@ -496,6 +520,7 @@ namespace suggestion1 {
 			System.Threading.Thread.Sleep(100);
 			Grafik.Clear(BackColor);
 			Grafik.Dispose();
+			stift.Dispose();
 			} catch {
 			}
 		}
@@ -579,6 +604,7 @@ namespace suggestion1 {
 			System.Threading.Thread.Sleep(100);
 			Grafik.Clear(BackColor);
 			Grafik.Dispose();
+			stift.Dispose();
 	
 			} catch {
 			}

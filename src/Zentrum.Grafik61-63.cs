@@ -149,6 +149,10 @@ namespace suggestion1
                 System.Threading.Thread.Sleep(100);
                 zeichnung.Clear(this.BackColor);
                 zeichnung.Dispose();
+                red.Dispose();
+                yellow.Dispose();
+                blue.Dispose();
+                maroon.Dispose();
             }
             catch { }
 
@@ -262,6 +266,7 @@ namespace suggestion1
                 System.Threading.Thread.Sleep(100);
                 zeichnung.Clear(this.BackColor);
                 zeichnung.Dispose();
+                red.Dispose();
             }
             catch { }
 
@@ -448,6 +453,7 @@ namespace suggestion1
                 System.Threading.Thread.Sleep(100);
                 zeichnung.Clear(this.BackColor);
                 zeichnung.Dispose();
+                red.Dispose();
             }
             catch { }
 

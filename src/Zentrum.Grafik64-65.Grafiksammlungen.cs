@@ -76,6 +76,7 @@ namespace suggestion1 {
             Grafik64.DrawRectangle(feder11, (int)xrundenradius, (int)yrundenradius, (int)breite, (int)hoehe);
             Grafik64.FillRectangle(new SolidBrush(farbe), (int)xrundenradius, (int)yrundenradius, (int)breite, (int)hoehe);
             System.Threading.Thread.Sleep(20);
+            feder11.Dispose();
           }
 
           for (zee = 200; zee <= 310; zee += 5) {
@@ -222,6 +223,7 @@ namespace suggestion1 {
 
             Grafik64.DrawRectangle(feder16, (int)xrundenradius, (int)yrundenradius, (int)breite, (int)hoehe);
             System.Threading.Thread.Sleep(20);
+            feder16.Dispose();
           }
           yrundenradius = 1;
           for (; yrundenradius <= c; yrundenradius++) {

@@ -26,6 +26,8 @@ namespace suggestion1
                         farbe = System.Drawing.Color.FromArgb(zufallszahl.Next(1, 256), zufallszahl.Next(1, 256), zufallszahl.Next(1, 256));
                         grafik.DrawEllipse(farbekreis, (int)innenkreisx, (int)innenkreisy, 60, 60);
                         System.Threading.Thread.Sleep(5);
+                        farbekreis1.Dispose();
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -38,6 +40,8 @@ namespace suggestion1
                         farbe = System.Drawing.Color.FromArgb(zufallszahl.Next(1, 256), zufallszahl.Next(1, 256), zufallszahl.Next(1, 256));
                         grafik.DrawEllipse(farbekreis, (int)mittelkreisx, (int)mittelkreisy, 60, 60);
                         System.Threading.Thread.Sleep(5);
+                        farbekreis1.Dispose();
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -50,6 +54,8 @@ namespace suggestion1
                         farbe = System.Drawing.Color.FromArgb(zufallszahl.Next(1, 256), zufallszahl.Next(1, 256), zufallszahl.Next(1, 256));
                         grafik.DrawEllipse(farbekreis, (int)aussenkreisx, (int)aussenkreisy, 40, 40);
                         System.Threading.Thread.Sleep(5);
+                        farbekreis1.Dispose();
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -62,6 +68,8 @@ namespace suggestion1
                         farbe = System.Drawing.Color.FromArgb(zufallszahl.Next(1, 256), zufallszahl.Next(1, 256), zufallszahl.Next(1, 256));
                         grafik.DrawEllipse(farbekreis, (int)aussenkreisx, (int)aussenkreisy, 40, 40);
                         System.Threading.Thread.Sleep(5);
+                        farbekreis1.Dispose();
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -72,6 +80,7 @@ namespace suggestion1
                         kleinaussenkreisy = (Size.Height / 4 - y / 61.7) / 2 + 30 * System.Math.Sin(c);
                         grafik.DrawEllipse(farbekreis, (int)kleinaussenkreisx, (int)kleinaussenkreisy, 30, 30);
                         System.Threading.Thread.Sleep(5);
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -82,6 +91,7 @@ namespace suggestion1
                         kleinaussenkreisy = ((y - y / 1.92) / 4) + 30 * System.Math.Sin(c);
                         grafik.DrawEllipse(farbekreis, (int)kleinaussenkreisx, (int)kleinaussenkreisy, 30, 30);
                         System.Threading.Thread.Sleep(5);
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -92,6 +102,7 @@ namespace suggestion1
                         kleinaussenkreisy = ((y / 4) * 3) + y / 20.5 + 30 * System.Math.Sin(c);
                         grafik.DrawEllipse(farbekreis, (int)kleinaussenkreisx, (int)kleinaussenkreisy, 30, 30);
                         System.Threading.Thread.Sleep(5);
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -102,6 +113,7 @@ namespace suggestion1
                         kleinaussenkreisy = ((y + y / 12.34) / 4 * 3) + 30 * System.Math.Sin(c);
                         grafik.DrawEllipse(farbekreis, (int)kleinaussenkreisx, (int)kleinaussenkreisy, 30, 30);
                         System.Threading.Thread.Sleep(5);
+                        farbekreis.Dispose();
                     }
                 }
                 System.Threading.Thread.Sleep(100);
@@ -135,6 +147,8 @@ namespace suggestion1
                         farbe = System.Drawing.Color.FromArgb(zufallszahl.Next(1, 256), zufallszahl.Next(1, 256), zufallszahl.Next(1, 256));
                         grafik.DrawEllipse(farbekreis, (int)innenkreisx, (int)innenkreisy, 60, 60);
                         System.Threading.Thread.Sleep(10);
+                        farbekreis1.Dispose();
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -147,6 +161,8 @@ namespace suggestion1
                         farbe = System.Drawing.Color.FromArgb(zufallszahl.Next(1, 256), zufallszahl.Next(1, 256), zufallszahl.Next(1, 256));
                         grafik.DrawEllipse(farbekreis, (int)mittelkreisx, (int)mittelkreisy, 60, 60);
                         System.Threading.Thread.Sleep(10);
+                        farbekreis1.Dispose();
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -159,6 +175,8 @@ namespace suggestion1
                         farbe = System.Drawing.Color.FromArgb(zufallszahl.Next(1, 256), zufallszahl.Next(1, 256), zufallszahl.Next(1, 256));
                         grafik.DrawEllipse(farbekreis, (int)aussenkreisx, (int)aussenkreisy, 40, 40);
                         System.Threading.Thread.Sleep(10);
+                        farbekreis1.Dispose();
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -171,6 +189,8 @@ namespace suggestion1
                         farbe = System.Drawing.Color.FromArgb(zufallszahl.Next(1, 256), zufallszahl.Next(1, 256), zufallszahl.Next(1, 256));
                         grafik.DrawEllipse(farbekreis, (int)aussenkreisx, (int)aussenkreisy, 40, 40);
                         System.Threading.Thread.Sleep(10);
+                        farbekreis1.Dispose();
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -181,6 +201,7 @@ namespace suggestion1
                         kleinaussenkreisy = (Size.Height / 4 + y / 15.4) / 2 + 60 * System.Math.Sin(c);
                         grafik.DrawEllipse(farbekreis, (int)kleinaussenkreisx, (int)kleinaussenkreisy, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -191,6 +212,7 @@ namespace suggestion1
                         kleinaussenkreisy = (Size.Height / 4 + y / 15.4) / 2 + 25 * System.Math.Sin(c);
                         grafik.DrawEllipse(farbekreis, (int)kleinaussenkreisx, (int)kleinaussenkreisy, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -201,6 +223,7 @@ namespace suggestion1
                         kleinaussenkreisy = (y - y / 1.92) / 4 + 25 + 60 * System.Math.Sin(c);
                         grafik.DrawEllipse(farbekreis, (int)kleinaussenkreisx, (int)kleinaussenkreisy, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -211,6 +234,7 @@ namespace suggestion1
                         kleinaussenkreisy = (y - y / 1.92) / 4 + 25 + 25 * System.Math.Sin(c);
                         grafik.DrawEllipse(farbekreis, (int)kleinaussenkreisx, (int)kleinaussenkreisy, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -221,6 +245,7 @@ namespace suggestion1
                         kleinaussenkreisy = (y / 4) * 3 + y / 61.7 + 60 * System.Math.Sin(c);
                         grafik.DrawEllipse(farbekreis, (int)kleinaussenkreisx, (int)kleinaussenkreisy, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -231,6 +256,7 @@ namespace suggestion1
                         kleinaussenkreisy = (y / 4) * 3 + y / 61.7 + 25 * System.Math.Sin(c);
                         grafik.DrawEllipse(farbekreis, (int)kleinaussenkreisx, (int)kleinaussenkreisy, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -241,6 +267,7 @@ namespace suggestion1
                         kleinaussenkreisy = (y + y / 12.34) / 4 * 3 - 25 + 60 * System.Math.Sin(c);
                         grafik.DrawEllipse(farbekreis, (int)kleinaussenkreisx, (int)kleinaussenkreisy, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -251,6 +278,7 @@ namespace suggestion1
                         kleinaussenkreisy = (y + y / 12.34) / 4 * 3 - 25 + 25 * System.Math.Sin(c);
                         grafik.DrawEllipse(farbekreis, (int)kleinaussenkreisx, (int)kleinaussenkreisy, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        farbekreis.Dispose();
                     }
                 }
                 System.Threading.Thread.Sleep(100);
@@ -284,6 +312,8 @@ namespace suggestion1
                         farbe = System.Drawing.Color.FromArgb(zufallszahl.Next(1, 256), zufallszahl.Next(1, 256), zufallszahl.Next(1, 256));
                         grafik.DrawEllipse(farbekreis, (int)innenkreisx, (int)innenkreisy, 60, 60);
                         System.Threading.Thread.Sleep(5);
+                        farbekreis1.Dispose();
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -296,6 +326,8 @@ namespace suggestion1
                         farbe = System.Drawing.Color.FromArgb(zufallszahl.Next(1, 256), zufallszahl.Next(1, 256), zufallszahl.Next(1, 256));
                         grafik.DrawEllipse(farbekreis, (int)mittelkreisx, (int)mittelkreisy, 60, 60);
                         System.Threading.Thread.Sleep(5);
+                        farbekreis1.Dispose();
+                        farbekreis.Dispose();
                     }
                     for (int c = 0; c <= x; c += 70)
                     {
@@ -310,6 +342,8 @@ namespace suggestion1
                             aussenkreisy = (Size.Height - y / 11.2) / 2 + 60 * System.Math.Sin(z1);
                             farbe = System.Drawing.Color.FromArgb(zufallszahl.Next(1, 256), zufallszahl.Next(1, 256), zufallszahl.Next(1, 256));
                             grafik.DrawEllipse(farbekreis, (int)aussenkreisx, (int)aussenkreisy, 40, 40);
+                            farbekreis1.Dispose();
+                            farbekreis.Dispose();
                         }
                         for (int z2 = 1; z2 <= 180; z2++)
                         {
@@ -320,6 +354,7 @@ namespace suggestion1
                             aussenkreisy1 = (Size.Height - y / 11.2) / 2 + 30 * System.Math.Sin(z2);
                             farbe = System.Drawing.Color.FromArgb(zufallszahl.Next(1, 256), zufallszahl.Next(1, 256), zufallszahl.Next(1, 256));
                             grafik.DrawEllipse(farbekreis1, (int)aussenkreisx1, (int)aussenkreisy1, 40, 40);
+                            farbekreis1.Dispose();
                         }
                     }
                     for (int c = 0; c <= y; c += 45)
@@ -334,6 +369,7 @@ namespace suggestion1
                             innenkreisy = c + y / 20.56 * System.Math.Sin(z1);
                             farbe = System.Drawing.Color.FromArgb(zufallszahl.Next(1, 256), zufallszahl.Next(1, 256), zufallszahl.Next(1, 256));
                             grafik.DrawEllipse(farbekreis, (int)innenkreisx, (int)innenkreisy, 15, 15);
+                            farbekreis.Dispose();
                         }
                         for (int z2 = 1; z2 <= 180; z2++)
                         {
@@ -344,6 +380,7 @@ namespace suggestion1
                             aussenkreisy1 = c + y / 20.56 * System.Math.Sin(z2);
                             farbe = System.Drawing.Color.FromArgb(zufallszahl.Next(1, 256), zufallszahl.Next(1, 256), zufallszahl.Next(1, 256));
                             grafik.DrawEllipse(farbekreis1, (int)aussenkreisx1, (int)aussenkreisy1, 40, 40);
+                            farbekreis1.Dispose();
                         }
                     }
                     for (int c = 1; c <= 180; c++)
@@ -355,6 +392,7 @@ namespace suggestion1
                         kleinaussenkreisy = (Size.Height / 4 + y / 15.42) / 2 + 60 * System.Math.Sin(c);
                         grafik.DrawEllipse(farbekreis, (int)kleinaussenkreisx, (int)kleinaussenkreisy, 30, 30);
                         System.Threading.Thread.Sleep(5);
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -365,6 +403,7 @@ namespace suggestion1
                         kleinaussenkreisy = (Size.Height / 4 + y / 15.42) / 2 + 25 * System.Math.Sin(c);
                         grafik.DrawEllipse(farbekreis, (int)kleinaussenkreisx, (int)kleinaussenkreisy, 30, 30);
                         System.Threading.Thread.Sleep(5);
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -375,6 +414,7 @@ namespace suggestion1
                         kleinaussenkreisy = (y - y / 1.92) / 4 + 25 + 60 * System.Math.Sin(c);
                         grafik.DrawEllipse(farbekreis, (int)kleinaussenkreisx, (int)kleinaussenkreisy, 30, 30);
                         System.Threading.Thread.Sleep(5);
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -385,6 +425,7 @@ namespace suggestion1
                         kleinaussenkreisy = (y - y / 1.92) / 4 + 25 + 25 * System.Math.Sin(c);
                         grafik.DrawEllipse(farbekreis, (int)kleinaussenkreisx, (int)kleinaussenkreisy, 30, 30);
                         System.Threading.Thread.Sleep(5);
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -395,6 +436,7 @@ namespace suggestion1
                         kleinaussenkreisy = (y / 4) * 3 + y / 55.0 + 60 * System.Math.Sin(c);
                         grafik.DrawEllipse(farbekreis, (int)kleinaussenkreisx, (int)kleinaussenkreisy, 30, 30);
                         System.Threading.Thread.Sleep(5);
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -405,6 +447,7 @@ namespace suggestion1
                         kleinaussenkreisy = (y / 4) * 3 + y / 55.0 + 25 * System.Math.Sin(c);
                         grafik.DrawEllipse(farbekreis, (int)kleinaussenkreisx, (int)kleinaussenkreisy, 30, 30);
                         System.Threading.Thread.Sleep(5);
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -415,6 +458,7 @@ namespace suggestion1
                         kleinaussenkreisy = (y + y / 12.34) / 4 * 3 - 25 + 60 * System.Math.Sin(c);
                         grafik.DrawEllipse(farbekreis, (int)kleinaussenkreisx, (int)kleinaussenkreisy, 30, 30);
                         System.Threading.Thread.Sleep(5);
+                        farbekreis.Dispose();
                     }
                     for (int c = 1; c <= 180; c++)
                     {
@@ -425,6 +469,7 @@ namespace suggestion1
                         kleinaussenkreisy = (y + 50) / 4 * 3 - 25 + 25 * System.Math.Sin(c);
                         grafik.DrawEllipse(farbekreis, (int)kleinaussenkreisx, (int)kleinaussenkreisy, 30, 30);
                         System.Threading.Thread.Sleep(5);
+                        farbekreis.Dispose();
                     }
                 }
                 System.Threading.Thread.Sleep(100);

@@ -56,6 +56,12 @@ namespace suggestion1
                         farbe = Color.FromArgb(zufallszahl.Next(1, 256), zufallszahl.Next(1, 256), zufallszahl.Next(1, 256));
                         g.FillRectangle(new SolidBrush(farbe), (int)hx, (int)hy, (int)hx2, (int)hy2);
                         System.Threading.Thread.Sleep(50);
+                        stift10.Dispose();
+                        stift11.Dispose();
+                        stift12.Dispose();
+                        stift14.Dispose();
+                        stift15.Dispose();
+                        stift16.Dispose();
                     }
                     System.Threading.Thread.Sleep(100);
                     
@@ -73,6 +79,7 @@ namespace suggestion1
 
                         g.DrawEllipse(P1, (int)x, (int)y, 60, 60);
                         System.Threading.Thread.Sleep(10);
+                        P1.Dispose();
 
 
                     }
@@ -90,6 +97,7 @@ namespace suggestion1
 
                         g.DrawEllipse(P1, (int)x, (int)y, 60, 60);
                         System.Threading.Thread.Sleep(10);
+                        P1.Dispose();
 
 
                     }
@@ -107,6 +115,7 @@ namespace suggestion1
 
                         g.DrawEllipse(P1, (int)x, (int)y, 40, 40);
                         System.Threading.Thread.Sleep(10);
+                        P1.Dispose();
 
 
                     }
@@ -124,6 +133,7 @@ namespace suggestion1
 
                         g.DrawEllipse(P1, (int)x, (int)y, 40, 40);
                         System.Threading.Thread.Sleep(10);
+                        P1.Dispose();
 
 
                     }
@@ -139,6 +149,7 @@ namespace suggestion1
 
                         g.DrawEllipse(P1, (int)x, (int)y, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        P1.Dispose();
 
 
                     }
@@ -153,6 +164,7 @@ namespace suggestion1
                         y = (bildhöhe - bildhöhe / 1.92) / 4 + 30 * Math.Sin(zeit);
                         g.DrawEllipse(P1, (int)x, (int)y, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        P1.Dispose();
 
 
                     }
@@ -167,6 +179,7 @@ namespace suggestion1
                         y = ((bildhöhe / 4) * 3 + 30) + 30 * Math.Sin(zeit);
                         g.DrawEllipse(P1, (int)x, (int)y, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        P1.Dispose();
 
 
                     }
@@ -181,6 +194,7 @@ namespace suggestion1
                         y = ((bildhöhe + 50) / 4 * 3) + 30 * Math.Sin(zeit);
                         g.DrawEllipse(P1, (int)x, (int)y, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        P1.Dispose();
 
 
                     }
@@ -189,6 +203,7 @@ namespace suggestion1
                 System.Threading.Thread.Sleep(100);
                 g.Clear(this.BackColor);
                 g.Dispose();
+                stift1.Dispose();
             }
             catch
             {
@@ -246,6 +261,12 @@ namespace suggestion1
                         farbe = Color.FromArgb(zufallszahl.Next(1, 256), zufallszahl.Next(1, 256), zufallszahl.Next(1, 256));
                         g.FillRectangle(new SolidBrush(farbe), (int)hx, (int)hy, (int)hx2, (int)hy2);
                         System.Threading.Thread.Sleep(100);
+                        stift10.Dispose();
+                        stift11.Dispose();
+                        stift12.Dispose();
+                        stift14.Dispose();
+                        stift15.Dispose();
+                        stift16.Dispose();
                     }
 
                     System.Threading.Thread.Sleep(20);
@@ -264,6 +285,7 @@ namespace suggestion1
 
                         g.DrawRectangle(P1, (int)x, (int)y, 60, 60);
                         System.Threading.Thread.Sleep(10);
+                        P1.Dispose();
 
 
                     }
@@ -281,6 +303,7 @@ namespace suggestion1
 
                         g.DrawRectangle(P1, (int)x, (int)y, 60, 60);
                         System.Threading.Thread.Sleep(20);
+                        P1.Dispose();
 
 
                     }
@@ -298,6 +321,7 @@ namespace suggestion1
 
                         g.DrawRectangle(P1, (int)x, (int)y, 40, 40);
                         System.Threading.Thread.Sleep(20);
+                        P1.Dispose();
 
 
                     }
@@ -315,6 +339,7 @@ namespace suggestion1
 
                         g.DrawRectangle(P1, (int)x, (int)y, 40, 40);
                         System.Threading.Thread.Sleep(20);
+                        P1.Dispose();
 
 
                     }
@@ -335,6 +360,7 @@ namespace suggestion1
 
                             g.DrawRectangle(P1, (int)x, (int)y, 40, 40);
                             System.Threading.Thread.Sleep(10);
+                            P1.Dispose();
 
 
                         }
@@ -351,6 +377,7 @@ namespace suggestion1
                             farbe = Color.FromArgb(zufallszahl.Next(1, 256), zufallszahl.Next(1, 256), zufallszahl.Next(1, 256));
                             g.DrawRectangle(P1, (int)x, (int)y, 40, 40);
                             System.Threading.Thread.Sleep(10);
+                            P1.Dispose();
 
 
                         }
@@ -359,6 +386,7 @@ namespace suggestion1
                 System.Threading.Thread.Sleep(100);
                 g.Clear(this.BackColor);
                 g.Dispose();
+                stift1.Dispose();
             }
             catch
             {
@@ -398,6 +426,7 @@ namespace suggestion1
 
                         g.DrawRectangle(P1, (int)hx, (int)hy, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        P1.Dispose();
 
 
                     }
@@ -409,6 +438,7 @@ namespace suggestion1
                         hy = (bildhöhe - bildhöhe / 1.92) / 4 + 30 * Math.Sin(zeit);
                         g.DrawRectangle(P1, (int)hx, (int)hy, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        P1.Dispose();
 
 
                     }
@@ -420,6 +450,7 @@ namespace suggestion1
                         hy = ((bildhöhe / 4) * 3 + bildhöhe / 20.56) + 30 * Math.Sin(zeit);
                         g.DrawRectangle(P1, (int)hx, (int)hy, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        P1.Dispose();
 
 
                     }
@@ -433,6 +464,7 @@ namespace suggestion1
                         hy = (bildhöhe + bildhöhe / 12.34) / 4 * 3 + 30 * Math.Sin(zeit);
                         g.DrawRectangle(P1, (int)hx, (int)hy, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        P1.Dispose();
 
 
                     }
@@ -449,6 +481,8 @@ namespace suggestion1
 
                         g.DrawEllipse(P2, (int)hx, (int)hy, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        P1.Dispose();
+                        P2.Dispose();
 
 
                     }
@@ -463,6 +497,7 @@ namespace suggestion1
 
                         g.DrawEllipse(P1, (int)hx, (int)hy, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        P1.Dispose();
 
 
                     }
@@ -476,6 +511,7 @@ namespace suggestion1
 
                         g.DrawEllipse(P1, (int)hx, (int)hy, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        P1.Dispose();
 
 
                     }
@@ -488,6 +524,7 @@ namespace suggestion1
                         hy = (Size.Height - bildhöhe / 61.7) / 2 + 30 * Math.Sin(zeit);
                         g.DrawEllipse(P1, (int)hx, (int)hy, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        P1.Dispose();
 
 
                     }
@@ -542,6 +579,10 @@ namespace suggestion1
 
                         g.DrawEllipse(P4, (int)hx, (int)hy, 30, 30);
                         System.Threading.Thread.Sleep(20);
+                        P2.Dispose();
+                        P1.Dispose();
+                        P3.Dispose();
+                        P4.Dispose();
 
 
 
@@ -599,6 +640,7 @@ namespace suggestion1
 
                         g.DrawRectangle(P5, (int)hx, (int)hy, 30, 30);
                             System.Threading.Thread.Sleep(5);
+                        P5.Dispose();
                         }
 
                     }
@@ -660,6 +702,10 @@ namespace suggestion1
                 System.Threading.Thread.Sleep(100);
                 g.Clear(this.BackColor);
                 g.Dispose();
+                P1.Dispose();
+                P2.Dispose();
+                P3.Dispose();
+                P4.Dispose();
             }
             catch
             {

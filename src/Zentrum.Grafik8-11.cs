@@ -50,6 +50,10 @@ namespace suggestion1
 
 						double x1 = (double)(Size.Width - br / 41d) / 2 + 40 * Math.Cos (i);
 						double y1 = (double)(Size.Height - hö / 61.7) / 2 + 40 * Math.Sin (i);
+						zw0.Dispose();
+						zw1.Dispose();
+						zw2.Dispose();
+						zw3.Dispose();
 					}
 
 					for (int i = 1; i <= 180; i++) {
@@ -103,6 +107,11 @@ namespace suggestion1
 						gr.DrawRectangle (zw2, (int)x2, (int)y2, 30, 480);
 
 						Thread.Sleep (10);
+						zw0.Dispose();
+						zw1.Dispose();
+						zw2.Dispose();
+						zw3.Dispose();
+						zw4.Dispose();
 
 
 					}
@@ -147,6 +156,7 @@ namespace suggestion1
 
 
 						Thread.Sleep (10);
+						zw0.Dispose();
 
 
 
@@ -190,6 +200,7 @@ namespace suggestion1
 
 
 						Thread.Sleep (10);
+						zw0.Dispose();
 
 
 					}
@@ -216,6 +227,7 @@ namespace suggestion1
 						gr.DrawEllipse (zw0, (int)xc, (int)yc, 30, 30);
 
 						Thread.Sleep (10);
+						zw0.Dispose();
 
 
 					}
@@ -244,6 +256,7 @@ namespace suggestion1
 						gr.DrawEllipse (zw0, (int)xd, (int)yd, 30, 30);
 
 						Thread.Sleep (10);
+						zw0.Dispose();
 
 
 					}
@@ -278,6 +291,7 @@ namespace suggestion1
 						gr.DrawEllipse (zw0, (int)x8, (int)y8, 60, 40);
 
 						Thread.Sleep (20);
+						zw0.Dispose();
 
 
 
@@ -320,6 +334,7 @@ namespace suggestion1
 							gr.DrawEllipse (zw0, (int)x8, (int)y8, 60, 40);
 
 							Thread.Sleep (5);
+							zw0.Dispose();
 
 
 
@@ -366,6 +381,7 @@ namespace suggestion1
 
 
 							Thread.Sleep (5);
+							zw0.Dispose();
 
 
 						}
@@ -580,6 +596,7 @@ namespace suggestion1
 
 
 						Thread.Sleep (10);
+						zw0.Dispose();
 
 
 					}
@@ -625,6 +642,7 @@ namespace suggestion1
 
 
 						Thread.Sleep (10);
+						zw0.Dispose();
 
 
 
@@ -673,6 +691,7 @@ namespace suggestion1
 
 
 						Thread.Sleep (10);
+						zw1.Dispose();
 
 
 
@@ -718,6 +737,7 @@ namespace suggestion1
 
 
 						Thread.Sleep (10);
+						zw2.Dispose();
 
 
 					}
@@ -755,6 +775,7 @@ namespace suggestion1
 
 
 						Thread.Sleep (10);
+						zw3.Dispose();
 
 
 					}
@@ -790,6 +811,7 @@ namespace suggestion1
 
 
 						Thread.Sleep (10);
+						zw0.Dispose();
 
 
 					}
@@ -813,6 +835,9 @@ namespace suggestion1
 
 				gr.Clear (this.BackColor);
 				gr.Dispose();
+				bl0.Dispose();
+				bl1.Dispose();
+				bl2.Dispose();
 
 			}
 
@@ -879,6 +904,8 @@ namespace suggestion1
 
 
 						Thread.Sleep (10);
+						zw0.Dispose();
+						zw1.Dispose();
 					}
 
 
@@ -916,6 +943,8 @@ namespace suggestion1
 
 
 						Thread.Sleep (10);
+						zw0.Dispose();
+						zw1.Dispose();
 
 
 
@@ -955,6 +984,8 @@ namespace suggestion1
 
 
 						Thread.Sleep (10);
+						zw0.Dispose();
+						zw1.Dispose();
 					}
 
 
@@ -996,6 +1027,7 @@ namespace suggestion1
 
 
 						Thread.Sleep (10);
+						zw1.Dispose();
 
 
 
@@ -1160,6 +1192,7 @@ namespace suggestion1
 						gr.DrawEllipse (zw0, (int)xc, (int)yc, 30, 30);
 
 						Thread.Sleep (10);
+						zw0.Dispose();
 
 
 					}
@@ -1189,6 +1222,7 @@ namespace suggestion1
 
 
 						Thread.Sleep (10);
+						zw0.Dispose();
 
 
 					}
@@ -1225,6 +1259,7 @@ namespace suggestion1
 
 
 						Thread.Sleep (10);
+						zw0.Dispose();
 
 
 					}
@@ -1259,6 +1294,7 @@ namespace suggestion1
 
 
 						Thread.Sleep (10);
+						zw0.Dispose();
 
 
 					}
@@ -1297,6 +1333,7 @@ namespace suggestion1
 						gr.DrawEllipse (zw0, (int)xc, (int)yc, 30, 30);
 
 						Thread.Sleep (10);
+						zw0.Dispose();
 
 
 					}
@@ -1327,6 +1364,7 @@ namespace suggestion1
 
 
 						Thread.Sleep (10);
+						zw0.Dispose();
 
 
 					}
@@ -1361,6 +1399,7 @@ namespace suggestion1
 						gr.DrawEllipse (zw0, (int)xc, (int)yc, 30, 30);
 
 						Thread.Sleep (10);
+						zw0.Dispose();
 
 
 					}
@@ -1392,6 +1431,7 @@ namespace suggestion1
 
 
 						Thread.Sleep (10);
+						zw0.Dispose();
 
 
 					}
@@ -1629,6 +1669,8 @@ namespace suggestion1
 
 				gr.Clear (this.BackColor);
 				gr.Dispose();
+				bl2.Dispose();
+				bl3.Dispose();
 
 
 
