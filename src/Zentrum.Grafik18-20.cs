@@ -333,7 +333,7 @@ namespace suggestion1
 					mygraphics.Dispose();
 					mygraphics = this.CreateGraphics();
 					double x = 0;
-					for (i = 0; i <= 4; i++)
+					for (int j = 0; j <= 4; j++)
 					{
 						Application.DoEvents();
 						zufallsFarbe = Color.FromArgb(zufallsgenerator.Next(1, 256), zufallsgenerator.Next(1, 256), zufallsgenerator.Next(1, 256));

@@ -156,9 +156,9 @@ namespace suggestion1
                             ox = 1 + j + breite / 10.25;
                             oy = 1 + j + (hoehe / 30.85);
                             ax = (breite - j * 2) - breite / 4.76;
+                            ay = hoehe - j * 2 - 60;
                             farbe = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
                             malflaeche.FillRectangle(new SolidBrush(farbe), (int)ox, (int)oy, (int)ax, (int)ay);
-                            ay = hoehe - j * 2 - 60;
 
 
                             malflaeche.DrawRectangle(stift, (int)ox, (int)oy, (int)ax, (int)ay);

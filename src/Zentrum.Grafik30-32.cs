@@ -369,7 +369,7 @@ namespace suggestion1
                         Pen p1211 = new Pen(System.Drawing.Color.Maroon, 1);
                         Pen p1311 = new Pen(System.Drawing.Color.MediumTurquoise, 1);
                         double x12 = 1 + n - (x / 5.12); double y12 = 1 + n - (y / 3.52); double x22 = x / 2 - n * 2 + (x / 2.62); y22 = y - n * 2 + (y / 10.28);
-                        ColorBrush32 = Color.FromArgb(rnd32.Next(1, 256), rnd32.Next(1, 256), rnd32.Next(1, 256), 20);
+                        ColorBrush32 = Color.FromArgb(20, rnd32.Next(1, 256), rnd32.Next(1, 256), rnd32.Next(1, 256));
                         g.FillRectangle(new SolidBrush(ColorBrush32), (int)x12, (int)y12, (int)x22, (int)y22);
                         Thread.Sleep(20);
                         p811.Dispose();
@@ -391,7 +391,7 @@ namespace suggestion1
                         Pen p1211 = new Pen(System.Drawing.Color.Maroon, 3);
                         Pen p1311 = new Pen(System.Drawing.Color.MediumTurquoise, 1);
                         double x12 = 1 + n - (x / 1.83) + x - (x / 6) + 14; double y12 = 1 + n - (y / 3.52); double x22 = x / 2 - n * 2 + (x / 2.62); y22 = y - n * 2 + (y / 10.28);
-                        ColorBrush32 = Color.FromArgb(rnd32.Next(1, 256), rnd32.Next(1, 256), rnd32.Next(1, 256), 20);
+                        ColorBrush32 = Color.FromArgb(20, rnd32.Next(1, 256), rnd32.Next(1, 256), rnd32.Next(1, 256));
                         g.FillRectangle(new SolidBrush(ColorBrush32), (int)x12, (int)y12, (int)x22, (int)y22);
                         Thread.Sleep(20);
                         p811.Dispose();
@@ -413,7 +413,7 @@ namespace suggestion1
                         Pen p1211 = new Pen(System.Drawing.Color.Maroon, 3);
                         Pen p1311 = new Pen(System.Drawing.Color.MediumTurquoise, 3);
                         double x12 = 1 + n - (x / 5.12); double y12 = 1 + n - (y / 3.52) + y - (y / 2) + ((y / 7) - 9) - (y / 6.17); double x22 = x / 2 - n * 2 + (x / 2.62); y22 = y - n * 2 + (y / 15.42);
-                        ColorBrush32 = Color.FromArgb(rnd32.Next(1, 256), rnd32.Next(1, 256), rnd32.Next(1, 256), 20);
+                        ColorBrush32 = Color.FromArgb(20, rnd32.Next(1, 256), rnd32.Next(1, 256), rnd32.Next(1, 256));
                         g.FillRectangle(new SolidBrush(ColorBrush32), (int)x12, (int)y12, (int)x22, (int)y22);
                         Thread.Sleep(20);
                         p811.Dispose();
@@ -435,7 +435,7 @@ namespace suggestion1
                         Pen p1211 = new Pen(System.Drawing.Color.Maroon, 3);
                         Pen p1311 = new Pen(System.Drawing.Color.MediumTurquoise, 3);
                         double x12 = 1 + n - (x / 1.83) + x - (x / 6) + (x / 73.21); double y12 = 1 + n - (y / 3.52) + y - (y / 2) + ((y / 7) - (y / 5.66)); double x22 = x / 2 - n * 2 + (x / 2.62); y22 = y - n * 2 + (y / 15.42);
-                        ColorBrush32 = Color.FromArgb(rnd32.Next(1, 256), rnd32.Next(1, 256), rnd32.Next(1, 256), 20);
+                        ColorBrush32 = Color.FromArgb(20, rnd32.Next(1, 256), rnd32.Next(1, 256), rnd32.Next(1, 256));
                         g.FillRectangle(new SolidBrush(ColorBrush32), (int)x12, (int)y12, (int)x22, (int)y22);
                         Thread.Sleep(20);
                         p811.Dispose();
