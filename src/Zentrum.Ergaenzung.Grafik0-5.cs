@@ -463,6 +463,13 @@ namespace suggestion1
                         zGraf.DrawRectangle(mpen2, mx2, mx3, mx3ax, mx3b);
 
                         System.Threading.Thread.Sleep(50);
+                        if (mpen2 != mpen3) mpen3.Dispose();
+                        if (mpen2 != mpen4) mpen4.Dispose();
+                        if (mpen2 != mpen5) mpen5.Dispose();
+                        if (mpen2 != mpen6) mpen6.Dispose();
+                        if (mpen2 != mpen7) mpen7.Dispose();
+                        if (mpen2 != mpen8) mpen8.Dispose();
+                        if (mpen2 != mpen9) mpen9.Dispose();
                     }
 
 
@@ -485,6 +492,7 @@ namespace suggestion1
 
                 }
                 zGraf.Dispose();
+                mpen.Dispose();
             }
             catch
             {
@@ -597,6 +605,12 @@ namespace suggestion1
                             mx3b = heigt - mx * 2 - heigt / 10;
                             zGraf.DrawRectangle(mpen, mx2, mx3, mx3a, mx3b);
                             System.Threading.Thread.Sleep(20);
+                            if (mpen != mpen2) mpen2.Dispose();
+                            if (mpen != mpen3) mpen3.Dispose();
+                            if (mpen != mpen4) mpen4.Dispose();
+                            if (mpen != mpen5) mpen5.Dispose();
+                            if (mpen != mpen6) mpen6.Dispose();
+                            if (mpen != mpen7) mpen7.Dispose();
                         }
                         mzahl3++;
                     }
@@ -661,6 +675,12 @@ namespace suggestion1
                             }
 
                             System.Threading.Thread.Sleep(10);
+                            mpen21.Dispose();
+                            mpen31.Dispose();
+                            mpen41.Dispose();
+                            mpen51.Dispose();
+                            mpen61.Dispose();
+                            mpen7.Dispose();
                         }
                         mzahl3++;
                     }
@@ -724,6 +744,12 @@ namespace suggestion1
                             }
 
                             System.Threading.Thread.Sleep(10);
+                            mpen22.Dispose();
+                            mpen32.Dispose();
+                            mpen42.Dispose();
+                            mpen52.Dispose();
+                            mpen62.Dispose();
+                            mpen72.Dispose();
                         }
                         mzahl3++;
                     }
@@ -828,6 +854,12 @@ namespace suggestion1
                         mx3b = heigt - mx * 2 - heigt / 10;
                         zGraf.DrawRectangle(mpen, mx2, mx3, mx3a, mx3b);
                         System.Threading.Thread.Sleep(20);
+                        if (mpen != mpen2) mpen2.Dispose();
+                        if (mpen != mpen3) mpen3.Dispose();
+                        if (mpen != mpen4) mpen4.Dispose();
+                        if (mpen != mpen5) mpen5.Dispose();
+                        if (mpen != mpen6) mpen6.Dispose();
+                        if (mpen != mpen7) mpen7.Dispose();
                     }
                     System.Threading.Thread.Sleep(20);
 
@@ -900,6 +932,12 @@ namespace suggestion1
                         mfarbe = System.Drawing.Color.FromArgb(zrandom.Next(1, 256), zrandom.Next(1, 256), zrandom.Next(1, 256));
                         zGraf.FillRectangle(new System.Drawing.SolidBrush(mfarbe), mx2, mx3, mx3a, mx3b);
                         System.Threading.Thread.Sleep(100);
+                        mpen2.Dispose();
+                        mpen3.Dispose();
+                        mpen4.Dispose();
+                        mpen5.Dispose();
+                        mpen6.Dispose();
+                        mpen7.Dispose();
                     }
                     System.Threading.Thread.Sleep(100);
 
@@ -1020,6 +1058,13 @@ namespace suggestion1
                         mx3b = heigt - mx * 2 - heigt / 10;
                         zGraf.DrawRectangle(mpen, mx2, mx3, mx3a, mx3b);
                         System.Threading.Thread.Sleep(20);
+                        if (mpen != mpen1) mpen1.Dispose();
+                        if (mpen != mpen2) mpen2.Dispose();
+                        if (mpen != mpen3) mpen3.Dispose();
+                        if (mpen != mpen4) mpen4.Dispose();
+                        if (mpen != mpen5) mpen5.Dispose();
+                        if (mpen != mpen6) mpen6.Dispose();
+                        if (mpen != mpen7) mpen7.Dispose();
                     }
 
 

@@ -236,6 +236,12 @@ namespace suggestion1
 						g.DrawLine(Stift1,(int)((int)w1-(int)w1/7.74),(int)((int)h1+(int)h1/6.85)/4*3,(int)a4,(int)b4);
 						Thread.Sleep(10);
 					}
+					Stift2.Dispose();
+					Stift3.Dispose();
+					Stift4.Dispose();
+					Stift5.Dispose();
+					Stift6.Dispose();
+					Stift7.Dispose();
 					
 				}
 				Thread.Sleep(100);
@@ -382,6 +388,9 @@ namespace suggestion1
 							
 						}
 						Thread.Sleep(100);
+						Stift2.Dispose();
+						Stift3.Dispose();
+						Stift4.Dispose();
 					}
 				}	
 				Thread.Sleep(100);

@@ -143,6 +143,17 @@ namespace suggestion1
                         g2.DrawEllipse(roterStift, (int)((w / 2) - (w / 2.32) - (k2 / 16)), (int)((h / 2) + (h / 24.68) - (k2 / 2)), (int)((w / 2) - (k2 / 2 + w / 20.5)), k2);
                         g2.DrawEllipse(roterStift, (w / 2) - 10 + (k2 / 2), (int)((h / 2) + 25 - (k2 / 2)), (w / 2) - (k2 / 2 + 50), k2);
                         System.Threading.Thread.Sleep(10);
+                        if (roterStift != roterStift1) roterStift1.Dispose();
+                        if (roterStift != blauerStift) blauerStift.Dispose();
+                        if (roterStift != rosaStift) rosaStift.Dispose();
+                        if (roterStift != drehStift) drehStift.Dispose();
+                        if (roterStift != rotStift2) rotStift2.Dispose();
+                        if (roterStift != pinkStift) pinkStift.Dispose();
+                        if (roterStift != goldStift) goldStift.Dispose();
+                        if (roterStift != teaStift) teaStift.Dispose();
+                        if (roterStift != hotStift) hotStift.Dispose();
+                        if (roterStift != taubenStift) taubenStift.Dispose();
+                        milchStift.Dispose();
                     }
 
                     for (int k = 1; k <= 360; k += 20) //DrehKreis verkleinern DrahTrückweg
@@ -234,6 +245,16 @@ namespace suggestion1
 
                         System.Threading.Thread.Sleep(10);
                         milchStift2.Dispose();
+                        if (roterStift != roterStift3) roterStift3.Dispose();
+                        if (roterStift != blauerStift2) blauerStift2.Dispose();
+                        if (roterStift != rosaStift2) rosaStift2.Dispose();
+                        if (roterStift != drehStift2) drehStift2.Dispose();
+                        if (roterStift != rotStift3) rotStift3.Dispose();
+                        if (roterStift != pinkStift2) pinkStift2.Dispose();
+                        if (roterStift != goldStift2) goldStift2.Dispose();
+                        if (roterStift != teaStift2) teaStift2.Dispose();
+                        if (roterStift != hotStift2) hotStift2.Dispose();
+                        if (roterStift != taubenStift2) taubenStift2.Dispose();
 
 
 
@@ -319,6 +340,12 @@ namespace suggestion1
                     n = b - k * 2 - 60;
 
                     g2.DrawRectangle(blauerStift, s, x, y, n);
+                    roterStift1.Dispose();
+                    blauerStift.Dispose();
+                    rosaStift.Dispose();
+                    drehStift.Dispose();
+                    rotStift2.Dispose();
+                    pinkStift.Dispose();
                 }
 
                 System.Threading.Thread.Sleep(100);
@@ -406,6 +433,7 @@ namespace suggestion1
 
                 }
                 g2.Dispose();
+                roterStift.Dispose();
 
 
             }
@@ -628,6 +656,7 @@ namespace suggestion1
                 System.Threading.Thread.Sleep(100);
                 g2.Clear(BackColor);
                 g2.Dispose();
+                roterStift.Dispose();
 
             }
             catch { }

@@ -90,6 +90,12 @@ namespace suggestion1
 
 					g.FillRectangle(new SolidBrush(RandomColor), (int)(sx), (int)(sy), (int)(sw), (int)(sh));
 						Thread.Sleep(50);
+						if (p != p1) p1.Dispose();
+						if (p != p2) p2.Dispose();
+						if (p != p3) p3.Dispose();
+						if (p != p4) p4.Dispose();
+						if (p != p5) p5.Dispose();
+						if (p != p6) p6.Dispose();
 					}
 					Thread.Sleep(100);
 				}
@@ -245,6 +251,17 @@ namespace suggestion1
 					sh = sch3;
                     g.DrawEllipse(p, (int)(sx), (int)(sy), (int)(sw), (int)(sh));
 					Thread.Sleep(10);
+					if (p != ipa) ipa.Dispose();
+					if (p != ipb) ipb.Dispose();
+					if (p != ipc) ipc.Dispose();
+					if (p != ipd) ipd.Dispose();
+					if (p != ipe) ipe.Dispose();
+					if (p != ipf) ipf.Dispose();
+					if (p != ipg) ipg.Dispose();
+					if (p != iph) iph.Dispose();
+					if (p != ipi) ipi.Dispose();
+					if (p != ipj) ipj.Dispose();
+					ipk.Dispose();
 				}
 				int sch4;
 				for(sch4 = 1; sch4<=360;sch4=sch4+20) 
@@ -310,6 +327,17 @@ namespace suggestion1
 
 					g.DrawEllipse(p, w / 2 - sch4 / 2, (int)((x) / 2 + sch4 / 2 + ((x) / 12.34) - (x) / 20.56), sch4, 60);
 					Thread.Sleep(10);
+					if (p != ipa) ipa.Dispose();
+					if (p != ipb) ipb.Dispose();
+					if (p != ipc) ipc.Dispose();
+					if (p != ipd) ipd.Dispose();
+					if (p != ipe) ipe.Dispose();
+					if (p != ipf) ipf.Dispose();
+					if (p != ipg) ipg.Dispose();
+					if (p != iph) iph.Dispose();
+					if (p != ipi) ipi.Dispose();
+					if (p != ipj) ipj.Dispose();
+					ipk.Dispose();
 				}
 				Thread.Sleep(100);
 
@@ -337,6 +365,14 @@ namespace suggestion1
 					}
 				
 				Thread.Sleep(100);
+					if (p != ip) ip.Dispose();
+					if (p != ip1) ip1.Dispose();
+					if (p != ip2) ip2.Dispose();
+					if (p != ip3) ip3.Dispose();
+					if (p != ip4) ip4.Dispose();
+					if (p != ip5) ip5.Dispose();
+					if (p != ip6) ip6.Dispose();
+					if (p != ip7) ip7.Dispose();
 				}
 
 				Thread.Sleep(100);  
@@ -428,6 +464,12 @@ namespace suggestion1
 						sy = 1 + sch + (x) / 30.85;
 						g.DrawRectangle(p, (int)(sx), (int)(sy), (int)(sw), (int)(sh));
 						Thread.Sleep(20);
+						if (p != p1) p1.Dispose();
+						if (p != p2) p2.Dispose();
+						if (p != p3) p3.Dispose();
+						if (p != p4) p4.Dispose();
+						if (p != p5) p5.Dispose();
+						if (p != p6) p6.Dispose();
 					}
 					Thread.Sleep(20);
 
@@ -480,6 +522,12 @@ namespace suggestion1
 					sy = 1 + sch + (x) / 30.85;
 					g.DrawRectangle(p, (int)(sx), (int)(sy), (int)(sw), (int)(sh));
 					Thread.Sleep(20);
+					if (p != p1) p1.Dispose();
+					if (p != p2) p2.Dispose();
+					if (p != p3) p3.Dispose();
+					if (p != p4) p4.Dispose();
+					if (p != p5) p5.Dispose();
+					if (p != p6) p6.Dispose();
 				}
 
 				Thread.Sleep(20);
@@ -531,6 +579,12 @@ namespace suggestion1
 					sy = 1 + sch - (x) / 3.52;
 					g.DrawRectangle(p, (int)(sx), (int)(sy), (int)(sw), (int)(sh));
 					Thread.Sleep(20);
+					if (p != p1) p1.Dispose();
+					if (p != p2) p2.Dispose();
+					if (p != p3) p3.Dispose();
+					if (p != p4) p4.Dispose();
+					if (p != p5) p5.Dispose();
+					if (p != p6) p6.Dispose();
 				}
 
 				for(sch = 200; sch<=310;sch=sch+5) 
@@ -579,6 +633,12 @@ namespace suggestion1
 					sy = 1 + sch - (x) / 3.52;
 					g.DrawRectangle(p, (int)(sx), (int)(sy), (int)(sw), (int)(sh));
 					Thread.Sleep(20);
+					if (p != p1) p1.Dispose();
+					if (p != p2) p2.Dispose();
+					if (p != p3) p3.Dispose();
+					if (p != p4) p4.Dispose();
+					if (p != p5) p5.Dispose();
+					if (p != p6) p6.Dispose();
 				}
 				for(sch = 200; sch<=310;sch=sch+5) 
 				{
@@ -623,6 +683,12 @@ namespace suggestion1
 					sy = 1 + sch - (x) / 3.52 + (x) - (x) / 2 + (x) / 7 - (w) / 113.88;
 					g.DrawRectangle(p, (int)(sx), (int)(sy), (int)(sw), (int)(sh));
 					Thread.Sleep(20);
+					if (p != p1) p1.Dispose();
+					if (p != p2) p2.Dispose();
+					if (p != p3) p3.Dispose();
+					if (p != p4) p4.Dispose();
+					if (p != p5) p5.Dispose();
+					if (p != p6) p6.Dispose();
 				}
 				for(sch = 200; sch<=310;sch=sch+5) 
 				{
@@ -667,6 +733,12 @@ namespace suggestion1
 					sy = 1 + sch - (x) / 3.52 + (x) - (x) / 2 + (x) / 7 - (x) / 68.55;
 					g.DrawRectangle(p, (int)(sx), (int)(sy), (int)(sw), (int)(sh));
 					Thread.Sleep(20);
+					if (p != p1) p1.Dispose();
+					if (p != p2) p2.Dispose();
+					if (p != p3) p3.Dispose();
+					if (p != p4) p4.Dispose();
+					if (p != p5) p5.Dispose();
+					if (p != p6) p6.Dispose();
 				}
 				Thread.Sleep(100);
 				} 

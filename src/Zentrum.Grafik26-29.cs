@@ -105,6 +105,12 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
+                            if (stift != stift1) stift1.Dispose();
+                            if (stift != stift2) stift2.Dispose();
+                            if (stift != stift3) stift3.Dispose();
+                            if (stift != stift4) stift4.Dispose();
+                            if (stift != stift5) stift5.Dispose();
+                            if (stift != stift6) stift6.Dispose();
 
 
                         }
@@ -166,6 +172,12 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
+                            if (stift != stift1) stift1.Dispose();
+                            if (stift != stift2) stift2.Dispose();
+                            if (stift != stift3) stift3.Dispose();
+                            if (stift != stift4) stift4.Dispose();
+                            if (stift != stift5) stift5.Dispose();
+                            if (stift != stift6) stift6.Dispose();
 
                         }
                         Thread.Sleep(20);
@@ -230,6 +242,12 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
+                            if (stift != stift1) stift1.Dispose();
+                            if (stift != stift2) stift2.Dispose();
+                            if (stift != stift3) stift3.Dispose();
+                            if (stift != stift4) stift4.Dispose();
+                            if (stift != stift5) stift5.Dispose();
+                            if (stift != stift6) stift6.Dispose();
 
                         }
 
@@ -295,6 +313,12 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
+                            if (stift != stift1) stift1.Dispose();
+                            if (stift != stift2) stift2.Dispose();
+                            if (stift != stift3) stift3.Dispose();
+                            if (stift != stift4) stift4.Dispose();
+                            if (stift != stift5) stift5.Dispose();
+                            if (stift != stift6) stift6.Dispose();
                         }
                         for (int j = 200; j <= 310; j += 5)
                         {
@@ -361,6 +385,12 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
+                            if (stift != stift1) stift1.Dispose();
+                            if (stift != stift2) stift2.Dispose();
+                            if (stift != stift3) stift3.Dispose();
+                            if (stift != stift4) stift4.Dispose();
+                            if (stift != stift5) stift5.Dispose();
+                            if (stift != stift6) stift6.Dispose();
                         }
                         for (int j = 200; j <= 310; j += 5)
                         {
@@ -425,6 +455,12 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
+                            if (stift != stift1) stift1.Dispose();
+                            if (stift != stift2) stift2.Dispose();
+                            if (stift != stift3) stift3.Dispose();
+                            if (stift != stift4) stift4.Dispose();
+                            if (stift != stift5) stift5.Dispose();
+                            if (stift != stift6) stift6.Dispose();
 
                         }
 
@@ -539,6 +575,13 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
+                            if (stift != stift1) stift1.Dispose();
+                            if (stift != stift2) stift2.Dispose();
+                            if (stift != stift3) stift3.Dispose();
+                            if (stift != stift4) stift4.Dispose();
+                            if (stift != stift5) stift5.Dispose();
+                            if (stift != stift6) stift6.Dispose();
+                            if (stift != stift7) stift7.Dispose();
 
 
                         }
@@ -599,6 +642,12 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
+                            if (stift != stift1) stift1.Dispose();
+                            if (stift != stift2) stift2.Dispose();
+                            if (stift != stift3) stift3.Dispose();
+                            if (stift != stift4) stift4.Dispose();
+                            if (stift != stift5) stift5.Dispose();
+                            if (stift != stift6) stift6.Dispose();
 
                         }
 
@@ -681,6 +730,13 @@ namespace suggestion1
 
 
                             Thread.Sleep(10);
+                            if (stift != stift1) stift1.Dispose();
+                            if (stift != stift2) stift2.Dispose();
+                            if (stift != stift3) stift3.Dispose();
+                            if (stift != stift4) stift4.Dispose();
+                            if (stift != stift5) stift5.Dispose();
+                            if (stift != stift6) stift6.Dispose();
+                            if (stift != stift7) stift7.Dispose();
 
 
 
@@ -802,6 +858,13 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
+                            if (stift != stift1) stift1.Dispose();
+                            if (stift != stift2) stift2.Dispose();
+                            if (stift != stift3) stift3.Dispose();
+                            if (stift != stift4) stift4.Dispose();
+                            if (stift != stift5) stift5.Dispose();
+                            if (stift != stift6) stift6.Dispose();
+                            if (stift != stift7) stift7.Dispose();
 
 
                         }
@@ -863,6 +926,12 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
+                            if (stift != stift1) stift1.Dispose();
+                            if (stift != stift2) stift2.Dispose();
+                            if (stift != stift3) stift3.Dispose();
+                            if (stift != stift4) stift4.Dispose();
+                            if (stift != stift5) stift5.Dispose();
+                            if (stift != stift6) stift6.Dispose();
 
                         }
 
@@ -945,6 +1014,13 @@ namespace suggestion1
 
 
                             Thread.Sleep(10);
+                            if (stift != stift1) stift1.Dispose();
+                            if (stift != stift2) stift2.Dispose();
+                            if (stift != stift3) stift3.Dispose();
+                            if (stift != stift4) stift4.Dispose();
+                            if (stift != stift5) stift5.Dispose();
+                            if (stift != stift6) stift6.Dispose();
+                            if (stift != stift7) stift7.Dispose();
 
 
 
@@ -1050,6 +1126,7 @@ namespace suggestion1
 
 
                             malflaeche.DrawRectangle(stift, (int)ox, (int)oy, (int)ax, (int)ay);
+                            if (stift != stift1) stift1.Dispose();
 
                         }
 

@@ -73,6 +73,9 @@ namespace suggestion1
                                         }
 
                                         System.Threading.Thread.Sleep(10);
+                                        pen.Dispose();
+                                        pen2.Dispose();
+                                        pen3.Dispose();
                                 }
 
                                 System.Threading.Thread.Sleep(100);
@@ -162,6 +165,9 @@ namespace suggestion1
                                         }
 
                                         System.Threading.Thread.Sleep(10);
+                                        pen.Dispose();
+                                        pen2.Dispose();
+                                        pen3.Dispose();
                                 }
 
                                 System.Threading.Thread.Sleep(100);
@@ -251,6 +257,9 @@ namespace suggestion1
                                         }
 
                                         System.Threading.Thread.Sleep(10);
+                                        pen.Dispose();
+                                        pen2.Dispose();
+                                        pen3.Dispose();
                                 }
 
                                 System.Threading.Thread.Sleep(100);
@@ -320,6 +329,7 @@ namespace suggestion1
                                                 color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
                                                 zeichnung.DrawEllipse(pen3, (int)x, (int)y, 60, 60);
                                                 System.Threading.Thread.Sleep(10);
+                                                pen3.Dispose();
                                         }
 
                                         for (h = 1; h <= 180; h++)
@@ -331,6 +341,7 @@ namespace suggestion1
                                                 color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
                                                 zeichnung.DrawEllipse(pen4, (int)x, (int)y, 60, 60);
                                                 System.Threading.Thread.Sleep(10);
+                                                pen4.Dispose();
                                         }
 
                                         for (l = 1; l <= 180; l++)
@@ -342,6 +353,7 @@ namespace suggestion1
                                                 color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
                                                 zeichnung.DrawEllipse(pen5, (int)x, (int)y, 40, 40);
                                                 System.Threading.Thread.Sleep(10);
+                                                pen5.Dispose();
                                         }
 
                                         for (m = 1; m <= 180; m++)
@@ -353,9 +365,11 @@ namespace suggestion1
                                                 color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
                                                 zeichnung.DrawEllipse(pen6, (int)x, (int)y, 40, 40);
                                                 System.Threading.Thread.Sleep(10);
+                                                pen6.Dispose();
                                         }
 
                                         System.Threading.Thread.Sleep(10);
+                                        pen2.Dispose();
                                 }
 
                                 System.Threading.Thread.Sleep(100);
@@ -441,6 +455,7 @@ namespace suggestion1
                                                 color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
                                                 zeichnung.DrawEllipse(pen3, (int)x, (int)y, 60, 60);
                                                 System.Threading.Thread.Sleep(10);
+                                                pen3.Dispose();
                                         }
 
                                         for (h = 1; h <= 180; h++)
@@ -452,6 +467,7 @@ namespace suggestion1
                                                 color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
                                                 zeichnung.DrawEllipse(pen4, (int)x, (int)y, 60, 60);
                                                 System.Threading.Thread.Sleep(10);
+                                                pen4.Dispose();
                                         }
 
                                         for (o = 1; o <= 180; o++)
@@ -463,6 +479,7 @@ namespace suggestion1
                                                 color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
                                                 zeichnung.DrawEllipse(pen5, (int)x, (int)y, 40, 40);
                                                 System.Threading.Thread.Sleep(10);
+                                                pen5.Dispose();
                                         }
 
                                         for (j = 1; j <= 180; j++)
@@ -474,6 +491,7 @@ namespace suggestion1
                                                 color = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
                                                 zeichnung.DrawEllipse(pen6, (int)x, (int)y, 40, 40);
                                                 System.Threading.Thread.Sleep(10);
+                                                pen6.Dispose();
                                         }
 
                                         for (w = 0; w <= 90; w++)
@@ -526,6 +544,8 @@ namespace suggestion1
                                                 zeichnung.FillEllipse(new SolidBrush(color), (int)x, (int)y, 30, 30);
                                                 System.Threading.Thread.Sleep(10);
                                         }
+                                        pen.Dispose();
+                                        pen2.Dispose();
                                 }
 
                                 System.Threading.Thread.Sleep(100);

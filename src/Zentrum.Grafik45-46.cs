@@ -79,6 +79,13 @@ namespace suggestion1
                     graphics.FillRectangle(new SolidBrush(color), x, y, rectWidth, rectHeight);
                     graphics.DrawRectangle(pen, x, y, rectWidth, rectHeight);
                     System.Threading.Thread.Sleep(50);
+                    if (pen != pen2) pen2.Dispose();
+                    if (pen != pen3) pen3.Dispose();
+                    if (pen != pen4) pen4.Dispose();
+                    if (pen != pen5) pen5.Dispose();
+                    if (pen != pen6) pen6.Dispose();
+                    if (pen != pen7) pen7.Dispose();
+                    if (pen != pen8) pen8.Dispose();
                 }
                 System.Threading.Thread.Sleep(100);
                 int num4 = width / 10;
@@ -131,6 +138,12 @@ namespace suggestion1
                     color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                     graphics.FillRectangle(new SolidBrush(color), num9, num10, num11, num12);
                     System.Threading.Thread.Sleep(20);
+                    if (pen != pen9) pen9.Dispose();
+                    if (pen != pen10) pen10.Dispose();
+                    if (pen != pen11) pen11.Dispose();
+                    if (pen != pen12) pen12.Dispose();
+                    if (pen != pen13) pen13.Dispose();
+                    if (pen != pen14) pen14.Dispose();
                 }
                 System.Threading.Thread.Sleep(100);
                 graphics.Dispose();
@@ -217,6 +230,13 @@ namespace suggestion1
                         graphics.FillRectangle(new SolidBrush(color), x, y, rectWidth, rectHeight);
                         graphics.DrawRectangle(pen, x, y, rectWidth, rectHeight);
                         System.Threading.Thread.Sleep(50);
+                        if (pen != pen2) pen2.Dispose();
+                        if (pen != pen3) pen3.Dispose();
+                        if (pen != pen4) pen4.Dispose();
+                        if (pen != pen5) pen5.Dispose();
+                        if (pen != pen6) pen6.Dispose();
+                        if (pen != pen7) pen7.Dispose();
+                        if (pen != pen8) pen8.Dispose();
                     }
                     System.Threading.Thread.Sleep(100);
                     for (int j = 80; j <= 180; j += 5)
@@ -264,6 +284,12 @@ namespace suggestion1
                         color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                         graphics.DrawEllipse(pen, num9, num10, num11, num12);
                         System.Threading.Thread.Sleep(20);
+                        if (pen != pen9) pen9.Dispose();
+                        if (pen != pen10) pen10.Dispose();
+                        if (pen != pen11) pen11.Dispose();
+                        if (pen != pen12) pen12.Dispose();
+                        if (pen != pen13) pen13.Dispose();
+                        if (pen != pen14) pen14.Dispose();
                     }
                     for (int k = 1; k <= 210; k++)
                     {
@@ -357,6 +383,12 @@ namespace suggestion1
                         color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                         graphics.DrawEllipse(pen, num21, num22, num23, num24);
                         System.Threading.Thread.Sleep(20);
+                        if (pen != pen19) pen19.Dispose();
+                        if (pen != pen20) pen20.Dispose();
+                        if (pen != pen21) pen21.Dispose();
+                        if (pen != pen22) pen22.Dispose();
+                        if (pen != pen23) pen23.Dispose();
+                        if (pen != pen24) pen24.Dispose();
                     }
                     System.Threading.Thread.Sleep(200);
                 }
@@ -446,6 +478,13 @@ namespace suggestion1
                         graphics.FillRectangle(new SolidBrush(color), x, y, rectWidth, rectHeight);
                         graphics.DrawRectangle(pen, x, y, rectWidth, rectHeight);
                         System.Threading.Thread.Sleep(50);
+                        if (pen != pen2) pen2.Dispose();
+                        if (pen != pen3) pen3.Dispose();
+                        if (pen != pen4) pen4.Dispose();
+                        if (pen != pen5) pen5.Dispose();
+                        if (pen != pen6) pen6.Dispose();
+                        if (pen != pen7) pen7.Dispose();
+                        if (pen != pen8) pen8.Dispose();
                     }
                     System.Threading.Thread.Sleep(100);
                     for (int j = 80; j <= 180; j += 5)
@@ -493,6 +532,12 @@ namespace suggestion1
                         color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                         graphics.FillRectangle(new SolidBrush(color), num9, num10, num11, num12);
                         System.Threading.Thread.Sleep(20);
+                        if (pen != pen9) pen9.Dispose();
+                        if (pen != pen10) pen10.Dispose();
+                        if (pen != pen11) pen11.Dispose();
+                        if (pen != pen12) pen12.Dispose();
+                        if (pen != pen13) pen13.Dispose();
+                        if (pen != pen14) pen14.Dispose();
                     }
                     for (int k = 1; k <= 210; k++)
                     {
@@ -588,6 +633,12 @@ namespace suggestion1
                         graphics.DrawRectangle(pen, num21, num22, num23, num24);
                         graphics.DrawEllipse(pen, num21, num22, num23, num24);
                         System.Threading.Thread.Sleep(20);
+                        if (pen != pen19) pen19.Dispose();
+                        if (pen != pen20) pen20.Dispose();
+                        if (pen != pen21) pen21.Dispose();
+                        if (pen != pen22) pen22.Dispose();
+                        if (pen != pen23) pen23.Dispose();
+                        if (pen != pen24) pen24.Dispose();
                     }
                     System.Threading.Thread.Sleep(100);
                 }
@@ -674,6 +725,13 @@ namespace suggestion1
                     graphics.FillRectangle(new SolidBrush(color), x, y, rectWidth, rectHeight);
                     graphics.DrawRectangle(pen, x, y, rectWidth, rectHeight);
                     System.Threading.Thread.Sleep(100);
+                    if (pen != pen2) pen2.Dispose();
+                    if (pen != pen3) pen3.Dispose();
+                    if (pen != pen4) pen4.Dispose();
+                    if (pen != pen5) pen5.Dispose();
+                    if (pen != pen6) pen6.Dispose();
+                    if (pen != pen7) pen7.Dispose();
+                    if (pen != pen8) pen8.Dispose();
                 }
                 System.Threading.Thread.Sleep(100);
                 for (int j = 80; j <= 310; j += 5)
@@ -727,6 +785,12 @@ namespace suggestion1
                     color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                     graphics.FillRectangle(new SolidBrush(color), ((width / 4) * 3) + 30, 100, 100, (height / 2) + 90);
                     System.Threading.Thread.Sleep(50);
+                    if (pen != pen9) pen9.Dispose();
+                    if (pen != pen10) pen10.Dispose();
+                    if (pen != pen11) pen11.Dispose();
+                    if (pen != pen12) pen12.Dispose();
+                    if (pen != pen13) pen13.Dispose();
+                    if (pen != pen14) pen14.Dispose();
                 }
                 System.Threading.Thread.Sleep(100);
                 graphics.Clear(this.BackColor);

@@ -87,6 +87,13 @@ namespace suggestion1
 			
 			zeichnung.DrawRectangle(stift, fs, fs1, fs2, fs3);
 			Thread.Sleep(50);
+				if (stift != zr1) zr1.Dispose();
+				if (stift != zr2) zr2.Dispose();
+				if (stift != zr3) zr3.Dispose();
+				if (stift != zr4) zr4.Dispose();
+				if (stift != zr5) zr5.Dispose();
+				if (stift != zr6) zr6.Dispose();
+				if (stift != zr7) zr7.Dispose();
 			
 			
 			}
@@ -120,6 +127,10 @@ namespace suggestion1
 			Thread.Sleep(100);
 			}
 			Thread.Sleep(100);
+				linienstift.Dispose();
+				fserie.Dispose();
+				eserie.Dispose();
+				aserie.Dispose();
 			}
 			
 			Thread.Sleep(100);
@@ -193,6 +204,13 @@ namespace suggestion1
 			zeichnung.FillRectangle(new SolidBrush(farbe), fstufe, fstufe1, fstufe2, fstufe3);
 			zeichnung.DrawRectangle(stift, fstufe, fstufe1, fstufe2, fstufe3);
 			Thread.Sleep(50);
+				if (stift != zr1) zr1.Dispose();
+				if (stift != zr2) zr2.Dispose();
+				if (stift != zr3) zr3.Dispose();
+				if (stift != zr4) zr4.Dispose();
+				if (stift != zr5) zr5.Dispose();
+				if (stift != zr6) zr6.Dispose();
+				if (stift != zr7) zr7.Dispose();
 			
 			
 			}
@@ -254,6 +272,7 @@ namespace suggestion1
 			zeichnung.Dispose();
 			hp.Dispose();
 			ht.Dispose();
+			linienstift.Dispose();
 			}
 			catch
 			{}
@@ -325,6 +344,13 @@ namespace suggestion1
 			zeichnung.FillRectangle(new SolidBrush(farbe), fstufe, fstufe1, fstufe2, fstufe3);
 			zeichnung.DrawRectangle(stift, fstufe, fstufe1, fstufe2, fstufe3);
 			Thread.Sleep(50);
+				if (stift != zr1) zr1.Dispose();
+				if (stift != zr2) zr2.Dispose();
+				if (stift != zr3) zr3.Dispose();
+				if (stift != zr4) zr4.Dispose();
+				if (stift != zr5) zr5.Dispose();
+				if (stift != zr6) zr6.Dispose();
+				if (stift != zr7) zr7.Dispose();
 			
 			
 			}
@@ -366,6 +392,13 @@ namespace suggestion1
 			zeichnung.FillRectangle(new SolidBrush(farbe), fstufe1, fstufe11, fstufe21, fstufe31);
 			zeichnung.DrawRectangle(stift, fstufe1, fstufe11, fstufe21, fstufe31);
 			Thread.Sleep(100);
+				if (stift != zr1) zr1.Dispose();
+				if (stift != zr2) zr2.Dispose();
+				if (stift != zr3) zr3.Dispose();
+				if (stift != zr4) zr4.Dispose();
+				if (stift != zr5) zr5.Dispose();
+				if (stift != zr6) zr6.Dispose();
+				if (stift != zr7) zr7.Dispose();
 			}
 			
 			for (int abstand2 = 80; abstand2 <= 310; abstand2 += 5)
@@ -401,6 +434,12 @@ namespace suggestion1
 			zeichnung.FillRectangle(new SolidBrush(farbe), fstufe2, fstufe22, fstufe32, fstufe42);
 			zeichnung.DrawRectangle(stift, fstufe2, fstufe22, fstufe32, fstufe42);
 			Thread.Sleep(20);
+				if (stift != zp1) zp1.Dispose();
+				if (stift != zp2) zp2.Dispose();
+				if (stift != zp3) zp3.Dispose();
+				if (stift != zp4) zp4.Dispose();
+				if (stift != zp5) zp5.Dispose();
+				if (stift != zp6) zp6.Dispose();
 			
 			}
 			
@@ -408,6 +447,7 @@ namespace suggestion1
 			zeichnung.Clear(BackColor);
 				hp.Dispose();
 				ht.Dispose();
+				linienstift.Dispose();
 			}
 			zeichnung.Dispose();
 			}
@@ -484,6 +524,13 @@ namespace suggestion1
 			zeichnung.FillRectangle(new SolidBrush(farbe), (int)prozent, (int)prozent1, (int)prozent2, (int)prozent3);
 			zeichnung.DrawRectangle(stift, (int)prozent, (int)prozent1, (int)prozent2, (int)prozent3);
 			Thread.Sleep(50);
+				if (stift != zr1) zr1.Dispose();
+				if (stift != zr2) zr2.Dispose();
+				if (stift != zr3) zr3.Dispose();
+				if (stift != zr4) zr4.Dispose();
+				if (stift != zr5) zr5.Dispose();
+				if (stift != zr6) zr6.Dispose();
+				if (stift != zr7) zr7.Dispose();
 			
 			
 			}
@@ -529,6 +576,7 @@ namespace suggestion1
 				
 				zeichnung.DrawLine(linienstift2, linie, (int)(hohe/6.15), linie, (int)(hohe/1.2));
 				Thread.Sleep(50);
+				linienstift2.Dispose();
 			}
 			
 			for (int linie = (int)(weiteformular/6.83); linie <= (int)(weiteformular/5.12); linie += 5)
@@ -558,6 +606,7 @@ namespace suggestion1
 			Thread.Sleep(100);
 				hp.Dispose();
 				ht.Dispose();
+				linienstift.Dispose();
 			}
 			
 			Thread.Sleep(100);
@@ -634,6 +683,13 @@ namespace suggestion1
 			zeichnung.FillRectangle(new SolidBrush(farbe), fstufe, fstufe1, fstufe2, fstufe3);
 			zeichnung.DrawRectangle(stift, fstufe, fstufe1, fstufe2, fstufe3);
 			Thread.Sleep(50);
+				if (stift != zr1) zr1.Dispose();
+				if (stift != zr2) zr2.Dispose();
+				if (stift != zr3) zr3.Dispose();
+				if (stift != zr4) zr4.Dispose();
+				if (stift != zr5) zr5.Dispose();
+				if (stift != zr6) zr6.Dispose();
+				if (stift != zr7) zr7.Dispose();
 			
 			
 			}
@@ -685,6 +741,7 @@ namespace suggestion1
 			Thread.Sleep(100);
 				hp.Dispose();
 				ht.Dispose();
+				linienstift.Dispose();
 			}
 			
 			Thread.Sleep(100);

@@ -247,6 +247,13 @@ namespace suggestion1
                     grafik1.FillRectangle(new System.Drawing.SolidBrush(zufarb), posxa, posya, posxe, posye);
                     grafik1.DrawRectangle(linie0, posxa, posya, posxe, posye);
                     System.Threading.Thread.Sleep(50);
+                    if (linie0 != linie1) linie1.Dispose();
+                    if (linie0 != linie2) linie2.Dispose();
+                    if (linie0 != linie3) linie3.Dispose();
+                    if (linie0 != linie4) linie4.Dispose();
+                    if (linie0 != linie5) linie5.Dispose();
+                    if (linie0 != linie6) linie6.Dispose();
+                    if (linie0 != linie7) linie7.Dispose();
                 }
                 System.Threading.Thread.Sleep(50);
                 for (i = 80; i <= 470; i += 5)
@@ -270,6 +277,13 @@ namespace suggestion1
                     zufarb = System.Drawing.Color.FromArgb(z.Next(1, 256), z.Next(1, 256), z.Next(1, 256));
                     grafik1.FillRectangle(new System.Drawing.SolidBrush(zufarb), (int)posxa, (int)posya, (int)posxe, (int)posye);
                     System.Threading.Thread.Sleep(20);
+                    linie.Dispose();
+                    linie0.Dispose();
+                    linie1.Dispose();
+                    linie2.Dispose();
+                    linie3.Dispose();
+                    linie4.Dispose();
+                    linie5.Dispose();
                 }
                 for (winkel = 1; winkel <= 180; winkel++)
                 {
@@ -303,6 +317,12 @@ namespace suggestion1
                     posy = (this.Size.Height - frmhoehe / 8) / 2 + 180 * Math.Sin(winkel);
                     grafik1.DrawEllipse(linie0, (int)posx, (int)posy, 60, 60);
                     System.Threading.Thread.Sleep(20);
+                    if (linie0 != linie1) linie1.Dispose();
+                    if (linie0 != linie2) linie2.Dispose();
+                    if (linie0 != linie3) linie3.Dispose();
+                    if (linie0 != linie4) linie4.Dispose();
+                    if (linie0 != linie5) linie5.Dispose();
+                    if (linie0 != linie6) linie6.Dispose();
                 }
                 System.Threading.Thread.Sleep(100);
                 grafik1.Clear(this.BackColor);
@@ -369,6 +389,13 @@ namespace suggestion1
                         grafik1.FillRectangle(new System.Drawing.SolidBrush(zufarb), posxa, posya, posxe, posye);
                         grafik1.DrawRectangle(linie0, posxa, posya, posxe, posye);
                         System.Threading.Thread.Sleep(50);
+                        if (linie0 != linie1) linie1.Dispose();
+                        if (linie0 != linie2) linie2.Dispose();
+                        if (linie0 != linie3) linie3.Dispose();
+                        if (linie0 != linie4) linie4.Dispose();
+                        if (linie0 != linie5) linie5.Dispose();
+                        if (linie0 != linie6) linie6.Dispose();
+                        if (linie0 != linie7) linie7.Dispose();
                     }
                     System.Threading.Thread.Sleep(100);
                     for (winkel = 1; winkel <= 180; winkel++)
@@ -383,6 +410,8 @@ namespace suggestion1
                         zufarb = System.Drawing.Color.FromArgb(z.Next(1, 256), z.Next(1, 256), z.Next(1, 256));
                         grafik1.FillRectangle(new System.Drawing.SolidBrush(zufarb), (int)posx, (int)posy, 180, 30);
                         System.Threading.Thread.Sleep(20);
+                        linie.Dispose();
+                        linie1.Dispose();
                     }
                     for (winkel = 1; winkel <= 180; winkel++)
                     {
@@ -420,6 +449,13 @@ namespace suggestion1
                         grafik1.DrawLine(linie0, (frmbreite - frmbreite / 41) / 2, (frmhoehe - frmhoehe / 62) / 2, (int)posx, (int)posy);
 
                         System.Threading.Thread.Sleep(2);
+                        if (linie0 != linie1) linie1.Dispose();
+                        if (linie0 != linie2) linie2.Dispose();
+                        if (linie0 != linie3) linie3.Dispose();
+                        if (linie0 != linie4) linie4.Dispose();
+                        if (linie0 != linie5) linie5.Dispose();
+                        if (linie0 != linie6) linie6.Dispose();
+                        if (linie0 != linie7) linie7.Dispose();
                     }
                 }
                 System.Threading.Thread.Sleep(100);
@@ -460,6 +496,7 @@ namespace suggestion1
                         zufarb = System.Drawing.Color.FromArgb(z.Next(1, 256), z.Next(1, 256), z.Next(1, 256));
                         grafik1.DrawRectangle(linie, (int)posx, (int)posy, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        linie.Dispose();
                     }
                     for (int winkel = 1; winkel <= 180; winkel++)
                     {
@@ -473,6 +510,7 @@ namespace suggestion1
                         zufarb = System.Drawing.Color.FromArgb(z.Next(1, 256), z.Next(1, 256), z.Next(1, 256));
                         grafik1.DrawRectangle(linie, (int)posx, (int)posy, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        linie.Dispose();
                     }
                     for (int winkel = 1; winkel <= 180; winkel++)
                     {
@@ -486,6 +524,7 @@ namespace suggestion1
                         zufarb = System.Drawing.Color.FromArgb(z.Next(1, 256), z.Next(1, 256), z.Next(1, 256));
                         grafik1.DrawRectangle(linie, (int)posx, (int)posy, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        linie.Dispose();
                     }
                     for (int winkel = 1; winkel <= 180; winkel++)
                     {
@@ -499,6 +538,7 @@ namespace suggestion1
                         zufarb = System.Drawing.Color.FromArgb(z.Next(1, 256), z.Next(1, 256), z.Next(1, 256));
                         grafik1.DrawRectangle(linie, (int)posx, (int)posy, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        linie.Dispose();
                     }
                     for (int winkel = 1; winkel <= 180; winkel++)
                     {
@@ -510,6 +550,7 @@ namespace suggestion1
                         posy = (this.Size.Height / 4 - frmhoehe / 62) / 2 + 30 * Math.Sin(winkel);
                         grafik1.DrawRectangle(linie, (int)posx, (int)posy, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        linie.Dispose();
                     }
                     for (int winkel = 1; winkel <= 180; winkel++)
                     {
@@ -521,6 +562,7 @@ namespace suggestion1
                         posy = (frmhoehe - frmhoehe / 1.9) / 4 + 30 * Math.Sin(winkel);
                         grafik1.DrawRectangle(linie, (int)posx, (int)posy, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        linie.Dispose();
                     }
                     for (int winkel = 1; winkel <= 180; winkel++)
                     {
@@ -532,6 +574,7 @@ namespace suggestion1
                         posy = frmhoehe / 4 * 3 + frmhoehe / 20.5 + 30 * Math.Sin(winkel);
                         grafik1.DrawRectangle(linie, (int)posx, (int)posy, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        linie.Dispose();
                     }
                     for (int winkel = 1; winkel <= 180; winkel++)
                     {
@@ -543,6 +586,7 @@ namespace suggestion1
                         posy = (frmhoehe + frmhoehe / 12.34) / 4 * 3 + 30 * Math.Sin(winkel);
                         grafik1.DrawRectangle(linie, (int)posx, (int)posy, 30, 30);
                         System.Threading.Thread.Sleep(10);
+                        linie.Dispose();
                     }
                 }
                 System.Threading.Thread.Sleep(100);

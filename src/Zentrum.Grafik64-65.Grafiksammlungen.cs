@@ -58,6 +58,12 @@ namespace suggestion1 {
             yrundenradius = 1 + y + c / 30.85;
             breite = b - y * 2 - b / 51.25;
             hoehe = c - y * 2 - c / 10.28;
+            if (farbe0 != feder) feder.Dispose();
+            if (farbe0 != feder2) feder2.Dispose();
+            if (farbe0 != feder3) feder3.Dispose();
+            if (farbe0 != feder4) feder4.Dispose();
+            if (farbe0 != feder5) feder5.Dispose();
+            if (farbe0 != feder6) feder6.Dispose();
           }
           System.Threading.Thread.Sleep(100);
 
@@ -110,6 +116,12 @@ namespace suggestion1 {
             farbe = Color.FromArgb(r.Next(1, 256), r.Next(1, 256), r.Next(1, 256));
             Grafik64.DrawRectangle(farbe0, (int)xrundenradius, (int)yrundenradius, (int)breite, (int)hoehe);
             System.Threading.Thread.Sleep(20);
+            if (farbe0 != feder10) feder10.Dispose();
+            if (farbe0 != feder2) feder2.Dispose();
+            if (farbe0 != feder3) feder3.Dispose();
+            if (farbe0 != feder4) feder4.Dispose();
+            if (farbe0 != feder5) feder5.Dispose();
+            if (farbe0 != feder6) feder6.Dispose();
           }
 
           for (zee = 200; zee <= 310; zee += 5) {
@@ -143,6 +155,12 @@ namespace suggestion1 {
             farbe = Color.FromArgb(r.Next(1, 256), r.Next(1, 256), r.Next(1, 256));
             Grafik64.DrawRectangle(farbe0, (int)xrundenradius, (int)yrundenradius, (int)breite, (int)hoehe);
             System.Threading.Thread.Sleep(20);
+            if (farbe0 != feder7) feder7.Dispose();
+            if (farbe0 != feder2) feder2.Dispose();
+            if (farbe0 != feder3) feder3.Dispose();
+            if (farbe0 != feder4) feder4.Dispose();
+            if (farbe0 != feder5) feder5.Dispose();
+            if (farbe0 != feder6) feder6.Dispose();
           }
 
           for (zee = 200; zee <= 310; zee += 5) {
@@ -176,6 +194,12 @@ namespace suggestion1 {
             farbe = Color.FromArgb(r.Next(1, 256), r.Next(1, 256), r.Next(1, 256));
             Grafik64.DrawRectangle(farbe0, (int)xrundenradius, (int)yrundenradius, (int)breite, (int)hoehe);
             System.Threading.Thread.Sleep(20);
+            if (farbe0 != feder8) feder8.Dispose();
+            if (farbe0 != feder2) feder2.Dispose();
+            if (farbe0 != feder3) feder3.Dispose();
+            if (farbe0 != feder4) feder4.Dispose();
+            if (farbe0 != feder5) feder5.Dispose();
+            if (farbe0 != feder6) feder6.Dispose();
           }
 
           for (zee = 200; zee <= 310; zee += 5) {
@@ -209,6 +233,12 @@ namespace suggestion1 {
 
             Grafik64.DrawRectangle(farbe0, (int)xrundenradius, (int)yrundenradius, (int)breite, (int)hoehe);
             System.Threading.Thread.Sleep(20);
+            if (farbe0 != feder9) feder9.Dispose();
+            if (farbe0 != feder2) feder2.Dispose();
+            if (farbe0 != feder3) feder3.Dispose();
+            if (farbe0 != feder4) feder4.Dispose();
+            if (farbe0 != feder5) feder5.Dispose();
+            if (farbe0 != feder6) feder6.Dispose();
           }
 
 

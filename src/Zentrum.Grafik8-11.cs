@@ -1147,6 +1147,12 @@ namespace suggestion1
 							Thread.Sleep (20);
 
 						}
+						if (zw8 != zw9) zw9.Dispose();
+						if (zw8 != zw10) zw10.Dispose();
+						if (zw8 != zw11) zw11.Dispose();
+						if (zw8 != zw12) zw12.Dispose();
+						if (zw8 != zw13) zw13.Dispose();
+						if (zw8 != zw14) zw14.Dispose();
 
 
 
@@ -1644,6 +1650,8 @@ namespace suggestion1
 
 
 						Thread.Sleep (20);
+						if (bl0 != zw0) zw0.Dispose();
+						if (bl0 != zw1) zw1.Dispose();
 
 
 
@@ -1671,6 +1679,7 @@ namespace suggestion1
 				gr.Dispose();
 				bl2.Dispose();
 				bl3.Dispose();
+				if (bl0 != bl1) bl1.Dispose();
 
 
 
