@@ -343,7 +343,10 @@ namespace suggestion1
                         zrandom.Next(1, width + 1);
                         zrandom.Next(1, heigt + 1);
                         mfarbe = System.Drawing.Color.FromArgb(zrandom.Next(1, 256), zrandom.Next(1, 256), zrandom.Next(1, 256));   // ' maltinte
-                        zGraf.FillEllipse(new System.Drawing.SolidBrush(mfarbe), zrandom.Next(1, width / 2), zrandom.Next(1, heigt / 2), zrandom.Next(1, width / 4 * 3), zrandom.Next(1, heigt / 4 * 3));       //'  malen 3 Mitte
+                        using (System.Drawing.SolidBrush pinsel = new System.Drawing.SolidBrush(mfarbe))
+                        {
+                            zGraf.FillEllipse(pinsel, zrandom.Next(1, width / 2), zrandom.Next(1, heigt / 2), zrandom.Next(1, width / 4 * 3), zrandom.Next(1, heigt / 4 * 3));       //'  malen 3 Mitte
+                        }
 
                         System.Threading.Thread.Sleep(50);
                     }

@@ -63,28 +63,43 @@ namespace suggestion1
 							zufall_farbe = Color.FromArgb(zufall.Next(1,256),zufall.Next(1,256),zufall.Next(1,256));
 							
 							meins.DrawRectangle(meinstift_blau, (int)(breite/2-breite/34.16),(int)(hoehe/2-hoehe/20.56),60,60);
-							meins.FillEllipse(new System.Drawing.SolidBrush(zufall_farbe), (int)(breite/2-breite/34.16),(int)(hoehe/2-hoehe/20.56),60,60);
+							using (System.Drawing.SolidBrush pinsel = new System.Drawing.SolidBrush(zufall_farbe))
+							{
+								meins.FillEllipse(pinsel, (int)(breite/2-breite/34.16),(int)(hoehe/2-hoehe/20.56),60,60);
+							}
 							 
 							zufall_farbe = Color.FromArgb(zufall.Next(1,256),zufall.Next(1,256),zufall.Next(1,256));
 						
 							meins.DrawRectangle(meinstift_blau, (int)(breite/4-breite/34.16),(int)(hoehe/4-hoehe/20.56),90,90);
-							meins.FillEllipse(new System.Drawing.SolidBrush(zufall_farbe), (int)(breite/4-breite/34.16),(int)(hoehe/4-hoehe/20.56),90,90);
+							using (System.Drawing.SolidBrush pinsel = new System.Drawing.SolidBrush(zufall_farbe))
+							{
+								meins.FillEllipse(pinsel, (int)(breite/4-breite/34.16),(int)(hoehe/4-hoehe/20.56),90,90);
+							}
 							 
 							zufall_farbe = Color.FromArgb(zufall.Next(1,256),zufall.Next(1,256),zufall.Next(1,256));
 							
 							meins.DrawRectangle(meinstift_blau, (int)(breite/4-breite/34.16),(int)(hoehe/4*3-hoehe/20.56),120,120);
-							meins.FillEllipse(new System.Drawing.SolidBrush(zufall_farbe), (int)(breite/4-breite/34.16),(int)(hoehe/4*3-hoehe/20.56),120,120);
+							using (System.Drawing.SolidBrush pinsel = new System.Drawing.SolidBrush(zufall_farbe))
+							{
+								meins.FillEllipse(pinsel, (int)(breite/4-breite/34.16),(int)(hoehe/4*3-hoehe/20.56),120,120);
+							}
 						
 							zufall_farbe = Color.FromArgb(zufall.Next(1,256),zufall.Next(1,256),zufall.Next(1,256));
 						 
 					
 							meins.DrawRectangle(meinstift_blau, (int)(breite/4*3-breite/34.16),(int)(hoehe/4*3-hoehe/20.56),120,120);
-							meins.FillEllipse(new System.Drawing.SolidBrush(zufall_farbe), (int)(breite/4*3-breite/34.16),(int)(hoehe/4*3-hoehe/20.56),120,120);
+							using (System.Drawing.SolidBrush pinsel = new System.Drawing.SolidBrush(zufall_farbe))
+							{
+								meins.FillEllipse(pinsel, (int)(breite/4*3-breite/34.16),(int)(hoehe/4*3-hoehe/20.56),120,120);
+							}
 							 
 							zufall_farbe = Color.FromArgb(zufall.Next(1,256),zufall.Next(1,256),zufall.Next(1,256));
 						
 							meins.DrawRectangle(meinstift_blau, (int)(breite/4*3-breite/34.16),(int)(hoehe/4-hoehe/20.56),90,90);
-							meins.FillEllipse(new System.Drawing.SolidBrush(zufall_farbe), (int)(breite/4*3-breite/34.16),(int)(hoehe/4-hoehe/20.56),90,90);
+							using (System.Drawing.SolidBrush pinsel = new System.Drawing.SolidBrush(zufall_farbe))
+							{
+								meins.FillEllipse(pinsel, (int)(breite/4*3-breite/34.16),(int)(hoehe/4-hoehe/20.56),90,90);
+							}
 						} 
 					}
 					
@@ -108,28 +123,43 @@ namespace suggestion1
 							zufall_farbe = Color.FromArgb(zufall.Next(1,256),zufall.Next(1,256),zufall.Next(1,256));
 							
 							meins.DrawRectangle(meinstift_blau, (int)(breite/2-breite/34.16),(int)(hoehe/2-hoehe/20.56),60,60);
-							meins.FillEllipse(new System.Drawing.SolidBrush(zufall_farbe), (int)(breite/2-breite/34.16),(int)(hoehe/2-hoehe/20.56),60,60);
+							using (System.Drawing.SolidBrush pinsel = new System.Drawing.SolidBrush(zufall_farbe))
+							{
+								meins.FillEllipse(pinsel, (int)(breite/2-breite/34.16),(int)(hoehe/2-hoehe/20.56),60,60);
+							}
 							 
 							zufall_farbe = Color.FromArgb(zufall.Next(1,256),zufall.Next(1,256),zufall.Next(1,256));
 						
 							meins.DrawRectangle(meinstift_blau, (int)(breite/4-breite/34.16),(int)(hoehe/4-hoehe/20.56),90,90);
-							meins.FillEllipse(new System.Drawing.SolidBrush(zufall_farbe), (int)(breite/4-breite/34.16),(int)(hoehe/4-hoehe/20.56),90,90);
+							using (System.Drawing.SolidBrush pinsel = new System.Drawing.SolidBrush(zufall_farbe))
+							{
+								meins.FillEllipse(pinsel, (int)(breite/4-breite/34.16),(int)(hoehe/4-hoehe/20.56),90,90);
+							}
 							 
 							zufall_farbe = Color.FromArgb(zufall.Next(1,256),zufall.Next(1,256),zufall.Next(1,256));
 							
 							meins.DrawRectangle(meinstift_blau, (int)(breite/4-breite/34.16),(int)(hoehe/4*3-hoehe/20.56),120,120);
-							meins.FillEllipse(new System.Drawing.SolidBrush(zufall_farbe), (int)(breite/4-breite/34.16),(int)(hoehe/4*3-hoehe/20.56),120,120);
+							using (System.Drawing.SolidBrush pinsel = new System.Drawing.SolidBrush(zufall_farbe))
+							{
+								meins.FillEllipse(pinsel, (int)(breite/4-breite/34.16),(int)(hoehe/4*3-hoehe/20.56),120,120);
+							}
 						
 							zufall_farbe = Color.FromArgb(zufall.Next(1,256),zufall.Next(1,256),zufall.Next(1,256));
 						 
 					
 							meins.DrawRectangle(meinstift_blau, (int)(breite/4*3-breite/34.16),(int)(hoehe/4*3-hoehe/20.56),120,120);
-							meins.FillEllipse(new System.Drawing.SolidBrush(zufall_farbe), (int)(breite/4*3-breite/34.16),(int)(hoehe/4*3-hoehe/20.56),120,120);
+							using (System.Drawing.SolidBrush pinsel = new System.Drawing.SolidBrush(zufall_farbe))
+							{
+								meins.FillEllipse(pinsel, (int)(breite/4*3-breite/34.16),(int)(hoehe/4*3-hoehe/20.56),120,120);
+							}
 							 
 							zufall_farbe = Color.FromArgb(zufall.Next(1,256),zufall.Next(1,256),zufall.Next(1,256));
 						
 							meins.DrawRectangle(meinstift_blau, (int)(breite/4*3-breite/34.16),(int)(hoehe/4-hoehe/20.56),90,90);
-							meins.FillEllipse(new System.Drawing.SolidBrush(zufall_farbe), (int)(breite/4*3-breite/34.16),(int)(hoehe/4-hoehe/20.56),90,90);
+							using (System.Drawing.SolidBrush pinsel = new System.Drawing.SolidBrush(zufall_farbe))
+							{
+								meins.FillEllipse(pinsel, (int)(breite/4*3-breite/34.16),(int)(hoehe/4-hoehe/20.56),90,90);
+							}
 						}						
 					}
 					
@@ -153,28 +183,43 @@ namespace suggestion1
 							zufall_farbe = Color.FromArgb(zufall.Next(1,256),zufall.Next(1,256),zufall.Next(1,256));
 							
 							meins.DrawRectangle(meinstift_blau, (int)(breite/2-breite/34.16),(int)(hoehe/2-hoehe/20.56),60,60);
-							meins.FillEllipse(new System.Drawing.SolidBrush(zufall_farbe), (int)(breite/2-breite/34.16),(int)(hoehe/2-hoehe/20.56),60,60);
+							using (System.Drawing.SolidBrush pinsel = new System.Drawing.SolidBrush(zufall_farbe))
+							{
+								meins.FillEllipse(pinsel, (int)(breite/2-breite/34.16),(int)(hoehe/2-hoehe/20.56),60,60);
+							}
 							 
 							zufall_farbe = Color.FromArgb(zufall.Next(1,256),zufall.Next(1,256),zufall.Next(1,256));
 						
 							meins.DrawRectangle(meinstift_blau, (int)(breite/4-breite/34.16),(int)(hoehe/4-hoehe/20.56),90,90);
-							meins.FillEllipse(new System.Drawing.SolidBrush(zufall_farbe), (int)(breite/4-breite/34.16),(int)(hoehe/4-hoehe/20.56),90,90);
+							using (System.Drawing.SolidBrush pinsel = new System.Drawing.SolidBrush(zufall_farbe))
+							{
+								meins.FillEllipse(pinsel, (int)(breite/4-breite/34.16),(int)(hoehe/4-hoehe/20.56),90,90);
+							}
 							 
 							zufall_farbe = Color.FromArgb(zufall.Next(1,256),zufall.Next(1,256),zufall.Next(1,256));
 							
 							meins.DrawRectangle(meinstift_blau, (int)(breite/4-breite/34.16),(int)(hoehe/4*3-hoehe/20.56),120,120);
-							meins.FillEllipse(new System.Drawing.SolidBrush(zufall_farbe), (int)(breite/4-breite/34.16),(int)(hoehe/4*3-hoehe/20.56),120,120);
+							using (System.Drawing.SolidBrush pinsel = new System.Drawing.SolidBrush(zufall_farbe))
+							{
+								meins.FillEllipse(pinsel, (int)(breite/4-breite/34.16),(int)(hoehe/4*3-hoehe/20.56),120,120);
+							}
 						
 							zufall_farbe = Color.FromArgb(zufall.Next(1,256),zufall.Next(1,256),zufall.Next(1,256));
 						 
 					
 							meins.DrawRectangle(meinstift_blau, (int)(breite/4*3-breite/34.16),(int)(hoehe/4*3-hoehe/20.56),120,120);
-							meins.FillEllipse(new System.Drawing.SolidBrush(zufall_farbe), (int)(breite/4*3-breite/34.16),(int)(hoehe/4*3-hoehe/20.56),120,120);
+							using (System.Drawing.SolidBrush pinsel = new System.Drawing.SolidBrush(zufall_farbe))
+							{
+								meins.FillEllipse(pinsel, (int)(breite/4*3-breite/34.16),(int)(hoehe/4*3-hoehe/20.56),120,120);
+							}
 							 
 							zufall_farbe = Color.FromArgb(zufall.Next(1,256),zufall.Next(1,256),zufall.Next(1,256));
 						
 							meins.DrawRectangle(meinstift_blau, (int)(breite/4*3-breite/34.16),(int)(hoehe/4-hoehe/20.56),90,90);
-							meins.FillEllipse(new System.Drawing.SolidBrush(zufall_farbe), (int)(breite/4*3-breite/34.16),(int)(hoehe/4-hoehe/20.56),90,90);
+							using (System.Drawing.SolidBrush pinsel = new System.Drawing.SolidBrush(zufall_farbe))
+							{
+								meins.FillEllipse(pinsel, (int)(breite/4*3-breite/34.16),(int)(hoehe/4-hoehe/20.56),90,90);
+							}
 						}
 					}
 										
@@ -198,28 +243,43 @@ namespace suggestion1
 							zufall_farbe = Color.FromArgb(zufall.Next(1,256),zufall.Next(1,256),zufall.Next(1,256));
 							
 							meins.DrawRectangle(meinstift_blau, (int)(breite/2-breite/34.16),(int)(hoehe/2-hoehe/20.56),60,60);
-							meins.FillEllipse(new System.Drawing.SolidBrush(zufall_farbe), (int)(breite/2-breite/34.16),(int)(hoehe/2-hoehe/20.56),60,60);
+							using (System.Drawing.SolidBrush pinsel = new System.Drawing.SolidBrush(zufall_farbe))
+							{
+								meins.FillEllipse(pinsel, (int)(breite/2-breite/34.16),(int)(hoehe/2-hoehe/20.56),60,60);
+							}
 							 
 							zufall_farbe = Color.FromArgb(zufall.Next(1,256),zufall.Next(1,256),zufall.Next(1,256));
 						
 							meins.DrawRectangle(meinstift_blau, (int)(breite/4-breite/34.16),(int)(hoehe/4-hoehe/20.56),90,90);
-							meins.FillEllipse(new System.Drawing.SolidBrush(zufall_farbe), (int)(breite/4-breite/34.16),(int)(hoehe/4-hoehe/20.56),90,90);
+							using (System.Drawing.SolidBrush pinsel = new System.Drawing.SolidBrush(zufall_farbe))
+							{
+								meins.FillEllipse(pinsel, (int)(breite/4-breite/34.16),(int)(hoehe/4-hoehe/20.56),90,90);
+							}
 							 
 							zufall_farbe = Color.FromArgb(zufall.Next(1,256),zufall.Next(1,256),zufall.Next(1,256));
 							
 							meins.DrawRectangle(meinstift_blau, (int)(breite/4-breite/34.16),(int)(hoehe/4*3-hoehe/20.56),120,120);
-							meins.FillEllipse(new System.Drawing.SolidBrush(zufall_farbe), (int)(breite/4-breite/34.16),(int)(hoehe/4*3-hoehe/20.56),120,120);
+							using (System.Drawing.SolidBrush pinsel = new System.Drawing.SolidBrush(zufall_farbe))
+							{
+								meins.FillEllipse(pinsel, (int)(breite/4-breite/34.16),(int)(hoehe/4*3-hoehe/20.56),120,120);
+							}
 						
 							zufall_farbe = Color.FromArgb(zufall.Next(1,256),zufall.Next(1,256),zufall.Next(1,256));
 						 
 					
 							meins.DrawRectangle(meinstift_blau, (int)(breite/4*3-breite/34.16),(int)(hoehe/4*3-hoehe/20.56),120,120);
-							meins.FillEllipse(new System.Drawing.SolidBrush(zufall_farbe), (int)(breite/4*3-breite/34.16),(int)(hoehe/4*3-hoehe/20.56),120,120);
+							using (System.Drawing.SolidBrush pinsel = new System.Drawing.SolidBrush(zufall_farbe))
+							{
+								meins.FillEllipse(pinsel, (int)(breite/4*3-breite/34.16),(int)(hoehe/4*3-hoehe/20.56),120,120);
+							}
 							 
 							zufall_farbe = Color.FromArgb(zufall.Next(1,256),zufall.Next(1,256),zufall.Next(1,256));
 						
 							meins.DrawRectangle(meinstift_blau, (int)(breite/4*3-breite/34.16),(int)(hoehe/4-hoehe/20.56),90,90);
-							meins.FillEllipse(new System.Drawing.SolidBrush(zufall_farbe), (int)(breite/4*3-breite/34.16),(int)(hoehe/4-hoehe/20.56),90,90);
+							using (System.Drawing.SolidBrush pinsel = new System.Drawing.SolidBrush(zufall_farbe))
+							{
+								meins.FillEllipse(pinsel, (int)(breite/4*3-breite/34.16),(int)(hoehe/4-hoehe/20.56),90,90);
+							}
 						}	
 						
 						

@@ -32,7 +32,10 @@ namespace suggestion1
 					Application.DoEvents();
 					
 					c = Color.FromArgb(rgb.Next(1,256),rgb.Next(1,256),rgb.Next(1,256));
-					g.FillRectangle (new SolidBrush(c),1,1,(int)w1,(int)h1);
+					using (SolidBrush pinsel = new SolidBrush(c))
+					{
+						g.FillRectangle (pinsel,1,1,(int)w1,(int)h1);
+					}
 					
 					Stift1 = new Pen(Color.Red);
 					Stift1.Width = 10;
@@ -58,15 +61,24 @@ namespace suggestion1
 					g.DrawRectangle(Stift3,60,80,w1-125,h1-173);
 					
 					c = Color.FromArgb(rgb.Next(1,256),rgb.Next(1,256),rgb.Next(1,256));
-					g.FillRectangle (new SolidBrush(c),(int)w1/8*1,(int)((int)h1/5+(int)h1/12.34),(int)100,(int)350);
+					using (SolidBrush pinsel = new SolidBrush(c))
+					{
+						g.FillRectangle (pinsel,(int)w1/8*1,(int)((int)h1/5+(int)h1/12.34),(int)100,(int)350);
+					}
 					g.DrawRectangle(Stift5,(int)w1/8*1,(int)((int)h1/5+(int)h1/12.34),(int)100,(int)350);
 
 					c = Color.FromArgb(rgb.Next(1,256),rgb.Next(1,256),rgb.Next(1,256));
-					g.FillRectangle (new SolidBrush(c),(int)((int)w1/4*3+(int)w1/56.94),(int)((int)h1/5+(int)h1/12.34),(int)100,(int)350);
+					using (SolidBrush pinsel = new SolidBrush(c))
+					{
+						g.FillRectangle (pinsel,(int)((int)w1/4*3+(int)w1/56.94),(int)((int)h1/5+(int)h1/12.34),(int)100,(int)350);
+					}
 					g.DrawRectangle(Stift7,(int)((int)w1/4*3+(int)w1/56.94),(int)((int)h1/5+(int)h1/12.34),(int)100,(int)350);
 					
 					c = Color.FromArgb(rgb.Next(1,256),rgb.Next(1,256),rgb.Next(1,256));
-					g.FillRectangle (new SolidBrush(c),(int)w1/8*1,(int)h1/6,(int)((int)w1/4*3-(int)w1/102.4),50);
+					using (SolidBrush pinsel = new SolidBrush(c))
+					{
+						g.FillRectangle (pinsel,(int)w1/8*1,(int)h1/6,(int)((int)w1/4*3-(int)w1/102.4),50);
+					}
 					g.DrawRectangle(Stift6,(int)w1/8*1,(int)h1/6,(int)((int)w1/4*3-(int)w1/102.4),50);
 					
 				

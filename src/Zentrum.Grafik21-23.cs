@@ -46,7 +46,10 @@ namespace suggestion1
                     Application.DoEvents();
 
                     Color c2 = Color.FromArgb(zz.Next (1,256), zz.Next(1, 256), zz.Next(1, 256));
-                    g2.FillRectangle(new SolidBrush(c2), 1, 1, w, h); // hinetrgrundfarbwechsel ba btam
+                    using (SolidBrush pinsel = new SolidBrush(c2))
+                    {
+                        g2.FillRectangle(pinsel, 1, 1, w, h); // hinetrgrundfarbwechsel ba btam
+                    }
 
                     for (k2 = 1; k2 <= 360; k2 += 20) //zwischenwinkel x=....` von 5 auf 20 gestellt y=....`
 

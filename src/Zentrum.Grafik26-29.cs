@@ -99,7 +99,10 @@ namespace suggestion1
 
 
                             farbe = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
-                            malflaeche.FillRectangle(new SolidBrush(farbe), (int)ox, (int)oy, (int)ax, (int)ay);
+                            using (SolidBrush pinsel = new SolidBrush(farbe))
+                            {
+                                malflaeche.FillRectangle(pinsel, (int)ox, (int)oy, (int)ax, (int)ay);
+                            }
                             malflaeche.DrawRectangle(stift, (int)ox, (int)oy, (int)ax, (int)ay);
                             {
 
@@ -164,7 +167,10 @@ namespace suggestion1
                             ax = (breite - j * 2) - breite / 4.76;
                             ay = hoehe - j * 2 - 60;
                             farbe = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
-                            malflaeche.FillRectangle(new SolidBrush(farbe), (int)ox, (int)oy, (int)ax, (int)ay);
+                            using (SolidBrush pinsel = new SolidBrush(farbe))
+                            {
+                                malflaeche.FillRectangle(pinsel, (int)ox, (int)oy, (int)ax, (int)ay);
+                            }
 
 
                             malflaeche.DrawRectangle(stift, (int)ox, (int)oy, (int)ax, (int)ay);
@@ -235,7 +241,10 @@ namespace suggestion1
                             ay = hoehe - j * 2 - hoehe / 10.2;
 
                             farbe = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
-                            malflaeche.FillRectangle(new SolidBrush(farbe), (int)ox, (int)oy, (int)ax, (int)ay);
+                            using (SolidBrush pinsel = new SolidBrush(farbe))
+                            {
+                                malflaeche.FillRectangle(pinsel, (int)ox, (int)oy, (int)ax, (int)ay);
+                            }
                             malflaeche.DrawRectangle(stift, (int)ox, (int)oy, (int)ax, (int)ay);
 
                             {
@@ -307,7 +316,10 @@ namespace suggestion1
 
 
                             farbe = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
-                            malflaeche.FillRectangle(new SolidBrush(farbe), (int)ox, (int)oy, (int)ax, (int)ay);
+                            using (SolidBrush pinsel = new SolidBrush(farbe))
+                            {
+                                malflaeche.FillRectangle(pinsel, (int)ox, (int)oy, (int)ax, (int)ay);
+                            }
                             malflaeche.DrawRectangle(stift, (int)ox, (int)oy, (int)ax, (int)ay);
                             {
 
@@ -377,7 +389,10 @@ namespace suggestion1
 
 
                             farbe = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
-                            malflaeche.FillRectangle(new SolidBrush(farbe), (int)ox, (int)oy, (int)ax, (int)ay);
+                            using (SolidBrush pinsel = new SolidBrush(farbe))
+                            {
+                                malflaeche.FillRectangle(pinsel, (int)ox, (int)oy, (int)ax, (int)ay);
+                            }
                             malflaeche.DrawRectangle(stift, (int)ox, (int)oy, (int)ax, (int)ay);
 
 
@@ -449,7 +464,10 @@ namespace suggestion1
 
 
                             farbe = Color.FromArgb(zz.Next(1, 256), zz.Next(1, 256), zz.Next(1, 256));
-                            malflaeche.FillRectangle(new SolidBrush(farbe), (int)ox, (int)oy, (int)ax, (int)ay);
+                            using (SolidBrush pinsel = new SolidBrush(farbe))
+                            {
+                                malflaeche.FillRectangle(pinsel, (int)ox, (int)oy, (int)ax, (int)ay);
+                            }
                             malflaeche.DrawRectangle(stift, (int)ox, (int)oy, (int)ax, (int)ay);
                             {
 

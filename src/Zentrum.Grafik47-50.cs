@@ -275,7 +275,10 @@ namespace suggestion1
                         xl = (int)(Gbreit - zufx1 * 2 - (Gbreit / 51.25) - 470);
                         yl = (int)(Ghoch - zufx1 * 2 - (Ghoch / 10.28) - (Ghoch / 24.68));
                         farbe = Color.FromArgb(zufall.Next(1, 256), zufall.Next(1, 256), zufall.Next(1, 256));
-                        g.FillRectangle(new SolidBrush(farbe), x11, y11, xl, yl);
+                        using (SolidBrush pinsel = new SolidBrush(farbe))
+                        {
+                            g.FillRectangle(pinsel, x11, y11, xl, yl);
+                        }
                         System.Threading.Thread.Sleep(20);
                     }
                 }

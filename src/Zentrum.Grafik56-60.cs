@@ -98,7 +98,10 @@ namespace suggestion1 {
 					for (d = 0; d <= 180; d++) {
 						Application.DoEvents();
 						farbe = Color.FromArgb(r.Next(1, 256), r.Next(1, 256), r.Next(1, 256));
-						Grafik.FillEllipse(new SolidBrush(farbe), (int)x, (int)y, 60, 60);
+						using (SolidBrush pinsel = new SolidBrush(farbe))
+						{
+							Grafik.FillEllipse(pinsel, (int)x, (int)y, 60, 60);
+						}
 					}
 					System.Threading.Thread.Sleep(20);
 				}
@@ -133,7 +136,10 @@ namespace suggestion1 {
 								x = r.Next(1, 4 * Breite + 1);
 								y = r.Next(1, 4 * Höhe + 1);
 								farbe = Color.FromArgb(r.Next(1, 256), r.Next(1, 256), r.Next(1, 256));
-								Grafik.FillEllipse(new SolidBrush(farbe), r.Next(1, x), r.Next(1, y), 20, 20);
+								using (SolidBrush pinsel = new SolidBrush(farbe))
+								{
+									Grafik.FillEllipse(pinsel, r.Next(1, x), r.Next(1, y), 20, 20);
+								}
 				
 								System.Threading.Thread.Sleep(0);
 							}

@@ -408,7 +408,10 @@ namespace suggestion1
                         posx = (this.Size.Width - frmbreite / 5) / 2 + 180 * Math.Cos(winkel);
                         posy = (this.Size.Height - frmhoehe / 15) / 2 + 180 * Math.Sin(winkel);
                         zufarb = System.Drawing.Color.FromArgb(z.Next(1, 256), z.Next(1, 256), z.Next(1, 256));
-                        grafik1.FillRectangle(new System.Drawing.SolidBrush(zufarb), (int)posx, (int)posy, 180, 30);
+                        using (System.Drawing.SolidBrush pinsel = new System.Drawing.SolidBrush(zufarb))
+                        {
+                            grafik1.FillRectangle(pinsel, (int)posx, (int)posy, 180, 30);
+                        }
                         System.Threading.Thread.Sleep(20);
                         linie.Dispose();
                         linie1.Dispose();

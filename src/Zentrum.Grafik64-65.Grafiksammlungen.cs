@@ -80,7 +80,10 @@ namespace suggestion1 {
             hoehe = c - zee * 2 - c / 10.28;
 
             Grafik64.DrawRectangle(feder11, (int)xrundenradius, (int)yrundenradius, (int)breite, (int)hoehe);
-            Grafik64.FillRectangle(new SolidBrush(farbe), (int)xrundenradius, (int)yrundenradius, (int)breite, (int)hoehe);
+            using (SolidBrush pinsel = new SolidBrush(farbe))
+            {
+                Grafik64.FillRectangle(pinsel, (int)xrundenradius, (int)yrundenradius, (int)breite, (int)hoehe);
+            }
             System.Threading.Thread.Sleep(20);
             feder11.Dispose();
           }

@@ -54,7 +54,10 @@ namespace suggestion1
 
 
                         farbe = Color.FromArgb(zufallszahl.Next(1, 256), zufallszahl.Next(1, 256), zufallszahl.Next(1, 256));
-                        g.FillRectangle(new SolidBrush(farbe), (int)hx, (int)hy, (int)hx2, (int)hy2);
+                        using (SolidBrush pinsel = new SolidBrush(farbe))
+                        {
+                            g.FillRectangle(pinsel, (int)hx, (int)hy, (int)hx2, (int)hy2);
+                        }
                         System.Threading.Thread.Sleep(50);
                         stift10.Dispose();
                         stift11.Dispose();

@@ -30,7 +30,10 @@ namespace suggestion1
 
 					Color c2 = Color.FromArgb (f.Next (1, 256), f.Next (1, 256), f.Next (1, 256));
 
-					gr.FillRectangle (new SolidBrush (c2), 1, 1, br, hö);
+					using (SolidBrush pinsel = new SolidBrush (c2))
+					{
+						gr.FillRectangle (pinsel, 1, 1, br, hö);
+					}
 
 
 
