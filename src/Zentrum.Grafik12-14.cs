@@ -384,6 +384,11 @@ namespace suggestion1
 					quadrat_hoehe  = hoehe -a*2-hoehe/9.07;
 					meins.DrawRectangle(meinstift_rot,(int)x,(int)y,(int)quadrat_breite,(int)quadrat_hoehe);
 					Thread.Sleep(10);
+					if (meinstift_rot != meinstift_blau) meinstift_blau.Dispose();
+					if (meinstift_rot != meinstift_brown) meinstift_brown.Dispose();
+					if (meinstift_rot != meinstift_maroon) meinstift_maroon.Dispose();
+					if (meinstift_rot != meinstift_gelb) meinstift_gelb.Dispose();
+					if (meinstift_rot != meinstift_cyan) meinstift_cyan.Dispose();
 				}
 				////////////////////////
 				
@@ -440,6 +445,11 @@ namespace suggestion1
 					
 					
 					Thread.Sleep(100);
+					if (meinstift_rot != meinstift_blau) meinstift_blau.Dispose();
+					if (meinstift_rot != meinstift_brown) meinstift_brown.Dispose();
+					if (meinstift_rot != meinstift_maroon) meinstift_maroon.Dispose();
+					if (meinstift_rot != meinstift_gelb) meinstift_gelb.Dispose();
+					if (meinstift_rot != meinstift_cyan) meinstift_cyan.Dispose();
 						
 				}//for
 				}//for
@@ -578,6 +588,7 @@ namespace suggestion1
 							meins.DrawRectangle(meinstift_rot, (int)x_ziel, (int)y_ziel,
 							                    30, 30);
 							Thread.Sleep(10);
+							meinstift_farbig.Dispose();
 						}
 				
 						for (j=1;j<=180;j++)
@@ -593,6 +604,7 @@ namespace suggestion1
 							meins.DrawRectangle(meinstift_gelb, (int)_x_ziel, (int)_y_ziel,
 							                    30, 30);
 							Thread.Sleep(10);
+							meinstift_farbig.Dispose();
 						}
 						for (j=1;j<=180;j++)
 						{
@@ -609,6 +621,7 @@ namespace suggestion1
 							meins.DrawRectangle(meinstift_blau,(int) x_ziel, (int)y_ziel,
 							                    30, 30);
 							Thread.Sleep(10);
+							meinstift_farbig.Dispose();
 						}
 						for (j=1;j<=180;j++)
 						{
@@ -624,6 +637,7 @@ namespace suggestion1
 							meins.DrawRectangle(meinstift_maroon, (int)x_ziel,(int) y_ziel,
 							                    30, 30);
 							Thread.Sleep(10);
+							meinstift_farbig.Dispose();
 						}
 						for (j=1;j<=180;j++)
 						{
@@ -675,6 +689,10 @@ namespace suggestion1
 							                    30, 30);
 							Thread.Sleep(10);
 						}
+					if (meinstift_rot != meinstift_maroon) meinstift_maroon.Dispose();
+					if (meinstift_rot != meinstift_gelb) meinstift_gelb.Dispose();
+					if (meinstift_rot != meinstift_cyan) meinstift_cyan.Dispose();
+					if (meinstift_rot != meinstift_turquoise) meinstift_turquoise.Dispose();
 				}
 				Thread.Sleep(100);
 				meins.Clear(BackColor);

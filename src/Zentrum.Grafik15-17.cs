@@ -55,6 +55,7 @@ namespace suggestion1
 
 					/*Vierecke*/
 					g.DrawRectangle(Stift1,20,50,w1-55,h1-120);  
+					Stift1.Dispose();
 					
 					g.DrawRectangle(Stift2,40,65,w1-90,h1-150);
 					
@@ -254,6 +255,17 @@ namespace suggestion1
 					Stift5.Dispose();
 					Stift6.Dispose();
 					Stift7.Dispose();
+					Stift8.Dispose();
+					Stift9.Dispose();
+					Stift10.Dispose();
+					Stift11.Dispose();
+					Stift12.Dispose();
+					Stift13.Dispose();
+					Stift14.Dispose();
+					Stift15.Dispose();
+					Stift16.Dispose();
+					Stift17.Dispose();
+					Stift18.Dispose();
 					
 				}
 				Thread.Sleep(100);
