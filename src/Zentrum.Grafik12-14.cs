@@ -690,8 +690,6 @@ namespace suggestion1
 							Thread.Sleep(10);
 						}
 					if (meinstift_rot != meinstift_maroon) meinstift_maroon.Dispose();
-					if (meinstift_rot != meinstift_gelb) meinstift_gelb.Dispose();
-					if (meinstift_rot != meinstift_cyan) meinstift_cyan.Dispose();
 					if (meinstift_rot != meinstift_turquoise) meinstift_turquoise.Dispose();
 				}
 				Thread.Sleep(100);
