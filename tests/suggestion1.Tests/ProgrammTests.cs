@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
@@ -83,6 +84,37 @@ namespace suggestion1.Tests
                 Oberflaeche.Klicken(zentrum, menuepunkt);
                 var flaeche = zentrum.RectangleToScreen(new Rectangle(0, 40, zentrum.ClientSize.Width, zentrum.ClientSize.Height - 40));
                 Assert.True(Oberflaeche.Pumpen(() => Farbig(flaeche), 15000));
+            }
+            finally
+            {
+                zentrum.Hide();
+            }
+        }
+
+        [Fact]
+        public void Grafik19_faerbt_den_Hintergrund_in_allen_vier_Runden()
+        {
+            // jede der vier Runden färbt den ganzen Hintergrund sechsmal; der Rand links bleibt sonst unbemalt
+            var zentrum = Oberflaeche.Zeigen();
+            try
+            {
+                var rand = zentrum.RectangleToScreen(new Rectangle(2, 60, 1, 1));
+                var farben = new List<int>();
+                using (var timer = new Timer { Interval = 100 })
+                using (var bild = new Bitmap(1, 1))
+                using (var g = Graphics.FromImage(bild))
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        g.CopyFromScreen(rand.Location, Point.Empty, rand.Size);
+                        int farbe = bild.GetPixel(0, 0).ToArgb();
+                        if (farben.Count == 0 || farben[farben.Count - 1] != farbe)
+                            farben.Add(farbe);
+                    };
+                    timer.Start();
+                    zentrum.grafik19();
+                }
+                Assert.True(farben.Count >= 15, farben.Count + " Hintergrundfarben");
             }
             finally
             {
