@@ -589,6 +589,7 @@ namespace suggestion1
 							                    30, 30);
 							Thread.Sleep(10);
 							meinstift_farbig.Dispose();
+							meinstift_rot.Dispose();
 						}
 				
 						for (j=1;j<=180;j++)
@@ -650,6 +651,7 @@ namespace suggestion1
 							meins.DrawRectangle(meinstift_rot, (int)x_ziel,(int) y_ziel,
 							                    30, 30);
 							Thread.Sleep(10);
+							meinstift_rot.Dispose();
 						}
 						for (j=1;j<=180;j++)
 						{
@@ -663,6 +665,7 @@ namespace suggestion1
 							meins.DrawRectangle(meinstift_rot,(int) x_e,(int) y_e,
 							                    30, 30);
 							Thread.Sleep(10);
+							meinstift_rot.Dispose();
 						}
 						for (j=1;j<=180;j++)
 						{
@@ -675,6 +678,7 @@ namespace suggestion1
 							meins.DrawRectangle(meinstift_rot,(int) x_e,(int) y_e,
 							                    30, 30);
 							Thread.Sleep(10);
+							meinstift_rot.Dispose();
 						}
 						for (j=1;j<=180;j++)
 						{
@@ -688,6 +692,7 @@ namespace suggestion1
 							meins.DrawRectangle(meinstift_rot,(int) x_e, (int)y_e,
 							                    30, 30);
 							Thread.Sleep(10);
+							meinstift_rot.Dispose();
 						}
 					if (meinstift_rot != meinstift_maroon) meinstift_maroon.Dispose();
 					if (meinstift_rot != meinstift_turquoise) meinstift_turquoise.Dispose();
