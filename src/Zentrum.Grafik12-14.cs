@@ -541,6 +541,7 @@ namespace suggestion1
 									}
 									
 									meinstift_rot    = new Pen(Color.Red, 1);
+									if (g != 1) meinstift_rot.Dispose();
 									if (g==1)
 									{
 										meinstift_rot    = meinstift_rot;
@@ -571,6 +572,7 @@ namespace suggestion1
 									x_ziel = (breite/2)+30 * Math.Cos(j);
 									y_ziel = (hoehe/2)+30 * Math.Sin(j);
 									meins.DrawLine(meinstift_rot, (int)x,(int)y+(int)(hoehe / 15.42),(int)x_ziel, (int)y_ziel);
+									if (g == 1) meinstift_rot.Dispose();
 								}//for
 							}//for
 						}//for
