@@ -466,13 +466,7 @@ namespace suggestion1
                         zGraf.DrawRectangle(mpen2, mx2, mx3, mx3ax, mx3b);
 
                         System.Threading.Thread.Sleep(50);
-                        if (mpen2 != mpen3) mpen3.Dispose();
-                        if (mpen2 != mpen4) mpen4.Dispose();
-                        if (mpen2 != mpen5) mpen5.Dispose();
-                        if (mpen2 != mpen6) mpen6.Dispose();
-                        if (mpen2 != mpen7) mpen7.Dispose();
-                        if (mpen2 != mpen8) mpen8.Dispose();
-                        if (mpen2 != mpen9) mpen9.Dispose();
+                        stifteFreigeben(mpen2, mpen3, mpen4, mpen5, mpen6, mpen7, mpen8, mpen9);
                     }
 
 
@@ -608,12 +602,7 @@ namespace suggestion1
                             mx3b = heigt - mx * 2 - heigt / 10;
                             zGraf.DrawRectangle(mpen, mx2, mx3, mx3a, mx3b);
                             System.Threading.Thread.Sleep(20);
-                            if (mpen != mpen2) mpen2.Dispose();
-                            if (mpen != mpen3) mpen3.Dispose();
-                            if (mpen != mpen4) mpen4.Dispose();
-                            if (mpen != mpen5) mpen5.Dispose();
-                            if (mpen != mpen6) mpen6.Dispose();
-                            if (mpen != mpen7) mpen7.Dispose();
+                            stifteFreigeben(mpen, mpen2, mpen3, mpen4, mpen5, mpen6, mpen7);
                         }
                         mzahl3++;
                     }
@@ -857,12 +846,7 @@ namespace suggestion1
                         mx3b = heigt - mx * 2 - heigt / 10;
                         zGraf.DrawRectangle(mpen, mx2, mx3, mx3a, mx3b);
                         System.Threading.Thread.Sleep(20);
-                        if (mpen != mpen2) mpen2.Dispose();
-                        if (mpen != mpen3) mpen3.Dispose();
-                        if (mpen != mpen4) mpen4.Dispose();
-                        if (mpen != mpen5) mpen5.Dispose();
-                        if (mpen != mpen6) mpen6.Dispose();
-                        if (mpen != mpen7) mpen7.Dispose();
+                        stifteFreigeben(mpen, mpen2, mpen3, mpen4, mpen5, mpen6, mpen7);
                     }
                     System.Threading.Thread.Sleep(20);
 
@@ -1061,13 +1045,7 @@ namespace suggestion1
                         mx3b = heigt - mx * 2 - heigt / 10;
                         zGraf.DrawRectangle(mpen, mx2, mx3, mx3a, mx3b);
                         System.Threading.Thread.Sleep(20);
-                        if (mpen != mpen1) mpen1.Dispose();
-                        if (mpen != mpen2) mpen2.Dispose();
-                        if (mpen != mpen3) mpen3.Dispose();
-                        if (mpen != mpen4) mpen4.Dispose();
-                        if (mpen != mpen5) mpen5.Dispose();
-                        if (mpen != mpen6) mpen6.Dispose();
-                        if (mpen != mpen7) mpen7.Dispose();
+                        stifteFreigeben(mpen, mpen1, mpen2, mpen3, mpen4, mpen5, mpen6, mpen7);
                     }
 
 

@@ -384,11 +384,7 @@ namespace suggestion1
 					quadrat_hoehe  = hoehe -a*2-hoehe/9.07;
 					meins.DrawRectangle(meinstift_rot,(int)x,(int)y,(int)quadrat_breite,(int)quadrat_hoehe);
 					Thread.Sleep(10);
-					if (meinstift_rot != meinstift_blau) meinstift_blau.Dispose();
-					if (meinstift_rot != meinstift_brown) meinstift_brown.Dispose();
-					if (meinstift_rot != meinstift_maroon) meinstift_maroon.Dispose();
-					if (meinstift_rot != meinstift_gelb) meinstift_gelb.Dispose();
-					if (meinstift_rot != meinstift_cyan) meinstift_cyan.Dispose();
+					stifteFreigeben(meinstift_rot, meinstift_blau, meinstift_brown, meinstift_maroon, meinstift_gelb, meinstift_cyan);
 				}
 				////////////////////////
 				
@@ -445,11 +441,7 @@ namespace suggestion1
 					
 					
 					Thread.Sleep(100);
-					if (meinstift_rot != meinstift_blau) meinstift_blau.Dispose();
-					if (meinstift_rot != meinstift_brown) meinstift_brown.Dispose();
-					if (meinstift_rot != meinstift_maroon) meinstift_maroon.Dispose();
-					if (meinstift_rot != meinstift_gelb) meinstift_gelb.Dispose();
-					if (meinstift_rot != meinstift_cyan) meinstift_cyan.Dispose();
+					stifteFreigeben(meinstift_rot, meinstift_blau, meinstift_brown, meinstift_maroon, meinstift_gelb, meinstift_cyan);
 						
 				}//for
 				}//for
@@ -696,8 +688,7 @@ namespace suggestion1
 							Thread.Sleep(10);
 							meinstift_rot.Dispose();
 						}
-					if (meinstift_rot != meinstift_maroon) meinstift_maroon.Dispose();
-					if (meinstift_rot != meinstift_turquoise) meinstift_turquoise.Dispose();
+					stifteFreigeben(meinstift_rot, meinstift_maroon, meinstift_turquoise);
 				}
 				Thread.Sleep(100);
 				meins.Clear(BackColor);

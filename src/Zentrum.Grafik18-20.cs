@@ -294,16 +294,7 @@ namespace suggestion1
 						p12.Dispose();
 					}
 					p11.Dispose();
-					if (p != p1) p1.Dispose();
-					if (p != p2) p2.Dispose();
-					if (p != p3) p3.Dispose();
-					if (p != p4) p4.Dispose();
-					if (p != p5) p5.Dispose();
-					if (p != p6) p6.Dispose();
-					if (p != p7) p7.Dispose();
-					if (p != p8) p8.Dispose();
-					if (p != p9) p9.Dispose();
-					if (p != p10) p10.Dispose();
+					stifteFreigeben(p, p1, p2, p3, p4, p5, p6, p7, p8, p9, p10);
 				}
 				System.Threading.Thread.Sleep(100);
 				mygraphics.Clear(this.BackColor);
@@ -393,12 +384,7 @@ namespace suggestion1
 								double y2 = hoehe - (durchmesser * 2) - hoehe / 8.81;
 								mygraphics.DrawRectangle(p, (int)x1, (int)y1, (int)x2, (int)y2);
 								System.Threading.Thread.Sleep(10);
-								if (p != p12) p12.Dispose();
-								if (p != p13) p13.Dispose();
-								if (p != p14) p14.Dispose();
-								if (p != p15) p15.Dispose();
-								if (p != p16) p16.Dispose();
-								if (p != p17) p17.Dispose();
+								stifteFreigeben(p, p12, p13, p14, p15, p16, p17);
 							}
 							for (int durchmesser = 1; durchmesser <= 180; durchmesser++)
 							{
@@ -447,12 +433,7 @@ namespace suggestion1
 								y = ((Size.Height - (hoehe / 61.7)) / 2) + 120 * Math.Sin((double)durchmesser);
 								mygraphics.DrawLine(p, (int)(breite - (breite / 41d)) / 2, (int)(hoehe - (hoehe / 61.7)) / 2,(int)x ,(int)y);
 								System.Threading.Thread.Sleep(10);
-								if (p != p12) p12.Dispose();
-								if (p != p13) p13.Dispose();
-								if (p != p14) p14.Dispose();
-								if (p != p15) p15.Dispose();
-								if (p != p16) p16.Dispose();
-								if (p != p17) p17.Dispose();
+								stifteFreigeben(p, p12, p13, p14, p15, p16, p17);
 							}
 							for (int durchmesser = 1; durchmesser <= 180; durchmesser++)
 							{
@@ -613,12 +594,7 @@ namespace suggestion1
 						zufallsFarbe = Color.FromArgb(zufallsgenerator.Next(1, 256), zufallsgenerator.Next(1, 256), zufallsgenerator.Next(1, 256));
 						mygraphics.FillRectangle(new SolidBrush(zufallsFarbe), (int)y1, (int)y2, (int)y3, (int)y4);
 						System.Threading.Thread.Sleep(40);
-						if (p != p23) p23.Dispose();
-						if (p != p24) p24.Dispose();
-						if (p != p25) p25.Dispose();
-						if (p != p26) p26.Dispose();
-						if (p != p27) p27.Dispose();
-						if (p != p28) p28.Dispose();
+						stifteFreigeben(p, p23, p24, p25, p26, p27, p28);
 					}
 					System.Threading.Thread.Sleep(20);
 					for (int durchmesser = 1; durchmesser <= 360; durchmesser = durchmesser + 20)
@@ -786,16 +762,7 @@ namespace suggestion1
 					}
 					System.Threading.Thread.Sleep(100);
 					p22.Dispose();
-					if (p != p12) p12.Dispose();
-					if (p != p13) p13.Dispose();
-					if (p != p14) p14.Dispose();
-					if (p != p15) p15.Dispose();
-					if (p != p16) p16.Dispose();
-					if (p != p17) p17.Dispose();
-					if (p != p18) p18.Dispose();
-					if (p != p19) p19.Dispose();
-					if (p != p20) p20.Dispose();
-					if (p != p21) p21.Dispose();
+					stifteFreigeben(p, p12, p13, p14, p15, p16, p17, p18, p19, p20, p21);
 				}
 				System.Threading.Thread.Sleep(100);
 				mygraphics.Clear(this.BackColor);

@@ -146,16 +146,7 @@ namespace suggestion1
                         g2.DrawEllipse(roterStift, (int)((w / 2) - (w / 2.32) - (k2 / 16)), (int)((h / 2) + (h / 24.68) - (k2 / 2)), (int)((w / 2) - (k2 / 2 + w / 20.5)), k2);
                         g2.DrawEllipse(roterStift, (w / 2) - 10 + (k2 / 2), (int)((h / 2) + 25 - (k2 / 2)), (w / 2) - (k2 / 2 + 50), k2);
                         System.Threading.Thread.Sleep(10);
-                        if (roterStift != roterStift1) roterStift1.Dispose();
-                        if (roterStift != blauerStift) blauerStift.Dispose();
-                        if (roterStift != rosaStift) rosaStift.Dispose();
-                        if (roterStift != drehStift) drehStift.Dispose();
-                        if (roterStift != rotStift2) rotStift2.Dispose();
-                        if (roterStift != pinkStift) pinkStift.Dispose();
-                        if (roterStift != goldStift) goldStift.Dispose();
-                        if (roterStift != teaStift) teaStift.Dispose();
-                        if (roterStift != hotStift) hotStift.Dispose();
-                        if (roterStift != taubenStift) taubenStift.Dispose();
+                        stifteFreigeben(roterStift, roterStift1, blauerStift, rosaStift, drehStift, rotStift2, pinkStift, goldStift, teaStift, hotStift, taubenStift);
                         milchStift.Dispose();
                     }
 
@@ -248,16 +239,7 @@ namespace suggestion1
 
                         System.Threading.Thread.Sleep(10);
                         milchStift2.Dispose();
-                        if (roterStift != roterStift3) roterStift3.Dispose();
-                        if (roterStift != blauerStift2) blauerStift2.Dispose();
-                        if (roterStift != rosaStift2) rosaStift2.Dispose();
-                        if (roterStift != drehStift2) drehStift2.Dispose();
-                        if (roterStift != rotStift3) rotStift3.Dispose();
-                        if (roterStift != pinkStift2) pinkStift2.Dispose();
-                        if (roterStift != goldStift2) goldStift2.Dispose();
-                        if (roterStift != teaStift2) teaStift2.Dispose();
-                        if (roterStift != hotStift2) hotStift2.Dispose();
-                        if (roterStift != taubenStift2) taubenStift2.Dispose();
+                        stifteFreigeben(roterStift, roterStift3, blauerStift2, rosaStift2, drehStift2, rotStift3, pinkStift2, goldStift2, teaStift2, hotStift2, taubenStift2);
 
 
 

@@ -90,12 +90,7 @@ namespace suggestion1
 
 					g.FillRectangle(new SolidBrush(RandomColor), (int)(sx), (int)(sy), (int)(sw), (int)(sh));
 						Thread.Sleep(50);
-						if (p != p1) p1.Dispose();
-						if (p != p2) p2.Dispose();
-						if (p != p3) p3.Dispose();
-						if (p != p4) p4.Dispose();
-						if (p != p5) p5.Dispose();
-						if (p != p6) p6.Dispose();
+						stifteFreigeben(p, p1, p2, p3, p4, p5, p6);
 					}
 					Thread.Sleep(100);
 				}
@@ -251,16 +246,7 @@ namespace suggestion1
 					sh = sch3;
                     g.DrawEllipse(p, (int)(sx), (int)(sy), (int)(sw), (int)(sh));
 					Thread.Sleep(10);
-					if (p != ipa) ipa.Dispose();
-					if (p != ipb) ipb.Dispose();
-					if (p != ipc) ipc.Dispose();
-					if (p != ipd) ipd.Dispose();
-					if (p != ipe) ipe.Dispose();
-					if (p != ipf) ipf.Dispose();
-					if (p != ipg) ipg.Dispose();
-					if (p != iph) iph.Dispose();
-					if (p != ipi) ipi.Dispose();
-					if (p != ipj) ipj.Dispose();
+					stifteFreigeben(p, ipa, ipb, ipc, ipd, ipe, ipf, ipg, iph, ipi, ipj);
 					ipk.Dispose();
 				}
 				int sch4;
@@ -327,16 +313,7 @@ namespace suggestion1
 
 					g.DrawEllipse(p, w / 2 - sch4 / 2, (int)((x) / 2 + sch4 / 2 + ((x) / 12.34) - (x) / 20.56), sch4, 60);
 					Thread.Sleep(10);
-					if (p != ipa) ipa.Dispose();
-					if (p != ipb) ipb.Dispose();
-					if (p != ipc) ipc.Dispose();
-					if (p != ipd) ipd.Dispose();
-					if (p != ipe) ipe.Dispose();
-					if (p != ipf) ipf.Dispose();
-					if (p != ipg) ipg.Dispose();
-					if (p != iph) iph.Dispose();
-					if (p != ipi) ipi.Dispose();
-					if (p != ipj) ipj.Dispose();
+					stifteFreigeben(p, ipa, ipb, ipc, ipd, ipe, ipf, ipg, iph, ipi, ipj);
 					ipk.Dispose();
 				}
 				Thread.Sleep(100);
@@ -365,14 +342,7 @@ namespace suggestion1
 					}
 				
 				Thread.Sleep(100);
-					if (p != ip) ip.Dispose();
-					if (p != ip1) ip1.Dispose();
-					if (p != ip2) ip2.Dispose();
-					if (p != ip3) ip3.Dispose();
-					if (p != ip4) ip4.Dispose();
-					if (p != ip5) ip5.Dispose();
-					if (p != ip6) ip6.Dispose();
-					if (p != ip7) ip7.Dispose();
+					stifteFreigeben(p, ip, ip1, ip2, ip3, ip4, ip5, ip6, ip7);
 				}
 
 				Thread.Sleep(100);  
@@ -464,12 +434,7 @@ namespace suggestion1
 						sy = 1 + sch + (x) / 30.85;
 						g.DrawRectangle(p, (int)(sx), (int)(sy), (int)(sw), (int)(sh));
 						Thread.Sleep(20);
-						if (p != p1) p1.Dispose();
-						if (p != p2) p2.Dispose();
-						if (p != p3) p3.Dispose();
-						if (p != p4) p4.Dispose();
-						if (p != p5) p5.Dispose();
-						if (p != p6) p6.Dispose();
+						stifteFreigeben(p, p1, p2, p3, p4, p5, p6);
 					}
 					Thread.Sleep(20);
 
@@ -522,12 +487,7 @@ namespace suggestion1
 					sy = 1 + sch + (x) / 30.85;
 					g.DrawRectangle(p, (int)(sx), (int)(sy), (int)(sw), (int)(sh));
 					Thread.Sleep(20);
-					if (p != p1) p1.Dispose();
-					if (p != p2) p2.Dispose();
-					if (p != p3) p3.Dispose();
-					if (p != p4) p4.Dispose();
-					if (p != p5) p5.Dispose();
-					if (p != p6) p6.Dispose();
+					stifteFreigeben(p, p1, p2, p3, p4, p5, p6);
 				}
 
 				Thread.Sleep(20);
@@ -579,12 +539,7 @@ namespace suggestion1
 					sy = 1 + sch - (x) / 3.52;
 					g.DrawRectangle(p, (int)(sx), (int)(sy), (int)(sw), (int)(sh));
 					Thread.Sleep(20);
-					if (p != p1) p1.Dispose();
-					if (p != p2) p2.Dispose();
-					if (p != p3) p3.Dispose();
-					if (p != p4) p4.Dispose();
-					if (p != p5) p5.Dispose();
-					if (p != p6) p6.Dispose();
+					stifteFreigeben(p, p1, p2, p3, p4, p5, p6);
 				}
 
 				for(sch = 200; sch<=310;sch=sch+5) 
@@ -633,12 +588,7 @@ namespace suggestion1
 					sy = 1 + sch - (x) / 3.52;
 					g.DrawRectangle(p, (int)(sx), (int)(sy), (int)(sw), (int)(sh));
 					Thread.Sleep(20);
-					if (p != p1) p1.Dispose();
-					if (p != p2) p2.Dispose();
-					if (p != p3) p3.Dispose();
-					if (p != p4) p4.Dispose();
-					if (p != p5) p5.Dispose();
-					if (p != p6) p6.Dispose();
+					stifteFreigeben(p, p1, p2, p3, p4, p5, p6);
 				}
 				for(sch = 200; sch<=310;sch=sch+5) 
 				{
@@ -683,12 +633,7 @@ namespace suggestion1
 					sy = 1 + sch - (x) / 3.52 + (x) - (x) / 2 + (x) / 7 - (w) / 113.88;
 					g.DrawRectangle(p, (int)(sx), (int)(sy), (int)(sw), (int)(sh));
 					Thread.Sleep(20);
-					if (p != p1) p1.Dispose();
-					if (p != p2) p2.Dispose();
-					if (p != p3) p3.Dispose();
-					if (p != p4) p4.Dispose();
-					if (p != p5) p5.Dispose();
-					if (p != p6) p6.Dispose();
+					stifteFreigeben(p, p1, p2, p3, p4, p5, p6);
 				}
 				for(sch = 200; sch<=310;sch=sch+5) 
 				{
@@ -733,12 +678,7 @@ namespace suggestion1
 					sy = 1 + sch - (x) / 3.52 + (x) - (x) / 2 + (x) / 7 - (x) / 68.55;
 					g.DrawRectangle(p, (int)(sx), (int)(sy), (int)(sw), (int)(sh));
 					Thread.Sleep(20);
-					if (p != p1) p1.Dispose();
-					if (p != p2) p2.Dispose();
-					if (p != p3) p3.Dispose();
-					if (p != p4) p4.Dispose();
-					if (p != p5) p5.Dispose();
-					if (p != p6) p6.Dispose();
+					stifteFreigeben(p, p1, p2, p3, p4, p5, p6);
 				}
 				Thread.Sleep(100);
 				} 

@@ -108,12 +108,7 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
-                            if (stift != stift1) stift1.Dispose();
-                            if (stift != stift2) stift2.Dispose();
-                            if (stift != stift3) stift3.Dispose();
-                            if (stift != stift4) stift4.Dispose();
-                            if (stift != stift5) stift5.Dispose();
-                            if (stift != stift6) stift6.Dispose();
+                            stifteFreigeben(stift, stift1, stift2, stift3, stift4, stift5, stift6);
 
 
                         }
@@ -178,12 +173,7 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
-                            if (stift != stift1) stift1.Dispose();
-                            if (stift != stift2) stift2.Dispose();
-                            if (stift != stift3) stift3.Dispose();
-                            if (stift != stift4) stift4.Dispose();
-                            if (stift != stift5) stift5.Dispose();
-                            if (stift != stift6) stift6.Dispose();
+                            stifteFreigeben(stift, stift1, stift2, stift3, stift4, stift5, stift6);
 
                         }
                         Thread.Sleep(20);
@@ -251,12 +241,7 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
-                            if (stift != stift1) stift1.Dispose();
-                            if (stift != stift2) stift2.Dispose();
-                            if (stift != stift3) stift3.Dispose();
-                            if (stift != stift4) stift4.Dispose();
-                            if (stift != stift5) stift5.Dispose();
-                            if (stift != stift6) stift6.Dispose();
+                            stifteFreigeben(stift, stift1, stift2, stift3, stift4, stift5, stift6);
 
                         }
 
@@ -325,12 +310,7 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
-                            if (stift != stift1) stift1.Dispose();
-                            if (stift != stift2) stift2.Dispose();
-                            if (stift != stift3) stift3.Dispose();
-                            if (stift != stift4) stift4.Dispose();
-                            if (stift != stift5) stift5.Dispose();
-                            if (stift != stift6) stift6.Dispose();
+                            stifteFreigeben(stift, stift1, stift2, stift3, stift4, stift5, stift6);
                         }
                         for (int j = 200; j <= 310; j += 5)
                         {
@@ -400,12 +380,7 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
-                            if (stift != stift1) stift1.Dispose();
-                            if (stift != stift2) stift2.Dispose();
-                            if (stift != stift3) stift3.Dispose();
-                            if (stift != stift4) stift4.Dispose();
-                            if (stift != stift5) stift5.Dispose();
-                            if (stift != stift6) stift6.Dispose();
+                            stifteFreigeben(stift, stift1, stift2, stift3, stift4, stift5, stift6);
                         }
                         for (int j = 200; j <= 310; j += 5)
                         {
@@ -473,12 +448,7 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
-                            if (stift != stift1) stift1.Dispose();
-                            if (stift != stift2) stift2.Dispose();
-                            if (stift != stift3) stift3.Dispose();
-                            if (stift != stift4) stift4.Dispose();
-                            if (stift != stift5) stift5.Dispose();
-                            if (stift != stift6) stift6.Dispose();
+                            stifteFreigeben(stift, stift1, stift2, stift3, stift4, stift5, stift6);
 
                         }
 
@@ -593,13 +563,7 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
-                            if (stift != stift1) stift1.Dispose();
-                            if (stift != stift2) stift2.Dispose();
-                            if (stift != stift3) stift3.Dispose();
-                            if (stift != stift4) stift4.Dispose();
-                            if (stift != stift5) stift5.Dispose();
-                            if (stift != stift6) stift6.Dispose();
-                            if (stift != stift7) stift7.Dispose();
+                            stifteFreigeben(stift, stift1, stift2, stift3, stift4, stift5, stift6, stift7);
 
 
                         }
@@ -660,12 +624,7 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
-                            if (stift != stift1) stift1.Dispose();
-                            if (stift != stift2) stift2.Dispose();
-                            if (stift != stift3) stift3.Dispose();
-                            if (stift != stift4) stift4.Dispose();
-                            if (stift != stift5) stift5.Dispose();
-                            if (stift != stift6) stift6.Dispose();
+                            stifteFreigeben(stift, stift1, stift2, stift3, stift4, stift5, stift6);
 
                         }
 
@@ -748,13 +707,7 @@ namespace suggestion1
 
 
                             Thread.Sleep(10);
-                            if (stift != stift1) stift1.Dispose();
-                            if (stift != stift2) stift2.Dispose();
-                            if (stift != stift3) stift3.Dispose();
-                            if (stift != stift4) stift4.Dispose();
-                            if (stift != stift5) stift5.Dispose();
-                            if (stift != stift6) stift6.Dispose();
-                            if (stift != stift7) stift7.Dispose();
+                            stifteFreigeben(stift, stift1, stift2, stift3, stift4, stift5, stift6, stift7);
 
 
 
@@ -876,13 +829,7 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
-                            if (stift != stift1) stift1.Dispose();
-                            if (stift != stift2) stift2.Dispose();
-                            if (stift != stift3) stift3.Dispose();
-                            if (stift != stift4) stift4.Dispose();
-                            if (stift != stift5) stift5.Dispose();
-                            if (stift != stift6) stift6.Dispose();
-                            if (stift != stift7) stift7.Dispose();
+                            stifteFreigeben(stift, stift1, stift2, stift3, stift4, stift5, stift6, stift7);
 
 
                         }
@@ -944,12 +891,7 @@ namespace suggestion1
 
                                 Thread.Sleep(20);
                             }
-                            if (stift != stift1) stift1.Dispose();
-                            if (stift != stift2) stift2.Dispose();
-                            if (stift != stift3) stift3.Dispose();
-                            if (stift != stift4) stift4.Dispose();
-                            if (stift != stift5) stift5.Dispose();
-                            if (stift != stift6) stift6.Dispose();
+                            stifteFreigeben(stift, stift1, stift2, stift3, stift4, stift5, stift6);
 
                         }
 
@@ -1032,13 +974,7 @@ namespace suggestion1
 
 
                             Thread.Sleep(10);
-                            if (stift != stift1) stift1.Dispose();
-                            if (stift != stift2) stift2.Dispose();
-                            if (stift != stift3) stift3.Dispose();
-                            if (stift != stift4) stift4.Dispose();
-                            if (stift != stift5) stift5.Dispose();
-                            if (stift != stift6) stift6.Dispose();
-                            if (stift != stift7) stift7.Dispose();
+                            stifteFreigeben(stift, stift1, stift2, stift3, stift4, stift5, stift6, stift7);
 
 
 

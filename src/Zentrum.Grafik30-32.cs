@@ -172,12 +172,7 @@ namespace suggestion1
                         if (c == 5) { drawPen31 = p511; }
                         if (c == 6) { drawPen31 = p611; }
                         double x11 = 1 + n; double y11 = 1 + n + (y / 30.85); double x21 = x - n * 2 - (x / 51.25); y21 = y - n * 2 - (y / 10.28);
-                        if (drawPen31 != p111) p111.Dispose();
-                        if (drawPen31 != p211) p211.Dispose();
-                        if (drawPen31 != p311) p311.Dispose();
-                        if (drawPen31 != p411) p411.Dispose();
-                        if (drawPen31 != p511) p511.Dispose();
-                        if (drawPen31 != p611) p611.Dispose();
+                        stifteFreigeben(drawPen31, p111, p211, p311, p411, p511, p611);
 
                     }
                     Thread.Sleep(100);
@@ -213,12 +208,7 @@ namespace suggestion1
                         ColorBrush31 = Color.FromArgb(rnd31.Next(1, 256), rnd31.Next(1, 256), rnd31.Next(1, 256));
                         g.DrawRectangle(drawPen31, (int)x11, (int)y11, (int)x21, (int)y21);
                         Thread.Sleep(20);
-                        if (drawPen31 != p811) p811.Dispose();
-                        if (drawPen31 != p911) p911.Dispose();
-                        if (drawPen31 != p1011) p1011.Dispose();
-                        if (drawPen31 != p1111) p1111.Dispose();
-                        if (drawPen31 != p1211) p1211.Dispose();
-                        if (drawPen31 != p1311) p1311.Dispose();
+                        stifteFreigeben(drawPen31, p811, p911, p1011, p1111, p1211, p1311);
                     }
 
                     for (int n = 200; n <= 310; n += 5)
@@ -243,12 +233,7 @@ namespace suggestion1
 
 
                         Thread.Sleep(20);
-                        if (drawPen31 != p811) p811.Dispose();
-                        if (drawPen31 != p911) p911.Dispose();
-                        if (drawPen31 != p1011) p1011.Dispose();
-                        if (drawPen31 != p1111) p1111.Dispose();
-                        if (drawPen31 != p1211) p1211.Dispose();
-                        if (drawPen31 != p1311) p1311.Dispose();
+                        stifteFreigeben(drawPen31, p811, p911, p1011, p1111, p1211, p1311);
                     }
 
                     for (int n = 200; n <= 310; n += 5)
@@ -274,12 +259,7 @@ namespace suggestion1
 
 
                         Thread.Sleep(20);
-                        if (drawPen31 != p811) p811.Dispose();
-                        if (drawPen31 != p911) p911.Dispose();
-                        if (drawPen31 != p1011) p1011.Dispose();
-                        if (drawPen31 != p1111) p1111.Dispose();
-                        if (drawPen31 != p1211) p1211.Dispose();
-                        if (drawPen31 != p1311) p1311.Dispose();
+                        stifteFreigeben(drawPen31, p811, p911, p1011, p1111, p1211, p1311);
                     }
 
                     for (int n = 200; n <= 310; n += 5)
@@ -305,12 +285,7 @@ namespace suggestion1
 
 
                         Thread.Sleep(20);
-                        if (drawPen31 != p811) p811.Dispose();
-                        if (drawPen31 != p911) p911.Dispose();
-                        if (drawPen31 != p1011) p1011.Dispose();
-                        if (drawPen31 != p1111) p1111.Dispose();
-                        if (drawPen31 != p1211) p1211.Dispose();
-                        if (drawPen31 != p1311) p1311.Dispose();
+                        stifteFreigeben(drawPen31, p811, p911, p1011, p1111, p1211, p1311);
                     }
 
                     for (int n = 200; n <= 310; n += 5)

@@ -72,12 +72,7 @@ namespace suggestion1
 
                         t_x = 1 + x - w / 5.12; t_y = 1 + x - h / 3.52;
                         hb = w / 2 - x * 2 + w / 2.62; a4 = h - x * 2 + h / 10.28;
-                        if (stift != p1) p1.Dispose();
-                        if (stift != p2) p2.Dispose();
-                        if (stift != p3) p3.Dispose();
-                        if (stift != p4) p4.Dispose();
-                        if (stift != p5) p5.Dispose();
-                        if (stift != p6) p6.Dispose();
+                        stifteFreigeben(stift, p1, p2, p3, p4, p5, p6);
 
 
 
@@ -619,12 +614,7 @@ namespace suggestion1
 
                         t_x = 1 + x - w / 5.12; t_y = 1 + x - h / 3.52;
                         hb = w / 2 - x * 2 + w / 2.62; a4 = h - x * 2 + h / 10.28;
-                        if (stift != p1) p1.Dispose();
-                        if (stift != p2) p2.Dispose();
-                        if (stift != p3) p3.Dispose();
-                        if (stift != p4) p4.Dispose();
-                        if (stift != p5) p5.Dispose();
-                        if (stift != p6) p6.Dispose();
+                        stifteFreigeben(stift, p1, p2, p3, p4, p5, p6);
 
 
 
@@ -817,16 +807,7 @@ namespace suggestion1
                             (int)hb,
                             (int)a4);
                         Thread.Sleep(10);
-                        if (stift != p1) p1.Dispose();
-                        if (stift != p2) p2.Dispose();
-                        if (stift != p3) p3.Dispose();
-                        if (stift != p4) p4.Dispose();
-                        if (stift != p5) p5.Dispose();
-                        if (stift != p6) p6.Dispose();
-                        if (stift != p7) p7.Dispose();
-                        if (stift != p8) p8.Dispose();
-                        if (stift != p9) p9.Dispose();
-                        if (stift != p10) p10.Dispose();
+                        stifteFreigeben(stift, p1, p2, p3, p4, p5, p6, p7, p8, p9, p10);
                         p11.Dispose();
 
                     }
@@ -867,16 +848,7 @@ namespace suggestion1
 
                         g.DrawEllipse(stift, w / 2 - y / 2, (int)(h / 2 + y / 2 + h / 12.34 - h / 20.56), y, 60);
                         Thread.Sleep(10);
-                        if (stift != p1) p1.Dispose();
-                        if (stift != p2) p2.Dispose();
-                        if (stift != p3) p3.Dispose();
-                        if (stift != p4) p4.Dispose();
-                        if (stift != p5) p5.Dispose();
-                        if (stift != p6) p6.Dispose();
-                        if (stift != p7) p7.Dispose();
-                        if (stift != p8) p8.Dispose();
-                        if (stift != p9) p9.Dispose();
-                        if (stift != p10) p10.Dispose();
+                        stifteFreigeben(stift, p1, p2, p3, p4, p5, p6, p7, p8, p9, p10);
                         p11.Dispose();
                     }
                     Thread.Sleep(100);

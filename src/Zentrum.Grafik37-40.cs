@@ -540,16 +540,7 @@ namespace suggestion1
                     }
                     Thread.Sleep(100); g.Clear(this.BackColor);
                     iv.Dispose();
-                    if (mar != re) re.Dispose();
-                    if (mar != bl) bl.Dispose();
-                    if (mar != gr) gr.Dispose();
-                    if (mar != ye) ye.Dispose();
-                    if (mar != ma) ma.Dispose();
-                    if (mar != mg) mg.Dispose();
-                    if (mar != ge) ge.Dispose();
-                    if (mar != gr2) gr2.Dispose();
-                    if (mar != ho) ho.Dispose();
-                    if (mar != he) he.Dispose();
+                    stifteFreigeben(mar, re, bl, gr, ye, ma, mg, ge, gr2, ho, he);
                 }
                 g.Dispose();
                 yel.Dispose();

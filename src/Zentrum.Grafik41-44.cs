@@ -171,12 +171,7 @@ namespace suggestion1
                 System.Threading.Thread.Sleep(100);
                 Zeichnung.Clear(this.BackColor);
                 Zeichnung.Dispose();
-                if (Stift1 != Stift2) Stift2.Dispose();
-                if (Stift1 != Stift3) Stift3.Dispose();
-                if (Stift1 != Stift4) Stift4.Dispose();
-                if (Stift1 != Stift5) Stift5.Dispose();
-                if (Stift1 != Stift6) Stift6.Dispose();
-                if (Stift1 != Stift7) Stift7.Dispose();
+                stifteFreigeben(Stift1, Stift2, Stift3, Stift4, Stift5, Stift6, Stift7);
             }
             catch
             {
@@ -599,26 +594,12 @@ namespace suggestion1
                     //***********************
 
                     System.Threading.Thread.Sleep(100);
-                    if (Stift1 != StiftKreis1) StiftKreis1.Dispose();
-                    if (Stift1 != StiftKreis2) StiftKreis2.Dispose();
-                    if (Stift1 != StiftKreis3) StiftKreis3.Dispose();
-                    if (Stift1 != StiftKreis4) StiftKreis4.Dispose();
-                    if (Stift1 != StiftKreis5) StiftKreis5.Dispose();
-                    if (Stift1 != StiftKreis6) StiftKreis6.Dispose();
-                    if (Stift1 != StiftKreis7) StiftKreis7.Dispose();
-                    if (Stift1 != StiftKreis8) StiftKreis8.Dispose();
-                    if (Stift1 != StiftKreis9) StiftKreis9.Dispose();
-                    if (Stift1 != StiftKreis10) StiftKreis10.Dispose();
+                    stifteFreigeben(Stift1, StiftKreis1, StiftKreis2, StiftKreis3, StiftKreis4, StiftKreis5, StiftKreis6, StiftKreis7, StiftKreis8, StiftKreis9, StiftKreis10);
                 }// ende ersten FOR-Schleife
                 System.Threading.Thread.Sleep(100);
                 Zeichnung.Clear(this.BackColor);
                 Zeichnung.Dispose();
-                if (Stift1 != Stift2) Stift2.Dispose();
-                if (Stift1 != Stift3) Stift3.Dispose();
-                if (Stift1 != Stift4) Stift4.Dispose();
-                if (Stift1 != Stift5) Stift5.Dispose();
-                if (Stift1 != Stift6) Stift6.Dispose();
-                if (Stift1 != Stift7) Stift7.Dispose();
+                stifteFreigeben(Stift1, Stift2, Stift3, Stift4, Stift5, Stift6, Stift7);
                 Stift10.Dispose();
                 Stift11.Dispose();
                 Stift12.Dispose();
@@ -721,13 +702,7 @@ namespace suggestion1
                     Zeichnung.FillRectangle(new SolidBrush(ZufallsFarbe), PositionR, PositionH, Breitenma, Hoehema);
                     Zeichnung.DrawRectangle(Stift1, PositionR, PositionH, Breitenma, Hoehema);
                     System.Threading.Thread.Sleep(20);
-                    if (Stift1 != StiftRahmen1) StiftRahmen1.Dispose();
-                    if (Stift1 != StiftRahmen2) StiftRahmen2.Dispose();
-                    if (Stift1 != StiftRahmen3) StiftRahmen3.Dispose();
-                    if (Stift1 != StiftRahmen4) StiftRahmen4.Dispose();
-                    if (Stift1 != StiftRahmen5) StiftRahmen5.Dispose();
-                    if (Stift1 != StiftRahmen6) StiftRahmen6.Dispose();
-                    if (Stift1 != StiftRahmen7) StiftRahmen7.Dispose();
+                    stifteFreigeben(Stift1, StiftRahmen1, StiftRahmen2, StiftRahmen3, StiftRahmen4, StiftRahmen5, StiftRahmen6, StiftRahmen7);
                 }// ende for Schleife
 
                 System.Threading.Thread.Sleep(100);
@@ -843,27 +818,13 @@ namespace suggestion1
                     Zeichnung.FillRectangle(new SolidBrush(ZufallsFarbe), PositionR, PositionH, Breitenma, Hoehema);
                     Zeichnung.DrawRectangle(Stift1, PositionR, PositionH, Breitenma, Hoehema);
                     System.Threading.Thread.Sleep(20);
-                    if (Stift1 != StiftRechteck1) StiftRechteck1.Dispose();
-                    if (Stift1 != StiftRechteck2) StiftRechteck2.Dispose();
-                    if (Stift1 != StiftRechteck3) StiftRechteck3.Dispose();
-                    if (Stift1 != StiftRechteck4) StiftRechteck4.Dispose();
-                    if (Stift1 != StiftRechteck5) StiftRechteck5.Dispose();
-                    if (Stift1 != StiftRechteck6) StiftRechteck6.Dispose();
+                    stifteFreigeben(Stift1, StiftRechteck1, StiftRechteck2, StiftRechteck3, StiftRechteck4, StiftRechteck5, StiftRechteck6);
                 }
                 //*******ende  for Schleife
                 System.Threading.Thread.Sleep(100);
                 Zeichnung.Clear(this.BackColor);
                 Zeichnung.Dispose();
-                if (Stift1 != Stift2) Stift2.Dispose();
-                if (Stift1 != Stift3) Stift3.Dispose();
-                if (Stift1 != Stift4) Stift4.Dispose();
-                if (Stift1 != Stift5) Stift5.Dispose();
-                if (Stift1 != Stift6) Stift6.Dispose();
-                if (Stift1 != Stift7) Stift7.Dispose();
-                if (Stift1 != Stift8) Stift8.Dispose();
-                if (Stift1 != Stift9) Stift9.Dispose();
-                if (Stift1 != Stift10) Stift10.Dispose();
-                if (Stift1 != Stift11) Stift11.Dispose();
+                stifteFreigeben(Stift1, Stift2, Stift3, Stift4, Stift5, Stift6, Stift7, Stift8, Stift9, Stift10, Stift11);
 
             }// ende try
             catch 

@@ -79,13 +79,7 @@ namespace suggestion1
                     graphics.FillRectangle(new SolidBrush(color), x, y, rectWidth, rectHeight);
                     graphics.DrawRectangle(pen, x, y, rectWidth, rectHeight);
                     System.Threading.Thread.Sleep(50);
-                    if (pen != pen2) pen2.Dispose();
-                    if (pen != pen3) pen3.Dispose();
-                    if (pen != pen4) pen4.Dispose();
-                    if (pen != pen5) pen5.Dispose();
-                    if (pen != pen6) pen6.Dispose();
-                    if (pen != pen7) pen7.Dispose();
-                    if (pen != pen8) pen8.Dispose();
+                    stifteFreigeben(pen, pen2, pen3, pen4, pen5, pen6, pen7, pen8);
                 }
                 System.Threading.Thread.Sleep(100);
                 int num4 = width / 10;
@@ -138,12 +132,7 @@ namespace suggestion1
                     color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                     graphics.FillRectangle(new SolidBrush(color), num9, num10, num11, num12);
                     System.Threading.Thread.Sleep(20);
-                    if (pen != pen9) pen9.Dispose();
-                    if (pen != pen10) pen10.Dispose();
-                    if (pen != pen11) pen11.Dispose();
-                    if (pen != pen12) pen12.Dispose();
-                    if (pen != pen13) pen13.Dispose();
-                    if (pen != pen14) pen14.Dispose();
+                    stifteFreigeben(pen, pen9, pen10, pen11, pen12, pen13, pen14);
                 }
                 System.Threading.Thread.Sleep(100);
                 graphics.Dispose();
@@ -230,13 +219,7 @@ namespace suggestion1
                         graphics.FillRectangle(new SolidBrush(color), x, y, rectWidth, rectHeight);
                         graphics.DrawRectangle(pen, x, y, rectWidth, rectHeight);
                         System.Threading.Thread.Sleep(50);
-                        if (pen != pen2) pen2.Dispose();
-                        if (pen != pen3) pen3.Dispose();
-                        if (pen != pen4) pen4.Dispose();
-                        if (pen != pen5) pen5.Dispose();
-                        if (pen != pen6) pen6.Dispose();
-                        if (pen != pen7) pen7.Dispose();
-                        if (pen != pen8) pen8.Dispose();
+                        stifteFreigeben(pen, pen2, pen3, pen4, pen5, pen6, pen7, pen8);
                     }
                     System.Threading.Thread.Sleep(100);
                     for (int j = 80; j <= 180; j += 5)
@@ -284,12 +267,7 @@ namespace suggestion1
                         color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                         graphics.DrawEllipse(pen, num9, num10, num11, num12);
                         System.Threading.Thread.Sleep(20);
-                        if (pen != pen9) pen9.Dispose();
-                        if (pen != pen10) pen10.Dispose();
-                        if (pen != pen11) pen11.Dispose();
-                        if (pen != pen12) pen12.Dispose();
-                        if (pen != pen13) pen13.Dispose();
-                        if (pen != pen14) pen14.Dispose();
+                        stifteFreigeben(pen, pen9, pen10, pen11, pen12, pen13, pen14);
                     }
                     for (int k = 1; k <= 210; k++)
                     {
@@ -383,12 +361,7 @@ namespace suggestion1
                         color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                         graphics.DrawEllipse(pen, num21, num22, num23, num24);
                         System.Threading.Thread.Sleep(20);
-                        if (pen != pen19) pen19.Dispose();
-                        if (pen != pen20) pen20.Dispose();
-                        if (pen != pen21) pen21.Dispose();
-                        if (pen != pen22) pen22.Dispose();
-                        if (pen != pen23) pen23.Dispose();
-                        if (pen != pen24) pen24.Dispose();
+                        stifteFreigeben(pen, pen19, pen20, pen21, pen22, pen23, pen24);
                     }
                     System.Threading.Thread.Sleep(200);
                 }
@@ -478,13 +451,7 @@ namespace suggestion1
                         graphics.FillRectangle(new SolidBrush(color), x, y, rectWidth, rectHeight);
                         graphics.DrawRectangle(pen, x, y, rectWidth, rectHeight);
                         System.Threading.Thread.Sleep(50);
-                        if (pen != pen2) pen2.Dispose();
-                        if (pen != pen3) pen3.Dispose();
-                        if (pen != pen4) pen4.Dispose();
-                        if (pen != pen5) pen5.Dispose();
-                        if (pen != pen6) pen6.Dispose();
-                        if (pen != pen7) pen7.Dispose();
-                        if (pen != pen8) pen8.Dispose();
+                        stifteFreigeben(pen, pen2, pen3, pen4, pen5, pen6, pen7, pen8);
                     }
                     System.Threading.Thread.Sleep(100);
                     for (int j = 80; j <= 180; j += 5)
@@ -532,12 +499,7 @@ namespace suggestion1
                         color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                         graphics.FillRectangle(new SolidBrush(color), num9, num10, num11, num12);
                         System.Threading.Thread.Sleep(20);
-                        if (pen != pen9) pen9.Dispose();
-                        if (pen != pen10) pen10.Dispose();
-                        if (pen != pen11) pen11.Dispose();
-                        if (pen != pen12) pen12.Dispose();
-                        if (pen != pen13) pen13.Dispose();
-                        if (pen != pen14) pen14.Dispose();
+                        stifteFreigeben(pen, pen9, pen10, pen11, pen12, pen13, pen14);
                     }
                     for (int k = 1; k <= 210; k++)
                     {
@@ -633,12 +595,7 @@ namespace suggestion1
                         graphics.DrawRectangle(pen, num21, num22, num23, num24);
                         graphics.DrawEllipse(pen, num21, num22, num23, num24);
                         System.Threading.Thread.Sleep(20);
-                        if (pen != pen19) pen19.Dispose();
-                        if (pen != pen20) pen20.Dispose();
-                        if (pen != pen21) pen21.Dispose();
-                        if (pen != pen22) pen22.Dispose();
-                        if (pen != pen23) pen23.Dispose();
-                        if (pen != pen24) pen24.Dispose();
+                        stifteFreigeben(pen, pen19, pen20, pen21, pen22, pen23, pen24);
                     }
                     System.Threading.Thread.Sleep(100);
                 }
@@ -725,13 +682,7 @@ namespace suggestion1
                     graphics.FillRectangle(new SolidBrush(color), x, y, rectWidth, rectHeight);
                     graphics.DrawRectangle(pen, x, y, rectWidth, rectHeight);
                     System.Threading.Thread.Sleep(100);
-                    if (pen != pen2) pen2.Dispose();
-                    if (pen != pen3) pen3.Dispose();
-                    if (pen != pen4) pen4.Dispose();
-                    if (pen != pen5) pen5.Dispose();
-                    if (pen != pen6) pen6.Dispose();
-                    if (pen != pen7) pen7.Dispose();
-                    if (pen != pen8) pen8.Dispose();
+                    stifteFreigeben(pen, pen2, pen3, pen4, pen5, pen6, pen7, pen8);
                 }
                 System.Threading.Thread.Sleep(100);
                 for (int j = 80; j <= 310; j += 5)
@@ -785,12 +736,7 @@ namespace suggestion1
                     color = Color.FromArgb(random.Next(1, 256), random.Next(1, 256), random.Next(1, 256));
                     graphics.FillRectangle(new SolidBrush(color), ((width / 4) * 3) + 30, 100, 100, (height / 2) + 90);
                     System.Threading.Thread.Sleep(50);
-                    if (pen != pen9) pen9.Dispose();
-                    if (pen != pen10) pen10.Dispose();
-                    if (pen != pen11) pen11.Dispose();
-                    if (pen != pen12) pen12.Dispose();
-                    if (pen != pen13) pen13.Dispose();
-                    if (pen != pen14) pen14.Dispose();
+                    stifteFreigeben(pen, pen9, pen10, pen11, pen12, pen13, pen14);
                 }
                 System.Threading.Thread.Sleep(100);
                 graphics.Clear(this.BackColor);

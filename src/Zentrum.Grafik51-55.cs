@@ -87,13 +87,7 @@ namespace suggestion1
 			
 			zeichnung.DrawRectangle(stift, fs, fs1, fs2, fs3);
 			Thread.Sleep(50);
-				if (stift != zr1) zr1.Dispose();
-				if (stift != zr2) zr2.Dispose();
-				if (stift != zr3) zr3.Dispose();
-				if (stift != zr4) zr4.Dispose();
-				if (stift != zr5) zr5.Dispose();
-				if (stift != zr6) zr6.Dispose();
-				if (stift != zr7) zr7.Dispose();
+				stifteFreigeben(stift, zr1, zr2, zr3, zr4, zr5, zr6, zr7);
 			
 			
 			}
@@ -204,13 +198,7 @@ namespace suggestion1
 			zeichnung.FillRectangle(new SolidBrush(farbe), fstufe, fstufe1, fstufe2, fstufe3);
 			zeichnung.DrawRectangle(stift, fstufe, fstufe1, fstufe2, fstufe3);
 			Thread.Sleep(50);
-				if (stift != zr1) zr1.Dispose();
-				if (stift != zr2) zr2.Dispose();
-				if (stift != zr3) zr3.Dispose();
-				if (stift != zr4) zr4.Dispose();
-				if (stift != zr5) zr5.Dispose();
-				if (stift != zr6) zr6.Dispose();
-				if (stift != zr7) zr7.Dispose();
+				stifteFreigeben(stift, zr1, zr2, zr3, zr4, zr5, zr6, zr7);
 			
 			
 			}
@@ -344,13 +332,7 @@ namespace suggestion1
 			zeichnung.FillRectangle(new SolidBrush(farbe), fstufe, fstufe1, fstufe2, fstufe3);
 			zeichnung.DrawRectangle(stift, fstufe, fstufe1, fstufe2, fstufe3);
 			Thread.Sleep(50);
-				if (stift != zr1) zr1.Dispose();
-				if (stift != zr2) zr2.Dispose();
-				if (stift != zr3) zr3.Dispose();
-				if (stift != zr4) zr4.Dispose();
-				if (stift != zr5) zr5.Dispose();
-				if (stift != zr6) zr6.Dispose();
-				if (stift != zr7) zr7.Dispose();
+				stifteFreigeben(stift, zr1, zr2, zr3, zr4, zr5, zr6, zr7);
 			
 			
 			}
@@ -392,13 +374,7 @@ namespace suggestion1
 			zeichnung.FillRectangle(new SolidBrush(farbe), fstufe1, fstufe11, fstufe21, fstufe31);
 			zeichnung.DrawRectangle(stift, fstufe1, fstufe11, fstufe21, fstufe31);
 			Thread.Sleep(100);
-				if (stift != zr1) zr1.Dispose();
-				if (stift != zr2) zr2.Dispose();
-				if (stift != zr3) zr3.Dispose();
-				if (stift != zr4) zr4.Dispose();
-				if (stift != zr5) zr5.Dispose();
-				if (stift != zr6) zr6.Dispose();
-				if (stift != zr7) zr7.Dispose();
+				stifteFreigeben(stift, zr1, zr2, zr3, zr4, zr5, zr6, zr7);
 			}
 			
 			for (int abstand2 = 80; abstand2 <= 310; abstand2 += 5)
@@ -434,12 +410,7 @@ namespace suggestion1
 			zeichnung.FillRectangle(new SolidBrush(farbe), fstufe2, fstufe22, fstufe32, fstufe42);
 			zeichnung.DrawRectangle(stift, fstufe2, fstufe22, fstufe32, fstufe42);
 			Thread.Sleep(20);
-				if (stift != zp1) zp1.Dispose();
-				if (stift != zp2) zp2.Dispose();
-				if (stift != zp3) zp3.Dispose();
-				if (stift != zp4) zp4.Dispose();
-				if (stift != zp5) zp5.Dispose();
-				if (stift != zp6) zp6.Dispose();
+				stifteFreigeben(stift, zp1, zp2, zp3, zp4, zp5, zp6);
 			
 			}
 			
@@ -524,13 +495,7 @@ namespace suggestion1
 			zeichnung.FillRectangle(new SolidBrush(farbe), (int)prozent, (int)prozent1, (int)prozent2, (int)prozent3);
 			zeichnung.DrawRectangle(stift, (int)prozent, (int)prozent1, (int)prozent2, (int)prozent3);
 			Thread.Sleep(50);
-				if (stift != zr1) zr1.Dispose();
-				if (stift != zr2) zr2.Dispose();
-				if (stift != zr3) zr3.Dispose();
-				if (stift != zr4) zr4.Dispose();
-				if (stift != zr5) zr5.Dispose();
-				if (stift != zr6) zr6.Dispose();
-				if (stift != zr7) zr7.Dispose();
+				stifteFreigeben(stift, zr1, zr2, zr3, zr4, zr5, zr6, zr7);
 			
 			
 			}
@@ -683,13 +648,7 @@ namespace suggestion1
 			zeichnung.FillRectangle(new SolidBrush(farbe), fstufe, fstufe1, fstufe2, fstufe3);
 			zeichnung.DrawRectangle(stift, fstufe, fstufe1, fstufe2, fstufe3);
 			Thread.Sleep(50);
-				if (stift != zr1) zr1.Dispose();
-				if (stift != zr2) zr2.Dispose();
-				if (stift != zr3) zr3.Dispose();
-				if (stift != zr4) zr4.Dispose();
-				if (stift != zr5) zr5.Dispose();
-				if (stift != zr6) zr6.Dispose();
-				if (stift != zr7) zr7.Dispose();
+				stifteFreigeben(stift, zr1, zr2, zr3, zr4, zr5, zr6, zr7);
 			
 			
 			}

@@ -44,13 +44,7 @@ namespace suggestion1 {
 					Grafik.FillRectangle(new SolidBrush(farbe), x1, y1, br1, hö1);
 					Grafik.DrawRectangle(stift, x1, y1, br1, hö1);
 					Thread.Sleep(50);
-					if (stift != stift1) stift1.Dispose();
-					if (stift != stift2) stift2.Dispose();
-					if (stift != stift3) stift3.Dispose();
-					if (stift != stift4) stift4.Dispose();
-					if (stift != stift5) stift5.Dispose();
-					if (stift != stift6) stift6.Dispose();
-					if (stift != stift7) stift7.Dispose();
+					stifteFreigeben(stift, stift1, stift2, stift3, stift4, stift5, stift6, stift7);
 				}
 				System.Threading.Thread.Sleep(100);
 				int j;
@@ -75,13 +69,7 @@ namespace suggestion1 {
 						if (zähler == 5) stift = stift5;
 						if (zähler == 6) stift = stift6;
 						if (zähler == 7) stift = stift7;
-						if (stift != stift1) stift1.Dispose();
-						if (stift != stift2) stift2.Dispose();
-						if (stift != stift3) stift3.Dispose();
-						if (stift != stift4) stift4.Dispose();
-						if (stift != stift5) stift5.Dispose();
-						if (stift != stift6) stift6.Dispose();
-						if (stift != stift7) stift7.Dispose();
+						stifteFreigeben(stift, stift1, stift2, stift3, stift4, stift5, stift6, stift7);
 					}
 					farbe = Color.FromArgb(r.Next(1, 256), r.Next(1, 256), r.Next(1, 256));
 					x = (Size.Width - Breite / 41.0) / 2.0 - Breite / 68.33 + 120 * Math.Cos(j);
@@ -170,13 +158,7 @@ namespace suggestion1 {
 								farbe = Color.FromArgb(r.Next(1, 256), r.Next(1, 256), r.Next(1, 256));
 								Grafik.DrawRectangle(stift, x1, y1, Breite1, Höhe1);
 								Thread.Sleep(50);
-								if (stift != stift1) stift1.Dispose();
-								if (stift != stift2) stift2.Dispose();
-								if (stift != stift3) stift3.Dispose();
-								if (stift != stift4) stift4.Dispose();
-								if (stift != stift5) stift5.Dispose();
-								if (stift != stift6) stift6.Dispose();
-								if (stift != stift7) stift7.Dispose();
+								stifteFreigeben(stift, stift1, stift2, stift3, stift4, stift5, stift6, stift7);
 							}
 							System.Threading.Thread.Sleep(100);
 							

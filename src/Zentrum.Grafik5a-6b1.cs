@@ -247,13 +247,7 @@ namespace suggestion1
                     grafik1.FillRectangle(new System.Drawing.SolidBrush(zufarb), posxa, posya, posxe, posye);
                     grafik1.DrawRectangle(linie0, posxa, posya, posxe, posye);
                     System.Threading.Thread.Sleep(50);
-                    if (linie0 != linie1) linie1.Dispose();
-                    if (linie0 != linie2) linie2.Dispose();
-                    if (linie0 != linie3) linie3.Dispose();
-                    if (linie0 != linie4) linie4.Dispose();
-                    if (linie0 != linie5) linie5.Dispose();
-                    if (linie0 != linie6) linie6.Dispose();
-                    if (linie0 != linie7) linie7.Dispose();
+                    stifteFreigeben(linie0, linie1, linie2, linie3, linie4, linie5, linie6, linie7);
                 }
                 System.Threading.Thread.Sleep(50);
                 for (i = 80; i <= 470; i += 5)
@@ -317,12 +311,7 @@ namespace suggestion1
                     posy = (this.Size.Height - frmhoehe / 8) / 2 + 180 * Math.Sin(winkel);
                     grafik1.DrawEllipse(linie0, (int)posx, (int)posy, 60, 60);
                     System.Threading.Thread.Sleep(20);
-                    if (linie0 != linie1) linie1.Dispose();
-                    if (linie0 != linie2) linie2.Dispose();
-                    if (linie0 != linie3) linie3.Dispose();
-                    if (linie0 != linie4) linie4.Dispose();
-                    if (linie0 != linie5) linie5.Dispose();
-                    if (linie0 != linie6) linie6.Dispose();
+                    stifteFreigeben(linie0, linie1, linie2, linie3, linie4, linie5, linie6);
                 }
                 System.Threading.Thread.Sleep(100);
                 grafik1.Clear(this.BackColor);
@@ -389,13 +378,7 @@ namespace suggestion1
                         grafik1.FillRectangle(new System.Drawing.SolidBrush(zufarb), posxa, posya, posxe, posye);
                         grafik1.DrawRectangle(linie0, posxa, posya, posxe, posye);
                         System.Threading.Thread.Sleep(50);
-                        if (linie0 != linie1) linie1.Dispose();
-                        if (linie0 != linie2) linie2.Dispose();
-                        if (linie0 != linie3) linie3.Dispose();
-                        if (linie0 != linie4) linie4.Dispose();
-                        if (linie0 != linie5) linie5.Dispose();
-                        if (linie0 != linie6) linie6.Dispose();
-                        if (linie0 != linie7) linie7.Dispose();
+                        stifteFreigeben(linie0, linie1, linie2, linie3, linie4, linie5, linie6, linie7);
                     }
                     System.Threading.Thread.Sleep(100);
                     for (winkel = 1; winkel <= 180; winkel++)
@@ -452,13 +435,7 @@ namespace suggestion1
                         grafik1.DrawLine(linie0, (frmbreite - frmbreite / 41) / 2, (frmhoehe - frmhoehe / 62) / 2, (int)posx, (int)posy);
 
                         System.Threading.Thread.Sleep(2);
-                        if (linie0 != linie1) linie1.Dispose();
-                        if (linie0 != linie2) linie2.Dispose();
-                        if (linie0 != linie3) linie3.Dispose();
-                        if (linie0 != linie4) linie4.Dispose();
-                        if (linie0 != linie5) linie5.Dispose();
-                        if (linie0 != linie6) linie6.Dispose();
-                        if (linie0 != linie7) linie7.Dispose();
+                        stifteFreigeben(linie0, linie1, linie2, linie3, linie4, linie5, linie6, linie7);
                     }
                 }
                 System.Threading.Thread.Sleep(100);

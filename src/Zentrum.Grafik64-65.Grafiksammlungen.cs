@@ -58,12 +58,7 @@ namespace suggestion1 {
             yrundenradius = 1 + y + c / 30.85;
             breite = b - y * 2 - b / 51.25;
             hoehe = c - y * 2 - c / 10.28;
-            if (farbe0 != feder) feder.Dispose();
-            if (farbe0 != feder2) feder2.Dispose();
-            if (farbe0 != feder3) feder3.Dispose();
-            if (farbe0 != feder4) feder4.Dispose();
-            if (farbe0 != feder5) feder5.Dispose();
-            if (farbe0 != feder6) feder6.Dispose();
+            stifteFreigeben(farbe0, feder, feder2, feder3, feder4, feder5, feder6);
           }
           System.Threading.Thread.Sleep(100);
 
@@ -119,12 +114,7 @@ namespace suggestion1 {
             farbe = Color.FromArgb(r.Next(1, 256), r.Next(1, 256), r.Next(1, 256));
             Grafik64.DrawRectangle(farbe0, (int)xrundenradius, (int)yrundenradius, (int)breite, (int)hoehe);
             System.Threading.Thread.Sleep(20);
-            if (farbe0 != feder10) feder10.Dispose();
-            if (farbe0 != feder2) feder2.Dispose();
-            if (farbe0 != feder3) feder3.Dispose();
-            if (farbe0 != feder4) feder4.Dispose();
-            if (farbe0 != feder5) feder5.Dispose();
-            if (farbe0 != feder6) feder6.Dispose();
+            stifteFreigeben(farbe0, feder10, feder2, feder3, feder4, feder5, feder6);
           }
 
           for (zee = 200; zee <= 310; zee += 5) {
@@ -158,12 +148,7 @@ namespace suggestion1 {
             farbe = Color.FromArgb(r.Next(1, 256), r.Next(1, 256), r.Next(1, 256));
             Grafik64.DrawRectangle(farbe0, (int)xrundenradius, (int)yrundenradius, (int)breite, (int)hoehe);
             System.Threading.Thread.Sleep(20);
-            if (farbe0 != feder7) feder7.Dispose();
-            if (farbe0 != feder2) feder2.Dispose();
-            if (farbe0 != feder3) feder3.Dispose();
-            if (farbe0 != feder4) feder4.Dispose();
-            if (farbe0 != feder5) feder5.Dispose();
-            if (farbe0 != feder6) feder6.Dispose();
+            stifteFreigeben(farbe0, feder7, feder2, feder3, feder4, feder5, feder6);
           }
 
           for (zee = 200; zee <= 310; zee += 5) {
@@ -197,12 +182,7 @@ namespace suggestion1 {
             farbe = Color.FromArgb(r.Next(1, 256), r.Next(1, 256), r.Next(1, 256));
             Grafik64.DrawRectangle(farbe0, (int)xrundenradius, (int)yrundenradius, (int)breite, (int)hoehe);
             System.Threading.Thread.Sleep(20);
-            if (farbe0 != feder8) feder8.Dispose();
-            if (farbe0 != feder2) feder2.Dispose();
-            if (farbe0 != feder3) feder3.Dispose();
-            if (farbe0 != feder4) feder4.Dispose();
-            if (farbe0 != feder5) feder5.Dispose();
-            if (farbe0 != feder6) feder6.Dispose();
+            stifteFreigeben(farbe0, feder8, feder2, feder3, feder4, feder5, feder6);
           }
 
           for (zee = 200; zee <= 310; zee += 5) {
@@ -236,12 +216,7 @@ namespace suggestion1 {
 
             Grafik64.DrawRectangle(farbe0, (int)xrundenradius, (int)yrundenradius, (int)breite, (int)hoehe);
             System.Threading.Thread.Sleep(20);
-            if (farbe0 != feder9) feder9.Dispose();
-            if (farbe0 != feder2) feder2.Dispose();
-            if (farbe0 != feder3) feder3.Dispose();
-            if (farbe0 != feder4) feder4.Dispose();
-            if (farbe0 != feder5) feder5.Dispose();
-            if (farbe0 != feder6) feder6.Dispose();
+            stifteFreigeben(farbe0, feder9, feder2, feder3, feder4, feder5, feder6);
           }
 
 
@@ -408,6 +383,13 @@ namespace suggestion1 {
 
     #endregion
     #region GRAFIKUNTERPROGRAMME2
+    // gibt die Stifte eines Durchgangs frei, bis auf den, mit dem noch gezeichnet wird
+    private static void stifteFreigeben(Pen imGebrauch, params Pen[] stifte) {
+      foreach (Pen stift in stifte) {
+        if (stift != imGebrauch) stift.Dispose();
+      }
+    }
+
     public void grafiksammlung1() {
       while (true) {
         grafik1();

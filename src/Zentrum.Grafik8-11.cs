@@ -1150,12 +1150,7 @@ namespace suggestion1
 							Thread.Sleep (20);
 
 						}
-						if (zw8 != zw9) zw9.Dispose();
-						if (zw8 != zw10) zw10.Dispose();
-						if (zw8 != zw11) zw11.Dispose();
-						if (zw8 != zw12) zw12.Dispose();
-						if (zw8 != zw13) zw13.Dispose();
-						if (zw8 != zw14) zw14.Dispose();
+						stifteFreigeben(zw8, zw9, zw10, zw11, zw12, zw13, zw14);
 
 
 
@@ -1653,8 +1648,7 @@ namespace suggestion1
 
 
 						Thread.Sleep (20);
-						if (bl0 != zw0) zw0.Dispose();
-						if (bl0 != zw1) zw1.Dispose();
+						stifteFreigeben(bl0, zw0, zw1);
 
 
 
